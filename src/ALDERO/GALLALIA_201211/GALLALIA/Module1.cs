@@ -1,0 +1,1318 @@
+namespace GALLALIA;
+
+using System;
+using global::System.Collections;
+using global::System.ComponentModel;
+using global::System.Diagnostics;
+using global::System.Drawing;
+using global::System.Text;
+using global::System.Windows.Forms;
+using global::System.Xml;
+using global::System.Xml.XPath;
+using global::Microsoft.VisualC;
+
+internal partial class Module1
+{
+    internal static unsafe T_CN1D_INCSTRENGTH_D* epx(mo* array, int nIndex)
+    {
+        T_CN1D_INCSTRENGTH_D* element = fgl(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void epz(mo* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgk(array, (int)count, -1);
+        }
+
+        fgm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe int eqb(mp* array)
+    {
+        int count = *(int*)((nint)array + 8);
+        return count;
+    }
+
+    internal static unsafe T_CN1D_STAGDETAIL_D* eqc(mp* array, int nIndex)
+    {
+        T_CN1D_STAGDETAIL_D* element = fgo(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqe(mp* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgn(array, (int)count, -1);
+        }
+
+        fgp(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe int eqg(mq* array)
+    {
+        int count = *(int*)((nint)array + 8);
+        return count;
+    }
+
+    internal static unsafe T_CN1D_RERPOT_RESULT* eqh(mq* array, int nIndex)
+    {
+        T_CN1D_RERPOT_RESULT* element = fgr(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqj(mq* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgq(array, (int)count, -1);
+        }
+
+        fgs(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_CN1D_GRPRESULT* eql(mr* array, int nIndex)
+    {
+        T_CN1D_GRPRESULT* element = fgu(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqn(mr* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgt(array, (int)count, -1);
+        }
+
+        fgv(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_VELO_D* eqp(ms* array, int nIndex)
+    {
+        T_VELO_D* element = fgx(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqr(ms* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgw(array, (int)count, -1);
+        }
+
+        fgy(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_ACCL_D* eqt(mt* array, int nIndex)
+    {
+        T_ACCL_D* element = fha(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqv(mt* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fgz(array, (int)count, -1);
+        }
+
+        fhb(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_EGVC_D* eqx(mu* array, int nIndex)
+    {
+        T_EGVC_D* element = fhd(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eqz(mu* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhc(array, (int)count, -1);
+        }
+
+        fhe(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_PLSTRN_PROP_D* erb(mv* array, int nIndex)
+    {
+        T_PLSTRN_PROP_D* element = fhg(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void erd(mv* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhf(array, (int)count, -1);
+        }
+
+        fhh(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_PLSTRN_PROP_HO_D* erf(mw* array, int nIndex)
+    {
+        T_PLSTRN_PROP_HO_D* element = fhj(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void erh(mw* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhi(array, (int)count, -1);
+        }
+
+        fhk(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_PLSTRN_SAFE_D* erj(mx* array, int nIndex)
+    {
+        T_PLSTRN_SAFE_D* element = fhm(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void erl(mx* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhl(array, (int)count, -1);
+        }
+
+        fhn(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_PLSTRN_SAFE_HO_D* ern(my* array, int nIndex)
+    {
+        T_PLSTRN_SAFE_HO_D* element = fhp(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void erp(my* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fho(array, (int)count, -1);
+        }
+
+        fhq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_SNSF_D* err(mz* array, int nIndex)
+    {
+        T_SNSF_D* element = fhs(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void ert(mz* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhr(array, (int)count, -1);
+        }
+
+        fht(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_UPF_EIGV_UNIT_D* erv(na* array, int nIndex)
+    {
+        T_UPF_EIGV_UNIT_D* element = fhv(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void erx(na* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhu(array, (int)count, -1);
+        }
+
+        fba(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_BEAM_D* erz(nb* array, int nIndex)
+    {
+        T_FLIP_STRN_BEAM_D* element = fhx(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esb(nb* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhw(array, (int)count, -1);
+        }
+
+        fhy(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_PLAN_D* esd(nc* array, int nIndex)
+    {
+        T_FLIP_STRN_PLAN_D* element = fia(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esf(nc* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fhz(array, (int)count, -1);
+        }
+
+        fib(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_MSPR_CTGS_D* esh(nd* array, int nIndex)
+    {
+        T_FLIP_STRN_MSPR_CTGS_D* element = fid(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esj(nd* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fic(array, (int)count, -1);
+        }
+
+        fie(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_JOIN_D* esl(ne* array, int nIndex)
+    {
+        T_FLIP_STRN_JOIN_D* element = fig(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esn(ne* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fif(array, (int)count, -1);
+        }
+
+        fih(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_LSPR_D* esp(nf* array, int nIndex)
+    {
+        T_FLIP_STRN_LSPR_D* element = fij(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esr(nf* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fii(array, (int)count, -1);
+        }
+
+        fik(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_NLSPR_D* est(ng* array, int nIndex)
+    {
+        T_FLIP_STRN_NLSPR_D* element = fim(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esv(ng* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fil(array, (int)count, -1);
+        }
+
+        fin(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRN_PILE_D* esx(nh* array, int nIndex)
+    {
+        T_FLIP_STRN_PILE_D* element = fip(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void esz(nh* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fio(array, (int)count, -1);
+        }
+
+        fiq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_BEAM_D* etb(ni* array, int nIndex)
+    {
+        T_FLIP_STRS_BEAM_D* element = fis(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void etd(ni* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fir(array, (int)count, -1);
+        }
+
+        fit(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_PLAN_D* etf(nj* array, int nIndex)
+    {
+        T_FLIP_STRS_PLAN_D* element = fiv(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eth(nj* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fiu(array, (int)count, -1);
+        }
+
+        fiw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_MSPR_CTGS_D* etj(nk* array, int nIndex)
+    {
+        T_FLIP_STRS_MSPR_CTGS_D* element = fiy(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void etl(nk* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fix(array, (int)count, -1);
+        }
+
+        fiz(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_JOIN_D* etn(nl* array, int nIndex)
+    {
+        T_FLIP_STRS_JOIN_D* element = fjb(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void etp(nl* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fja(array, (int)count, -1);
+        }
+
+        fjc(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_LSPR_D* etr(nm* array, int nIndex)
+    {
+        T_FLIP_STRS_LSPR_D* element = fje(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void ett(nm* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjd(array, (int)count, -1);
+        }
+
+        fjf(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_NLSPR_D* etv(nn* array, int nIndex)
+    {
+        T_FLIP_STRS_NLSPR_D* element = fjh(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void etx(nn* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjg(array, (int)count, -1);
+        }
+
+        fji(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_STRS_PILE_D* etz(no* array, int nIndex)
+    {
+        T_FLIP_STRS_PILE_D* element = fjk(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eub(no* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjj(array, (int)count, -1);
+        }
+
+        fjl(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_CTGS_D* eud(np* array, int nIndex)
+    {
+        T_FLIP_CTGS_D* element = fjn(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void euf(np* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjm(array, (int)count, -1);
+        }
+
+        fjo(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FLIP_HPRES_D* euh(nq* array, int nIndex)
+    {
+        T_FLIP_HPRES_D* element = fjq(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void euj(nq* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjp(array, (int)count, -1);
+        }
+
+        fjr(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRN_BEAM_D* eul(nr* array, int nIndex)
+    {
+        T_LIQCA_STRN_BEAM_D* element = fjt(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eun(nr* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjs(array, (int)count, -1);
+        }
+
+        fju(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRN_PLAN_D* eup(ns* array, int nIndex)
+    {
+        T_LIQCA_STRN_PLAN_D* element = fjw(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void eur(ns* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjv(array, (int)count, -1);
+        }
+
+        fjx(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRN_JOIN_D* eut(nt* array, int nIndex)
+    {
+        T_LIQCA_STRN_JOIN_D* element = fjz(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void euv(nt* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fjy(array, (int)count, -1);
+        }
+
+        fka(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRN_JNSPR_D* eux(nu* array, int nIndex)
+    {
+        T_LIQCA_STRN_JNSPR_D* element = fkc(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void euz(nu* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkb(array, (int)count, -1);
+        }
+
+        fkd(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRS_BEAM_D* evb(nv* array, int nIndex)
+    {
+        T_LIQCA_STRS_BEAM_D* element = fkf(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void evd(nv* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fke(array, (int)count, -1);
+        }
+
+        fkg(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRS_PLAN_D* evf(nw* array, int nIndex)
+    {
+        T_LIQCA_STRS_PLAN_D* element = fki(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void evh(nw* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkh(array, (int)count, -1);
+        }
+
+        fkj(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRS_JOIN_D* evj(nx* array, int nIndex)
+    {
+        T_LIQCA_STRS_JOIN_D* element = fkl(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void evl(nx* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkk(array, (int)count, -1);
+        }
+
+        fkm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_STRS_JNSPR_D* evn(ny* array, int nIndex)
+    {
+        T_LIQCA_STRS_JNSPR_D* element = fko(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void evp(ny* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkn(array, (int)count, -1);
+        }
+
+        fkp(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_LIQCA_ETC_PLANE_D* evr(nz* array, int nIndex)
+    {
+        T_LIQCA_ETC_PLANE_D* element = fkr(array, nIndex);
+        return element;
+    }
+
+    internal static unsafe void evt(nz* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkq(array, (int)count, -1);
+        }
+
+        fks(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe int evv(oa* array)
+    {
+        int count = *(int*)((nint)array + 8);
+        return count;
+    }
+
+    internal static unsafe T_FPEL_D* evw(oa* array, int nIndex)
+    {
+        T_FPEL_D* element = default(T_FPEL_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_FPEL_D*)(*(int*)((nint)array + 4) + nIndex * 144);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void evy(oa* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkt(array, (int)count, -1);
+        }
+
+        fku(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe int ewa(ob* array)
+    {
+        int count = *(int*)((nint)array + 8);
+        return count;
+    }
+
+    internal static unsafe T_FPND_D* ewb(ob* array, int nIndex)
+    {
+        T_FPND_D* element = default(T_FPND_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_FPND_D*)(*(int*)((nint)array + 4) + nIndex * 64);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void ewd(ob* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkv(array, (int)count, -1);
+        }
+
+        fkw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_PYCURVE_RES_D* ewf(oc* array, int nIndex)
+    {
+        T_PYCURVE_RES_D* element = default(T_PYCURVE_RES_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_PYCURVE_RES_D*)(*(int*)((nint)array + 4) + nIndex * 16);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void ewh(oc* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkx(array, (int)count, -1);
+        }
+
+        fky(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FPSM_D* ewj(od* array, int nIndex)
+    {
+        T_FPSM_D* element = default(T_FPSM_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_FPSM_D*)(*(int*)((nint)array + 4) + nIndex * 100);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void ewl(od* array, CArchive* ar)
+    {
+        cjw((CObject*)array, ar);
+        if (cjz(ar) != 0)
+        {
+            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+        }
+        else
+        {
+            uint count = gjn(ar);
+            fkz(array, (int)count, -1);
+        }
+
+        fla(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+    }
+
+    internal static unsafe T_FPDGN_RES_D* ewm(cp* array, int nIndex)
+    {
+        T_FPDGN_RES_D* element = default(T_FPDGN_RES_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_FPDGN_RES_D*)(*(int*)((nint)array + 4) + nIndex * 288);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe T_SAPDGN_RES_D* ewn(cq* array, int nIndex)
+    {
+        T_SAPDGN_RES_D* element = default(T_SAPDGN_RES_D*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_SAPDGN_RES_D*)(*(int*)((nint)array + 4) + nIndex * 192);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void* ews(T_POST_VECT_ALL_D* obj, uint flags)
+    {
+        jtl(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyf(T_PSTSE_D* obj, uint flags)
+    {
+        jqm(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyh(T_PSTPR_D* obj, uint flags)
+    {
+        jqo(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyj(T_CN1D_RESULT_D* obj, uint flags)
+    {
+        jsu(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyl(T_CN1D_RESULT_SETTLE_D* obj, uint flags)
+    {
+        jsv(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyp(T_CN1D_INCSTRESS_D* obj, uint flags)
+    {
+        jsw(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyr(T_CN1D_INCSTRENGTH_D* obj, uint flags)
+    {
+        jsx(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyt(T_CN1D_STAGDETAIL_D* obj, uint flags)
+    {
+        jsy(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyv(T_CN1D_RERPOT_RESULT* obj, uint flags)
+    {
+        jta(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* eyx(T_CN1D_GRPRESULT* obj, uint flags)
+    {
+        jtb(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe void* fak(T_FPSM_D* obj, uint flags)
+    {
+        jtm(obj);
+        if ((flags & 1U) != 0L)
+        {
+            delete((void*)obj);
+        }
+
+        void* result = (void*)obj;
+        return result;
+    }
+
+    internal static unsafe int fal(bj* list)
+    {
+        int count = *(int*)((nint)list + 12);
+        return count;
+    }
+
+    internal static unsafe T_UNIT_INDEX* fam(cb* array, int nIndex)
+    {
+        T_UNIT_INDEX* element = default(T_UNIT_INDEX*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_UNIT_INDEX*)(*(int*)((nint)array + 4) + nIndex * 16);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe void fan(CArchive* ar, T_UNIT_INDEX* pElements, int nCount)
+    {
+        uint readRemaining;
+        uint writeChunk;
+        uint writeRemaining;
+        T_UNIT_INDEX* readCursor;
+        T_UNIT_INDEX* writeCursor;
+        int valid;
+        if (nCount != 0)
+        {
+            if ((IntPtr)pElements != IntPtr.Zero)
+            {
+                valid = 1;
+            }
+            else
+            {
+                valid = 0;
+            }
+        }
+        else
+        {
+            valid = 1;
+        }
+
+        int isValid = valid;
+        if (isValid == 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        if (cjz(ar) != 0)
+        {
+            writeRemaining = (uint)nCount;
+            writeCursor = pElements;
+            while (writeRemaining > 0L)
+            {
+                uint writeSize;
+                if (writeRemaining < 134217727L)
+                {
+                    writeSize = writeRemaining;
+                }
+                else
+                {
+                    writeSize = 134217727U;
+                }
+
+                writeChunk = writeSize;
+                gjm(ar, (void*)writeCursor, (uint)(writeChunk * 16L));
+                writeRemaining = writeRemaining - writeChunk;
+                writeCursor = (T_UNIT_INDEX*)((nint)writeCursor + writeChunk * 16L);
+            }
+        }
+        else
+        {
+            readRemaining = (uint)nCount;
+            readCursor = pElements;
+            while (readRemaining > 0L)
+            {
+                uint readSize;
+                if (readRemaining < 134217727L)
+                {
+                    readSize = readRemaining;
+                }
+                else
+                {
+                    readSize = 134217727U;
+                }
+
+                uint readChunk = readSize;
+                cka(ar, (void*)readCursor, (uint)(readChunk * 16L));
+                readRemaining = readRemaining - readChunk;
+                readCursor = (T_UNIT_INDEX*)((nint)readCursor + readChunk * 16L);
+            }
+        }
+    }
+
+    internal static unsafe T_CONS_TIME_SETTLE_RES* fao(cc* array, int nIndex)
+    {
+        T_CONS_TIME_SETTLE_RES* element = default(T_CONS_TIME_SETTLE_RES*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_CONS_TIME_SETTLE_RES*)(*(int*)((nint)array + 4) + nIndex * 16);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe T_CONS_TIME_SETTLE_RES* fap(cc* array, int nIndex)
+    {
+        T_CONS_TIME_SETTLE_RES* element = default(T_CONS_TIME_SETTLE_RES*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_CONS_TIME_SETTLE_RES*)(*(int*)((nint)array + 4) + nIndex * 16);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe T_CONS_WEAKLAYER_RES* faq(cd* array, int nIndex)
+    {
+        T_CONS_WEAKLAYER_RES* element = default(T_CONS_WEAKLAYER_RES*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_CONS_WEAKLAYER_RES*)(*(int*)((nint)array + 4) + nIndex * 120);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+
+    internal static unsafe T_CONS_WEAKLAYER_RES* far(cd* array, int nIndex)
+    {
+        T_CONS_WEAKLAYER_RES* element = default(T_CONS_WEAKLAYER_RES*);
+        if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
+        {
+            element = (T_CONS_WEAKLAYER_RES*)(*(int*)((nint)array + 4) + nIndex * 120);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+
+        return element;
+    }
+}

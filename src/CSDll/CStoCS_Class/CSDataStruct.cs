@@ -1,0 +1,808 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace gdbAdapter
+{
+    // Function T_FSLY_BASE
+	public partial class T_FSLY_BASE_CS
+	{
+		public string strName;
+		public double dDepth;
+		public uint GmatK_up;
+		public uint GmatK_lw;
+		public uint PyfcK;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FSLY_BASE_CS()
+		{
+			//字符串
+			strName = ""; //字符变量，初始化是空字符串""
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2CS(T_FSLY_BASE* pData)
+		{
+			strName = Module1.cpn(Module1.gij(pData));
+			dDepth = *(double*)((long)pData + (long)4);
+			GmatK_up = (uint)(*(int*)((long)pData + (long)12));
+			GmatK_lw = (uint)(*(int*)((long)pData + (long)16));
+			PyfcK = (uint)(*(int*)((long)pData + (long)20));
+		}
+	}
+    // Function T_FSLY
+	public partial class T_FSLY_CS
+	{
+		public int nDataType;
+		public int bUser_pyCurve;
+		public List<T_FSLY_BASE_CS> aLayer;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FSLY_CS()
+		{
+			aLayer = new List<T_FSLY_BASE_CS>();
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FSLY_D* pData)
+		{
+			*(int*)pData = nDataType;
+			*(int*)((long)pData + (long)4) = bUser_pyCurve;
+			Module1.cnt((void**)((long)pData + (long)8),aLayer.Count,-1);
+			for(int i=0;i<aLayer.Count;i++)
+			{
+				aLayer[i].Convert2DB(Module1.dlo((void**)((long)pData + (long)8),i));
+			}
+		}
+		public unsafe void Convert2CS(T_FSLY_D* pData)
+		{
+            int i;
+			T_FSLY_BASE_CS pfsly = null;
+			nDataType = *(int*)pData;
+			bUser_pyCurve = *(int*)((long)pData + (long)4);
+			aLayer.Clear();
+            for (i = 0; i < Module1.dln((void**)((long)pData + (long)8)); ++i)
+			{
+				pfsly = new T_FSLY_BASE_CS();
+				pfsly.Convert2CS(Module1.ldh((void**)((long)pData + (long)8),i));
+				aLayer.Add(pfsly);
+			}
+		}
+	}
+	// 自定义
+	public partial class T_PYFC_CS
+	{
+		public string strName;
+		public List<double> aP;
+		public List<double> aY;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_PYFC_CS()
+		{
+			//字符串
+			strName = ""; //字符变量，初始化是空字符串""
+			aP = new List<double>();
+			aY = new List<double>();
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2CS(T_PYFC_D* pData)
+		{
+			strName = Module1.cpn(Module1.gij(pData));
+			aP.Clear();
+			aY.Clear();
+			for(int i=0;i<Module1.dlp((void**)((long)pData + (long)4));++i)
+			{
+				aP.Add(*(double*)Module1.ldi((void**)((long)pData + (long)4),i));
+				aY.Add(*(double*)((long)Module1.ldi((void**)((long)pData + (long)4),i) + (long)8));
+			}
+		}
+	}
+	// 桩定位
+	public partial class T_FDNI_GRID_CS
+	{
+		public int nCount;
+		public int bEquallySpace;
+		public double dEquallySpace;
+		public int bSideSpace;
+		public double dSideSpace;
+		public List<double> aSpace;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FDNI_GRID_CS()
+		{
+			aSpace = new List<double>();
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FDNI_GRID* pData)
+		{
+			*(int*)pData = nCount;
+			*(int*)((long)pData + (long)4) = bEquallySpace;
+			*(double*)((long)pData + (long)8) = dEquallySpace;
+			*(int*)((long)pData + (long)16) = bSideSpace;
+			*(double*)((long)pData + (long)20) = dSideSpace;
+			Module1.cmx((void**)((long)pData + (long)28),aSpace.Count,-1);
+			for(int i=0;i<aSpace.Count;++i)
+			{
+				*Module1.css((void**)((long)pData + (long)28),i) = aSpace[i];
+			}
+		}
+		public unsafe void Convert2CS(T_FDNI_GRID* pData)
+		{
+            int i;
+			nCount = *(int*)pData;
+			bEquallySpace = *(int*)((long)pData + (long)4);
+			dEquallySpace = *(double*)((long)pData + (long)8);
+			bSideSpace = *(int*)((long)pData + (long)16);
+			dSideSpace = *(double*)((long)pData + (long)20);
+			aSpace.Clear();
+            for (i = 0; i < Module1.csr((void**)((long)pData + (long)28)); ++i)
+			{
+				aSpace.Add(*Module1.lcp((void**)((long)pData + (long)28),i));
+			}
+		}
+	}
+	// 定位单个桩
+	public partial class T_FDNI_PILE_CS
+	{
+		public string strName;
+		public uint SproK;
+		public double dX;
+		public double dY;
+		public double dLength; //长
+		public double dAlpha; //垂直倾角，0.0 ~ 180.0
+		public double dBeta; //水平倾角，0.0 ~ 360.0
+		public int nTipType; //桩尖类型
+		public int nHeadType; //桩头类型
+		public double dHeadElastic; //桩头弹性系数
+		public double dScrewLength; //螺距
+		public double dHeadHeight; //螺杆插入深度 
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FDNI_PILE_CS()
+		{
+			//字符串
+			strName = ""; //字符变量，初始化是空字符串""
+			Initialize();
+		}
+		// 类复制
+		public void Copy(T_FDNI_PILE_CS data)
+		{
+			data.strName = strName;
+			data.SproK = SproK;
+			data.dX = dX;
+			data.dY = dY;
+			data.dLength = dLength;
+			data.dAlpha = dAlpha;
+			data.dBeta = dBeta;
+			data.nTipType = nTipType;
+			data.nHeadType = nHeadType;
+			data.dHeadElastic = dHeadElastic;
+			data.dScrewLength = dScrewLength;
+			data.dHeadHeight = dHeadHeight;
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2CS(T_FDNI_PILE* pData)
+		{
+			strName = Module1.cpn(Module1.gij(pData));
+			SproK = (uint)(*(int*)((long)pData + (long)4));
+			dX = *(double*)((long)pData + (long)8);
+			dY = *(double*)((long)pData + (long)16);
+			dLength = *(double*)((long)pData + (long)24);
+			dAlpha = *(double*)((long)pData + (long)32);
+			dBeta = *(double*)((long)pData + (long)40);
+			nTipType = *(int*)((long)pData + (long)48);
+			nHeadType = *(int*)((long)pData + (long)52);
+			dHeadElastic = *(double*)((long)pData + (long)56);
+			dScrewLength = *(double*)((long)pData + (long)64);
+			dHeadHeight = *(double*)((long)pData + (long)72);
+		}
+	}
+	// Function T_FDNI
+	public partial class T_FDNI_CS
+	{
+		public string strName;
+		public double dB;
+		public double dL;
+		public double dH;
+		public double dDepth; //基础埋深, World座标
+		public double deX;
+		public double deY;
+		public T_FDNI_GRID_CS XGrid;
+		public T_FDNI_GRID_CS YGrid;
+		public int nCoordType;
+		public List<T_FDNI_PILE_CS> aPile;
+        // 特殊的砼桩
+		public int nType;
+		public int nFdniShape;
+		public bool bInstallAntiActWall;
+		public int nHorFDir;
+		public double dD;
+		public double db;
+		public double dB1;
+		public double dB2;
+		public double dB3;
+		public bool bUseSAP;
+		public bool bGridLayout;
+		public bool bUsePF;
+		public uint PFSproK;
+		public double dPF_T;
+		public double dPF_S;
+		public int nPF;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FDNI_CS()
+		{
+			//字符串
+			strName = ""; //字符变量，初始化是空字符串""
+			XGrid = new T_FDNI_GRID_CS(); //自定义结构或对象，初始化是无参构造函数
+			YGrid = new T_FDNI_GRID_CS(); //自定义结构或对象，初始化是无参构造函数
+			aPile = new List<T_FDNI_PILE_CS>();
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2CS(T_FDNI_D* pData)
+		{
+            int i;
+			T_FDNI_PILE_CS fdnipile = null;
+			bool bTemp;
+			strName = Module1.cpn(Module1.gij(pData));
+			dB = *(double*)((long)pData + (long)4);
+			dL = *(double*)((long)pData + (long)12);
+			dH = *(double*)((long)pData + (long)20);
+			dDepth = *(double*)((long)pData + (long)28);
+			deX = *(double*)((long)pData + (long)36);
+			deY = *(double*)((long)pData + (long)44);
+			XGrid.Convert2CS((T_FDNI_GRID*)((long)pData + (long)52));
+			YGrid.Convert2CS((T_FDNI_GRID*)((long)pData + (long)100));
+			nCoordType = *(int*)((long)pData + (long)148);
+			aPile.Clear();
+            for (i = 0; i < Module1.dls((void**)((long)pData + (long)152)); ++i)
+			{
+				fdnipile = new T_FDNI_PILE_CS();
+				fdnipile.Convert2CS(Module1.ldj((void**)((long)pData + (long)152),i));
+				aPile.Add(fdnipile);
+			}
+			nType = *(int*)((long)pData + (long)172);
+			nFdniShape = *(int*)((long)pData + (long)176);
+			bTemp = (*(int*)((long)pData + (long)180) != 0);
+			bInstallAntiActWall = bTemp;
+			nHorFDir = *(int*)((long)pData + (long)184);
+			dD = *(double*)((long)pData + (long)188);
+			db = *(double*)((long)pData + (long)196);
+			dB1 = *(double*)((long)pData + (long)204);
+			dB2 = *(double*)((long)pData + (long)212);
+			dB3 = *(double*)((long)pData + (long)220);
+			bTemp = (*(int*)((long)pData + (long)228) != 0);
+			bUseSAP = bTemp;
+			bTemp = (*(int*)((long)pData + (long)232) != 0);
+			bGridLayout = bTemp;
+			bTemp = (*(int*)((long)pData + (long)236) != 0);
+			bUsePF = bTemp;
+			PFSproK = (uint)(*(int*)((long)pData + (long)240));
+			dPF_T = *(double*)((long)pData + (long)244);
+			dPF_S = *(double*)((long)pData + (long)252);
+			nPF = *(int*)((long)pData + (long)260);
+		}
+	}
+	//FDLD
+	public partial class T_FDLD_CS
+	{
+		public double dFX; //kN
+		public double dFY; //kN
+		public double dFZ; //kN
+		public double dMX; //kN.m
+		public double dMY; //kN.m
+		public double dMZ; //kN.m
+		public int nNumCycle;
+		public int nLsetType;
+		public uint LsetK;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FDLD_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FDLD_D* pData)
+		{
+			*(double*)pData = dFX;
+			*(double*)((long)pData + (long)8) = dFY;
+			*(double*)((long)pData + (long)16) = dFZ;
+			*(double*)((long)pData + (long)24) = dMX;
+			*(double*)((long)pData + (long)32) = dMY;
+			*(double*)((long)pData + (long)40) = dMZ;
+			*(int*)((long)pData + (long)48) = nNumCycle;
+			*(int*)((long)pData + (long)52) = (int)LsetK;
+		}
+		public unsafe void Convert2CS(T_FDLD_D* pData)
+		{
+			dFX = *(double*)pData;
+			dFY = *(double*)((long)pData + (long)8);
+			dFZ = *(double*)((long)pData + (long)16);
+			dMX = *(double*)((long)pData + (long)24);
+			dMY = *(double*)((long)pData + (long)32);
+			dMZ = *(double*)((long)pData + (long)40);
+			nNumCycle = *(int*)((long)pData + (long)48);
+			LsetK = (uint)(*(int*)((long)pData + (long)52));
+		}
+	}
+    // 实测数据SPT
+	public partial class T_SPT_BASE_CS
+	{
+		public double dDepth;
+		public double dNValue;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_SPT_BASE_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_SPT_BASE* pData)
+		{
+			*(double*)pData = dDepth;
+			*(double*)((long)pData + (long)8) = dNValue;
+		}
+		public unsafe void Convert2CS(T_SPT_BASE* pData)
+		{
+			dDepth = *(double*)pData;
+			dNValue = *(double*)((long)pData + (long)8);
+		}
+	}
+    // 实测数据PMT
+	public partial class T_PMT_BASE_CS
+	{
+		public double dDepth;
+		public double dPoh;
+		public double dPL;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_PMT_BASE_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_PMT_BASE* pData)
+		{
+			*(double*)pData = dDepth;
+			*(double*)((long)pData + (long)8) = dPoh;
+			*(double*)((long)pData + (long)16) = dPL;
+		}
+		public unsafe void Convert2CS(T_PMT_BASE* pData)
+		{
+			dDepth = *(double*)pData;
+			dPoh = *(double*)((long)pData + (long)8);
+			dPL = *(double*)((long)pData + (long)16);
+		}
+	}
+	// 实测数据CPT
+	public partial class T_CPT_BASE_CS
+	{
+		public double dDepth;
+		public double dQc;
+		public double dFc;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_CPT_BASE_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_CPT_BASE* pData)
+		{
+			*(double*)pData = dDepth;
+			*(double*)((long)pData + (long)8) = dQc;
+			*(double*)((long)pData + (long)16) = dFc;
+		}
+		public unsafe void Convert2CS(T_CPT_BASE* pData)
+		{
+			dDepth = *(double*)pData;
+			dQc = *(double*)((long)pData + (long)8);
+			dFc = *(double*)((long)pData + (long)16);
+		}
+	}
+	// 实测数据FVT
+	public partial class T_FVT_BASE_CS
+	{
+		public double dDepth;
+		public double dTu;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FVT_BASE_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FVT_BASE* pData)
+		{
+			*(double*)pData = dDepth;
+			*(double*)((long)pData + (long)8) = dTu;
+		}
+		public unsafe void Convert2CS(T_FVT_BASE* pData)
+		{
+			dDepth = *(double*)pData;
+			dTu = *(double*)((long)pData + (long)8);
+		}
+	}
+	// 实测数据PBT
+	public partial class T_PBT_BASE_CS
+	{
+		public double dQu;
+		public double dS;
+		public double dB;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_PBT_BASE_CS()
+		{
+			Initialize();
+		}
+		//类复制操作 
+		public void Copy(T_PBT_BASE_CS PBT)
+		{
+			PBT.dQu = dQu;
+			PBT.dS = dS;
+			PBT.dB = dB;
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_PBT_BASE* pData)
+		{
+			*(double*)pData = dQu;
+			*(double*)((long)pData + (long)8) = dS;
+			*(double*)((long)pData + (long)16) = dB;
+		}
+		public unsafe void Convert2CS(T_PBT_BASE* pData)
+		{
+			dQu = *(double*)pData;
+			dS = *(double*)((long)pData + (long)8);
+			dB = *(double*)((long)pData + (long)16);
+		}
+	}
+	// Function T_ISTE
+	public partial class T_ISTE_CS
+	{
+		public bool bSPT;
+		public bool bPMT;
+		public bool bCPT;
+		public bool bFVT;
+		public bool bPBT;
+		public List<T_SPT_BASE_CS> aSPT;
+		public List<T_PMT_BASE_CS> aPMT;
+		public List<T_CPT_BASE_CS> aCPT;
+		public List<T_FVT_BASE_CS> aFVT;
+		public T_PBT_BASE_CS PBT;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_ISTE_CS()
+		{
+			aSPT = new List<T_SPT_BASE_CS>();
+			aPMT = new List<T_PMT_BASE_CS>();
+			aCPT = new List<T_CPT_BASE_CS>();
+			aFVT = new List<T_FVT_BASE_CS>();
+			PBT = new T_PBT_BASE_CS(); //自定义结构或对象，初始化是无参构造函数
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_ISTE_D* pData)
+		{
+			*(int*)pData = bSPT ? 1:0;
+			*(int*)((long)pData + (long)4) = bPMT ? 1:0;
+			*(int*)((long)pData + (long)8) = bCPT ? 1:0;
+			*(int*)((long)pData + (long)72) = bFVT ? 1:0;
+			*(int*)((long)pData + (long)76) = bPBT ? 1:0;
+			Module1.dlv((void**)((long)pData + (long)12),aSPT.Count,-1);
+			for(int k=0;k<aSPT.Count;k++)
+			{
+				*(double*)Module1.dlw((void**)((long)pData + (long)12),k) = aSPT[k].dDepth;
+				*(double*)((long)Module1.dlw((void**)((long)pData + (long)12),k) + (long)8) = aSPT[k].dNValue;
+			}
+			Module1.dly((void**)((long)pData + (long)32),aPMT.Count,-1);
+			for(int l=0;l<aPMT.Count;l++)
+			{
+				*(double*)Module1.dlz((void**)((long)pData + (long)32),l) = aPMT[l].dDepth;
+				*(double*)((long)Module1.dlz((void**)((long)pData + (long)32),l) + (long)8) = aPMT[l].dPoh;
+				*(double*)((long)Module1.dlz((void**)((long)pData + (long)32),l) + (long)16) = aPMT[l].dPL;
+			}
+			Module1.dmb((void**)((long)pData + (long)52),aCPT.Count,-1);
+			for(int m=0;m<aCPT.Count;m++)
+			{
+				*(double*)Module1.dmc((void**)((long)pData + (long)52),m) = aCPT[m].dDepth;
+				*(double*)((long)Module1.dmc((void**)((long)pData + (long)52),m) + (long)8) = aCPT[m].dQc;
+				*(double*)((long)Module1.dmc((void**)((long)pData + (long)52),m) + (long)16) = aCPT[m].dFc;
+			}
+			Module1.dme((void**)((long)pData + (long)80),aFVT.Count,-1);
+			for(int n=0;n<aFVT.Count;n++)
+			{
+				*(double*)Module1.dmf((void**)((long)pData + (long)80),n) = aFVT[n].dDepth;
+				*(double*)((long)Module1.dmf((void**)((long)pData + (long)80),n) + (long)8) = aFVT[n].dTu;
+			}
+			*(double*)((long)pData + (long)100) = PBT.dQu;
+			*(double*)((long)pData + (long)108) = PBT.dS;
+			*(double*)((long)pData + (long)116) = PBT.dB;
+		}
+		public unsafe void Convert2CS(T_ISTE_D* pData)
+		{
+			T_SPT_BASE_CS spt = null;
+			T_PMT_BASE_CS pmt = null;
+			T_CPT_BASE_CS cpt = null;
+			T_FVT_BASE_CS fvt = null;
+			bool bTemp;
+			bTemp = (*(int*)pData != 0);
+			bSPT = bTemp;
+			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bPMT = bTemp;
+			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bCPT = bTemp;
+			bTemp = (*(int*)((long)pData + (long)72) != 0);
+			bFVT = bTemp;
+			bTemp = (*(int*)((long)pData + (long)76) != 0);
+			bPBT = bTemp;
+			aSPT.Clear();
+            for (int i = 0; i < Module1.dlu((void**)((long)pData + (long)12)); ++i)
+			{
+				spt = new T_SPT_BASE_CS();
+				spt.dDepth = *(double*)Module1.ldk((void**)((long)pData + (long)12),i);
+				spt.dNValue = *(double*)((long)Module1.ldk((void**)((long)pData + (long)12),i) + (long)8);
+				aSPT.Add(spt);
+			}
+			aPMT.Clear();
+            for (int j = 0; j < Module1.dlx((void**)((long)pData + (long)32)); ++j)
+			{
+				pmt = new T_PMT_BASE_CS();
+				pmt.dDepth = *(double*)Module1.ldl((void**)((long)pData + (long)32),j);
+				pmt.dPoh = *(double*)((long)Module1.ldl((void**)((long)pData + (long)32),j) + (long)8);
+				pmt.dPL = *(double*)((long)Module1.ldl((void**)((long)pData + (long)32),j) + (long)16);
+				aPMT.Add(pmt);
+			}
+			aCPT.Clear();
+            for (int k = 0; k < Module1.dma((void**)((long)pData + (long)52)); ++k)
+			{
+				cpt = new T_CPT_BASE_CS();
+				cpt.dDepth = *(double*)Module1.ldm((void**)((long)pData + (long)52),k);
+				cpt.dQc = *(double*)((long)Module1.ldm((void**)((long)pData + (long)52),k) + (long)8);
+				cpt.dFc = *(double*)((long)Module1.ldm((void**)((long)pData + (long)52),k) + (long)16);
+				aCPT.Add(cpt);
+			}
+			aFVT.Clear();
+            for (int l = 0; l < Module1.dmd((void**)((long)pData + (long)80)); ++l)
+			{
+				fvt = new T_FVT_BASE_CS();
+				fvt.dDepth = *(double*)Module1.ldn((void**)((long)pData + (long)80),l);
+				fvt.dTu = *(double*)((long)Module1.ldn((void**)((long)pData + (long)80),l) + (long)8);
+				aFVT.Add(fvt);
+			}
+			PBT.dQu = *(double*)((long)pData + (long)100);
+			PBT.dS = *(double*)((long)pData + (long)108);
+			PBT.dB = *(double*)((long)pData + (long)116);
+		}
+	}
+	// Watertable CS类
+	public partial class T_WTLV_CS
+	{
+		public double dLevel;
+		public uint BsetK;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_WTLV_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_WTLV_D* pData)
+		{
+			*(double*)pData = dLevel;
+			*(int*)((long)pData + (long)8) = (int)BsetK;
+		}
+		public unsafe void Convert2CS(T_WTLV_D* pData)
+		{
+			dLevel = *(double*)pData;
+			BsetK = (uint)(*(int*)((long)pData + (long)8));
+		}
+	}
+	// T_FBCK_STRUCT_CS
+	public partial class T_FBCK_STRUCT_CS
+	{
+		public bool bBearingCheck;
+		public bool bBearingCheck_Static;
+		public bool bBearingCheck_InSituTest;
+		public bool bBearingCheck_Rock;
+		public bool bNegSkinFrictionCheck;
+		public bool bSettlementCheck;
+		public bool bHorizBearingCheck;
+		public int nSocketType_FHWA;
+		public int nSocketType_Canada;
+		public int nSideResistanceType;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FBCK_STRUCT_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FBCK_STRUCT* pData)
+		{
+			*(int*)pData = bBearingCheck ? 1:0;
+			*(int*)((long)pData + (long)4) = bBearingCheck_Static ? 1:0;
+			*(int*)((long)pData + (long)8) = bBearingCheck_InSituTest ? 1:0;
+			*(int*)((long)pData + (long)12) = bBearingCheck_Rock ? 1:0;
+			*(int*)((long)pData + (long)16) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((long)pData + (long)20) = bSettlementCheck ? 1:0;
+			*(int*)((long)pData + (long)24) = bHorizBearingCheck ? 1:0;
+			*(int*)((long)pData + (long)28) = nSocketType_FHWA;
+			*(int*)((long)pData + (long)32) = nSocketType_Canada;
+			*(int*)((long)pData + (long)36) = nSideResistanceType;
+		}
+		public unsafe void Convert2CS(T_FBCK_STRUCT* pData)
+		{
+			bool bTemp;
+			bTemp = (*(int*)pData != 0);
+			bBearingCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bBearingCheck_Static = bTemp;
+			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bBearingCheck_InSituTest = bTemp;
+			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bBearingCheck_Rock = bTemp;
+			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bNegSkinFrictionCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bSettlementCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)24) != 0);
+			bHorizBearingCheck = bTemp;
+			nSocketType_FHWA = *(int*)((long)pData + (long)28);
+			nSocketType_Canada = *(int*)((long)pData + (long)32);
+			nSideResistanceType = *(int*)((long)pData + (long)36);
+		}
+	}
+	// T_FBCK_RAIL_CS
+	public partial class T_FBCK_RAIL_CS
+	{
+		public bool bBearingCheck;
+		public bool bBearingCheck_Driven;
+		public bool bBearingCheck_Drilled;
+		public bool bBearingCheck_InSitu;
+		public bool bNegSkinFrictionCheck;
+		public bool bHorizBearingCheck;
+		public int nInSituPileBentonite;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FBCK_RAIL_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FBCK_RAIL* pData)
+		{
+			*(int*)pData = bBearingCheck ? 1:0;
+			*(int*)((long)pData + (long)4) = bBearingCheck_Driven ? 1:0;
+			*(int*)((long)pData + (long)8) = bBearingCheck_Drilled ? 1:0;
+			*(int*)((long)pData + (long)12) = bBearingCheck_InSitu ? 1:0;
+			*(int*)((long)pData + (long)16) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((long)pData + (long)20) = bHorizBearingCheck ? 1:0;
+			*(int*)((long)pData + (long)24) = nInSituPileBentonite;
+		}
+		public unsafe void Convert2CS(T_FBCK_RAIL* pData)
+		{
+			bool bTemp;
+			bTemp = (*(int*)pData != 0);
+			bBearingCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bBearingCheck_Driven = bTemp;
+			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bBearingCheck_Drilled = bTemp;
+			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bBearingCheck_InSitu = bTemp;
+			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bNegSkinFrictionCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bHorizBearingCheck = bTemp;
+			nInSituPileBentonite = *(int*)((long)pData + (long)24);
+		}
+	}
+	// T_FBCK_ROAD_CS
+	public partial class T_FBCK_ROAD_CS
+	{
+		public bool bBearingCheck;
+		public bool bBearingCheck_JpRoad;
+		public bool bBearingCheck_ASSHTO;
+		public bool bBearingCheck_Meyerhof;
+		public bool bBearingCheck_JpArch;
+		public bool bBearingCheck_Rock;
+		public bool bNegSkinFrictionCheck;
+		public bool bSettlementCheck;
+		public bool bHorizBearingCheck;
+		//------------------------------------------------------------------
+		// 初始化与析构
+		// 初始化&移除
+		//构造函数
+		public T_FBCK_ROAD_CS()
+		{
+			Initialize();
+		}
+		//------------------------------------------------------------------
+		//纯C#/C++数据转化函数
+		public unsafe void Convert2DB(T_FBCK_ROAD* pData)
+		{
+			*(int*)pData = bBearingCheck ? 1:0;
+			*(int*)((long)pData + (long)4) = bBearingCheck_JpRoad ? 1:0;
+			*(int*)((long)pData + (long)8) = bBearingCheck_ASSHTO ? 1:0;
+			*(int*)((long)pData + (long)12) = bBearingCheck_Meyerhof ? 1:0;
+			*(int*)((long)pData + (long)16) = bBearingCheck_JpArch ? 1:0;
+			*(int*)((long)pData + (long)20) = bBearingCheck_Rock ? 1:0;
+			*(int*)((long)pData + (long)24) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((long)pData + (long)28) = bSettlementCheck ? 1:0;
+			*(int*)((long)pData + (long)32) = bHorizBearingCheck ? 1:0;
+		}
+		public unsafe void Convert2CS(T_FBCK_ROAD* pData)
+		{
+			bool bTemp;
+			bTemp = (*(int*)pData != 0);
+			bBearingCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bBearingCheck_JpRoad = bTemp;
+			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bBearingCheck_ASSHTO = bTemp;
+			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bBearingCheck_Meyerhof = bTemp;
+			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bBearingCheck_JpArch = bTemp;
+			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bBearingCheck_Rock = bTemp;
+			bTemp = (*(int*)((long)pData + (long)24) != 0);
+			bNegSkinFrictionCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)28) != 0);
+			bSettlementCheck = bTemp;
+			bTemp = (*(int*)((long)pData + (long)32) != 0);
+			bHorizBearingCheck = bTemp;
+		}
+	}
+}

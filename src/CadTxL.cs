@@ -1,0 +1,982 @@
+internal partial class Module1
+{
+    internal unsafe static void SerializeElements(CArchive* ar, T_PRES_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_PRES_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 48806446U ? remaining : 48806446U;
+                gjm(ar, (void*)element, chunk * 44U);
+                remaining -= chunk;
+                element = (T_PRES_D*)((byte*)element + chunk * 44U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_PRES_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 48806446U ? remaining : 48806446U;
+                cka(ar, (void*)element, chunk * 44U);
+                remaining -= chunk;
+                element = (T_PRES_D*)((byte*)element + chunk * 44U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_FPRS_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_FPRS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                gjm(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_FPRS_D*)((byte*)element + chunk * 60U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_FPRS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                cka(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_FPRS_D*)((byte*)element + chunk * 60U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_SELF_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_SELF_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 107374182U ? remaining : 107374182U;
+                gjm(ar, (void*)element, chunk * 20U);
+                remaining -= chunk;
+                element = (T_SELF_D*)((byte*)element + chunk * 20U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_SELF_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 107374182U ? remaining : 107374182U;
+                cka(ar, (void*)element, chunk * 20U);
+                remaining -= chunk;
+                element = (T_SELF_D*)((byte*)element + chunk * 20U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_LBLD_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_LBLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                gjm(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_LBLD_D*)((byte*)element + chunk * 60U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_LBLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                cka(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_LBLD_D*)((byte*)element + chunk * 60U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_PDIS_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_PDIS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 44739242U ? remaining : 44739242U;
+                gjm(ar, (void*)element, chunk * 48U);
+                remaining -= chunk;
+                element = (T_PDIS_D*)((byte*)element + chunk * 48U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_PDIS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 44739242U ? remaining : 44739242U;
+                cka(ar, (void*)element, chunk * 48U);
+                remaining -= chunk;
+                element = (T_PDIS_D*)((byte*)element + chunk * 48U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_PRST_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_PRST_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 38347922U ? remaining : 38347922U;
+                gjm(ar, (void*)element, chunk * 56U);
+                remaining -= chunk;
+                element = (T_PRST_D*)((byte*)element + chunk * 56U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_PRST_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 38347922U ? remaining : 38347922U;
+                cka(ar, (void*)element, chunk * 56U);
+                remaining -= chunk;
+                element = (T_PRST_D*)((byte*)element + chunk * 56U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_INST_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_INST_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                gjm(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_INST_D*)((byte*)element + chunk * 60U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_INST_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 35791394U ? remaining : 35791394U;
+                cka(ar, (void*)element, chunk * 60U);
+                remaining -= chunk;
+                element = (T_INST_D*)((byte*)element + chunk * 60U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_NDTP_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_NDTP_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                gjm(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_NDTP_D*)((byte*)element + chunk * 24U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_NDTP_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                cka(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_NDTP_D*)((byte*)element + chunk * 24U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_ELTP_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_ELTP_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                gjm(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_ELTP_D*)((byte*)element + chunk * 24U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_ELTP_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                cka(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_ELTP_D*)((byte*)element + chunk * 24U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_TPGR_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_TPGR_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 41297762U ? remaining : 41297762U;
+                gjm(ar, (void*)element, chunk * 52U);
+                remaining -= chunk;
+                element = (T_TPGR_D*)((byte*)element + chunk * 52U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_TPGR_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 41297762U ? remaining : 41297762U;
+                cka(ar, (void*)element, chunk * 52U);
+                remaining -= chunk;
+                element = (T_TPGR_D*)((byte*)element + chunk * 52U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_SEIS_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_SEIS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 107374182U ? remaining : 107374182U;
+                gjm(ar, (void*)element, chunk * 20U);
+                remaining -= chunk;
+                element = (T_SEIS_D*)((byte*)element + chunk * 20U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_SEIS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 107374182U ? remaining : 107374182U;
+                cka(ar, (void*)element, chunk * 20U);
+                remaining -= chunk;
+                element = (T_SEIS_D*)((byte*)element + chunk * 20U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_CVLD_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_CVLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 25565281U ? remaining : 25565281U;
+                gjm(ar, (void*)element, chunk * 84U);
+                remaining -= chunk;
+                element = (T_CVLD_D*)((byte*)element + chunk * 84U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_CVLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 25565281U ? remaining : 25565281U;
+                cka(ar, (void*)element, chunk * 84U);
+                remaining -= chunk;
+                element = (T_CVLD_D*)((byte*)element + chunk * 84U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_CSLD_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_CSLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 31580641U ? remaining : 31580641U;
+                gjm(ar, (void*)element, chunk * 68U);
+                remaining -= chunk;
+                element = (T_CSLD_D*)((byte*)element + chunk * 68U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_CSLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 31580641U ? remaining : 31580641U;
+                cka(ar, (void*)element, chunk * 68U);
+                remaining -= chunk;
+                element = (T_CSLD_D*)((byte*)element + chunk * 68U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_NMAS_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_NMAS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 53687091U ? remaining : 53687091U;
+                gjm(ar, (void*)element, chunk * 40U);
+                remaining -= chunk;
+                element = (T_NMAS_D*)((byte*)element + chunk * 40U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_NMAS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 53687091U ? remaining : 53687091U;
+                cka(ar, (void*)element, chunk * 40U);
+                remaining -= chunk;
+                element = (T_NMAS_D*)((byte*)element + chunk * 40U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_LINS_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_LINS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 22369621U ? remaining : 22369621U;
+                gjm(ar, (void*)element, chunk * 96U);
+                remaining -= chunk;
+                element = (T_LINS_D*)((byte*)element + chunk * 96U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_LINS_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 22369621U ? remaining : 22369621U;
+                cka(ar, (void*)element, chunk * 96U);
+                remaining -= chunk;
+                element = (T_LINS_D*)((byte*)element + chunk * 96U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_FNDFL_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_FNDFL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                gjm(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_FNDFL_D*)((byte*)element + chunk * 24U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_FNDFL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 89478485U ? remaining : 89478485U;
+                cka(ar, (void*)element, chunk * 24U);
+                remaining -= chunk;
+                element = (T_FNDFL_D*)((byte*)element + chunk * 24U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_FSFFL_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_FSFFL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 59652323U ? remaining : 59652323U;
+                gjm(ar, (void*)element, chunk * 36U);
+                remaining -= chunk;
+                element = (T_FSFFL_D*)((byte*)element + chunk * 36U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_FSFFL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 59652323U ? remaining : 59652323U;
+                cka(ar, (void*)element, chunk * 36U);
+                remaining -= chunk;
+                element = (T_FSFFL_D*)((byte*)element + chunk * 36U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_SOLD_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_SOLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 67108863U ? remaining : 67108863U;
+                gjm(ar, (void*)element, chunk * 32U);
+                remaining -= chunk;
+                element = (T_SOLD_D*)((byte*)element + chunk * 32U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_SOLD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 67108863U ? remaining : 67108863U;
+                cka(ar, (void*)element, chunk * 32U);
+                remaining -= chunk;
+                element = (T_SOLD_D*)((byte*)element + chunk * 32U);
+            }
+        }
+    }
+
+    internal unsafe static T_CMBL_D* GetAt(hy* b, int nIndex)
+    {
+        T_CMBL_D* Element = default(T_CMBL_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_CMBL_D*)((byte*)b->m_pData + nIndex * 244);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_CMBL_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_CMBL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 8801162U ? remaining : 8801162U;
+                gjm(ar, (void*)element, chunk * 244U);
+                remaining -= chunk;
+                element = (T_CMBL_D*)((byte*)element + chunk * 244U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_CMBL_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 8801162U ? remaining : 8801162U;
+                cka(ar, (void*)element, chunk * 244U);
+                remaining -= chunk;
+                element = (T_CMBL_D*)((byte*)element + chunk * 244U);
+            }
+        }
+    }
+
+    internal unsafe static void SerializeElements(CArchive* ar, T_SLOD_D* pElements, int nCount)
+    {
+        if (nCount != 0 && pElements == null)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (cjz(ar) != 0)
+        {
+            uint remaining = (uint)nCount;
+            T_SLOD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 12485370U ? remaining : 12485370U;
+                gjm(ar, (void*)element, chunk * 172U);
+                remaining -= chunk;
+                element = (T_SLOD_D*)((byte*)element + chunk * 172U);
+            }
+        }
+        else
+        {
+            uint remaining = (uint)nCount;
+            T_SLOD_D* element = pElements;
+            while (remaining > 0)
+            {
+                uint chunk = remaining < 12485370U ? remaining : 12485370U;
+                cka(ar, (void*)element, chunk * 172U);
+                remaining -= chunk;
+                element = (T_SLOD_D*)((byte*)element + chunk * 172U);
+            }
+        }
+    }
+
+    internal unsafe static T_LSET_D* GetAt(hz* b, int nIndex)
+    {
+        T_LSET_D* Element = default(T_LSET_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_LSET_D*)((byte*)b->m_pData + nIndex * 40);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static T_PNLD_D* GetAt(ia* b, int nIndex)
+    {
+        T_PNLD_D* Element = default(T_PNLD_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_PNLD_D*)((byte*)b->m_pData + nIndex * 52);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ia* b, int nIndex, T_PNLD_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dpi(b, nIndex + 1, -1);
+        }
+        irt((T_PNLD_D*)((byte*)b->m_pData + nIndex * 52), newElement);
+    }
+
+    internal unsafe static T_PRES_D* GetAt(ib* b, int nIndex)
+    {
+        T_PRES_D* Element = default(T_PRES_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_PRES_D*)((byte*)b->m_pData + nIndex * 44);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static T_SELF_D* GetAt(ic* b, int nIndex)
+    {
+        T_SELF_D* Element = default(T_SELF_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_SELF_D*)((byte*)b->m_pData + nIndex * 20);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ic* b, int nIndex, T_SELF_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dpv(b, nIndex + 1, -1);
+        }
+        irz((T_SELF_D*)((byte*)b->m_pData + nIndex * 20), newElement);
+    }
+
+    internal unsafe static T_LBLD_D* GetAt(ie* b, int nIndex)
+    {
+        T_LBLD_D* Element = default(T_LBLD_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_LBLD_D*)((byte*)b->m_pData + nIndex * 60);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static T_PDIS_D* GetAt(ig* b, int nIndex)
+    {
+        T_PDIS_D* Element = default(T_PDIS_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_PDIS_D*)((byte*)b->m_pData + nIndex * 48);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ig* b, int nIndex, T_PDIS_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dqi(b, nIndex + 1, -1);
+        }
+        isd((T_PDIS_D*)((byte*)b->m_pData + nIndex * 48), newElement);
+    }
+
+    internal unsafe static T_PRST_D* GetAt(ih* b, int nIndex)
+    {
+        T_PRST_D* Element = default(T_PRST_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_PRST_D*)((byte*)b->m_pData + nIndex * 56);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ih* b, int nIndex, T_PRST_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dqp(b, nIndex + 1, -1);
+        }
+        isf((T_PRST_D*)((byte*)b->m_pData + nIndex * 56), newElement);
+    }
+
+    internal unsafe static T_INST_D* GetAt(ii* b, int nIndex)
+    {
+        T_INST_D* Element = default(T_INST_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_INST_D*)((byte*)b->m_pData + nIndex * 60);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ii* b, int nIndex, T_INST_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dqw(b, nIndex + 1, -1);
+        }
+        ish((T_INST_D*)((byte*)b->m_pData + nIndex * 60), newElement);
+    }
+
+    internal unsafe static T_NDTP_D* GetAt(ij* b, int nIndex)
+    {
+        T_NDTP_D* Element = default(T_NDTP_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_NDTP_D*)((byte*)b->m_pData + nIndex * 24);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ij* b, int nIndex, T_NDTP_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            drd(b, nIndex + 1, -1);
+        }
+        isj((T_NDTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
+    }
+
+    internal unsafe static T_ELTP_D* GetAt(ik* b, int nIndex)
+    {
+        T_ELTP_D* Element = default(T_ELTP_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_ELTP_D*)((byte*)b->m_pData + nIndex * 24);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(ik* b, int nIndex, T_ELTP_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            drk(b, nIndex + 1, -1);
+        }
+        isl((T_ELTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
+    }
+
+    internal unsafe static T_TPGR_D* GetAt(il* b, int nIndex)
+    {
+        T_TPGR_D* Element = default(T_TPGR_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_TPGR_D*)((byte*)b->m_pData + nIndex * 52);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(il* b, int nIndex, T_TPGR_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            drr(b, nIndex + 1, -1);
+        }
+        isn((T_TPGR_D*)((byte*)b->m_pData + nIndex * 52), newElement);
+    }
+
+    internal unsafe static T_SEIS_D* GetAt(im* b, int nIndex)
+    {
+        T_SEIS_D* Element = default(T_SEIS_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_SEIS_D*)((byte*)b->m_pData + nIndex * 20);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(im* b, int nIndex, T_SEIS_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dry(b, nIndex + 1, -1);
+        }
+        isp((T_SEIS_D*)((byte*)b->m_pData + nIndex * 20), newElement);
+    }
+
+    internal unsafe static T_CVLD_D* GetAt(io* b, int nIndex)
+    {
+        T_CVLD_D* Element = default(T_CVLD_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_CVLD_D*)((byte*)b->m_pData + nIndex * 84);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+
+    internal unsafe static void SetAtGrow(io* b, int nIndex, T_CVLD_D* newElement)
+    {
+        if (nIndex < 0)
+        {
+            AfxThrowInvalidArgException();
+        }
+        if (nIndex >= b->m_nSize)
+        {
+            dsf(b, nIndex + 1, -1);
+        }
+        isr((T_CVLD_D*)((byte*)b->m_pData + nIndex * 84), newElement);
+    }
+
+    internal unsafe static T_CSLD_D* GetAt(ip* b, int nIndex)
+    {
+        T_CSLD_D* Element = default(T_CSLD_D*);
+        if (nIndex >= 0 && nIndex < b->m_nSize)
+        {
+            Element = (T_CSLD_D*)((byte*)b->m_pData + nIndex * 68);
+        }
+        else
+        {
+            AfxThrowInvalidArgException();
+        }
+        return Element;
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+    public partial class T_CAOP_SUB_CS
+    {
+        public List<double> arChkConsolR;
+        public List<double> arChkTime;
+        public List<T_CAOP_GRAPH_CS> arGraph;
+
+        public T_CAOP_SUB_CS()
+        {
+            arChkConsolR = new List<double>();
+            arChkTime = new List<double>();
+            arGraph = new List<T_CAOP_GRAPH_CS>();
+            Initialize();
+        }
+
+        public unsafe void Convert2DB(T_CAOP_SUB_D* pData)
+        {
+            if (pData == null) return;
+
+            DBEngine2.cmy((bh*)&pData->arChkConsolR);
+            for (int i = 0; i < arChkConsolR.Count; i++)
+            {
+                DBEngine2.cyo((bh*)&pData->arChkConsolR, arChkConsolR[i]);
+            }
+
+            DBEngine2.cmy((bh*)&pData->arChkTime);
+            for (int i = 0; i < arChkTime.Count; i++)
+            {
+                DBEngine2.cyo((bh*)&pData->arChkTime, arChkTime[i]);
+            }
+
+            DBEngine2.dhx((hf*)&pData->arGraph);
+            DBEngine2.dhw((hf*)&pData->arGraph,
+                          arGraph.Count,
+                          -1);
+            for (int i = 0; i < arGraph.Count; i++)
+            {
+                arGraph[i].Convert2DB(DBEngine2.dhy((hf*)&pData->arGraph, i));
+            }
+        }
+
+        public unsafe void Convert2CS(T_CAOP_SUB_D* pData)
+        {
+            if (pData == null) return;
+
+            arChkConsolR.Clear();
+            for (int i = 0; i < DBEngine2.csr((bh*)&pData->arChkConsolR); i++)
+            {
+                arChkConsolR.Add(*DBEngine2.lcp((bh*)&pData->arChkConsolR, i));
+            }
+
+            arChkTime.Clear();
+            for (int i = 0; i < DBEngine2.csr((bh*)&pData->arChkTime); i++)
+            {
+                arChkTime.Add(*DBEngine2.lcp((bh*)&pData->arChkTime, i));
+            }
+
+            T_CAOP_GRAPH_CS g;
+            arGraph.Clear();
+            for (int i = 0; i < DBEngine2.dhv((hf*)&pData->arGraph); i++)
+            {
+                g = new T_CAOP_GRAPH_CS();
+                g.Convert2CS(DBEngine2.lcy((hf*)&pData->arGraph, i));
+                arGraph.Add(g);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace gdbAdapter
+{
+    public partial class T_DGRP_CS
+    {
+        public string strName;
+
+        public T_DGRP_CS() { Initialize(); }
+
+        public unsafe void Convert2CS(T_DGRP_D* pData)
+        {
+            if (pData == null) return;
+            strName = DBEngine2.cpn(DBEngine2.gij((ATL.ay*)&pData->strName));
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+  public class T_CPFC_BASE_CS
+  {
+    public double x;
+    public double p;
+  }
+
+  public partial class T_CPFC_CS
+  {
+    public string strName;
+    public int nUseOpt;
+    public double dXValueAll;
+    public List<T_CPFC_BASE_CS> aData;
+
+    public T_CPFC_CS()
+    {
+      strName = "";
+      aData = new List<T_CPFC_BASE_CS>();
+      Initialize();
+    }
+
+    public unsafe void Convert2CS(T_CPFC_D* pData)
+    {
+      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      nUseOpt = *(int*)((byte*)pData + 4);
+      dXValueAll = *(double*)((byte*)pData + 8);
+      aData.Clear();
+      for (int i = 0; i < Module1.csr((bh*)((byte*)pData + 16)); ++i)
+      {
+        T_CPFC_BASE_CS tCpfcBaseCs = new T_CPFC_BASE_CS();
+        tCpfcBaseCs.x = *Module1.lcp((bh*)((byte*)pData + 16), i);
+        tCpfcBaseCs.p = *Module1.lcp((bh*)((byte*)pData + 36), i);
+        aData.Add(tCpfcBaseCs);
+      }
+    }
+  }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+  public class T_EPFC_BASE_CS
+  {
+    public double x;
+    public double p;
+  }
+
+  public partial class T_EPFC_CS
+  {
+    public string strName;
+    public int nUseOpt;
+    public double dXValueAll;
+    public List<T_EPFC_BASE_CS> aData;
+
+    public T_EPFC_CS()
+    {
+      strName = "";
+      aData = new List<T_EPFC_BASE_CS>();
+      Initialize();
+    }
+
+    public unsafe void Convert2CS(T_EPFC_D* pData)
+    {
+      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      nUseOpt = *(int*)((byte*)pData + 4);
+      dXValueAll = *(double*)((byte*)pData + 8);
+      aData.Clear();
+      for (int i = 0; i < Module1.csr((bh*)((byte*)pData + 16)); ++i)
+      {
+        T_EPFC_BASE_CS tEpfcBaseCs = new T_EPFC_BASE_CS();
+        tEpfcBaseCs.x = *Module1.lcp((bh*)((byte*)pData + 16), i);
+        tEpfcBaseCs.p = *Module1.lcp((bh*)((byte*)pData + 36), i);
+        aData.Add(tEpfcBaseCs);
+      }
+    }
+  }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+  public class T_NLFC_BASE_CS
+  {
+    public double dSigma;
+    public double dTau;
+  }
+
+  public partial class T_NLFC_CS
+  {
+    public string strName;
+    public List<T_NLFC_BASE_CS> aData;
+
+    public T_NLFC_CS()
+    {
+      strName = "";
+      aData = new List<T_NLFC_BASE_CS>();
+      Initialize();
+    }
+
+    public unsafe void Convert2CS(T_NLFC_D* pData)
+    {
+      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      aData.Clear();
+      for (int i = 0; i < Module1.csc((fk*)((byte*)pData + 4)); ++i)
+      {
+        T_NLFC_BASE_CS tNlfcBaseCs = new T_NLFC_BASE_CS();
+        tNlfcBaseCs.dSigma = *(double*)Module1.lck((fk*)((byte*)pData + 4), i);
+        tNlfcBaseCs.dTau = *(double*)((byte*)Module1.lck((fk*)((byte*)pData + 4), i) + 8);
+        aData.Add(tNlfcBaseCs);
+      }
+    }
+  }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+  public class T_PDFC_BASE_CS
+  {
+    public double dUnitForce;
+    public double dDisplacement;
+  }
+
+  public partial class T_PDFC_CS
+  {
+    public string strName;
+    public List<T_PDFC_BASE_CS> aData;
+
+    public T_PDFC_CS()
+    {
+      strName = "";
+      aData = new List<T_PDFC_BASE_CS>();
+      Initialize();
+    }
+
+    public unsafe void Convert2CS(T_PDFC_D* pData)
+    {
+      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      aData.Clear();
+      for (int i = 0; i < Module1.csw((fq*)((byte*)pData + 4)); ++i)
+      {
+        T_PDFC_BASE_CS tPdfcBaseCs = new T_PDFC_BASE_CS();
+        tPdfcBaseCs.dUnitForce = *(double*)Module1.lcr((fq*)((byte*)pData + 4), i);
+        tPdfcBaseCs.dDisplacement = *(double*)((byte*)Module1.lcr((fq*)((byte*)pData + 4), i) + 8);
+        aData.Add(tPdfcBaseCs);
+      }
+    }
+  }
+}

@@ -1,0 +1,27 @@
+namespace gdbAdapter
+{
+	public partial class T_PJCF_CS
+	{
+		public T_PJCF_CS()
+		{
+			this.Initialize();
+		}
+
+		public unsafe void Convert2CS(T_PJCF_D* pData)
+		{
+			this.strProjectName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+			this.strSubProjName = Module1.cpn(Module1.gij((ATL.ay*)((byte*)pData + 4)));
+			this.strUserName = Module1.cpn(Module1.gij((ATL.ay*)((byte*)pData + 8)));
+			this.strClientName = Module1.cpn(Module1.gij((ATL.ay*)((byte*)pData + 12)));
+			this.strDate = Module1.cpn(Module1.gij((ATL.ay*)((byte*)pData + 16)));
+			this.strComment = Module1.cpn(Module1.gij((ATL.ay*)((byte*)pData + 20)));
+		}
+
+		public string strProjectName;
+		public string strSubProjName;
+		public string strUserName;
+		public string strClientName;
+		public string strDate;
+		public string strComment;
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+  public class T_SFFC_BASE_CS
+  {
+    public double dLength;
+    public double dShearF;
+  }
+
+  public partial class T_SFFC_CS
+  {
+    public string strName;
+    public List<T_SFFC_BASE_CS> aData;
+
+    public T_SFFC_CS()
+    {
+      strName = "";
+      aData = new List<T_SFFC_BASE_CS>();
+      Initialize();
+    }
+
+    public unsafe void Convert2CS(T_SFFC_D* pData)
+    {
+      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      aData.Clear();
+      for (int i = 0; i < Module1.csf((fl*)((byte*)pData + 4)); ++i)
+      {
+        T_SFFC_BASE_CS tSffcBaseCs = new T_SFFC_BASE_CS();
+        tSffcBaseCs.dLength = *(double*)Module1.lcl((fl*)((byte*)pData + 4), i);
+        tSffcBaseCs.dShearF = *(double*)((byte*)Module1.lcl((fl*)((byte*)pData + 4), i) + 8);
+        aData.Add(tSffcBaseCs);
+      }
+    }
+  }
+}

@@ -1,0 +1,69 @@
+using System;
+
+namespace gdbAdapter
+{
+    public class AnimProgressEventArgs : EventArgs, IDisposable
+    {
+        #region
+
+        private ANIM_PROGRESS _status;
+        private string _msg;
+        private int _startNum;
+        private int _endNum;
+        private int _stepPos;
+
+        #endregion
+
+        public AnimProgressEventArgs(string msg, int startNum, int endNum, int stepPos)
+        {
+            _status = ANIM_PROGRESS._END;
+
+            _msg = msg;
+            _startNum = startNum;
+            _endNum = endNum;
+            _stepPos = stepPos;
+        }
+
+        #region
+
+        public ANIM_PROGRESS Status { get { return _status; } }
+        public string MessageString { get { return _msg; } }
+        public int StartNum { get { return _startNum; } }
+        public int EndNum { get { return _endNum; } }
+        public int StepPos { get { return _stepPos; } }
+
+        internal void SetRange(int startNum, int endNum)
+        {
+            _status = ANIM_PROGRESS._START;
+
+            _startNum = startNum;
+            _endNum = endNum;
+            _stepPos = _startNum;
+        }
+
+        internal void SetPos(string msg, int stepPos)
+        {
+            _status = (stepPos >= _startNum && stepPos < _endNum) ? ANIM_PROGRESS._STEP : ANIM_PROGRESS._END;
+
+            _msg = msg;
+            _stepPos = stepPos;
+        }
+
+        #endregion
+
+       
+        #region
+
+        protected virtual void Dispose(bool b)
+        {
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+
+using System.Data.OleDb;
+using System.Data.Odbc;
+
+namespace gdbAdapter
+{
+    /// <summary>
+    /// ANALYZING 3-D SOIL-STRUCTURE INTERACTION FOR SEISMIC LOADING USING JOINT ELEMENT (PART 1): THEORETICAL AND COMPUTATIONAL ASPECTS
+    /// Earthquake Engineering and Sturucture Dynamics. Vol. 12, 221-235 (1984)
+    /// </summary>
+    unsafe public partial class T_SPRO_LIQCA_JOINT_CS
+    {
+        public bool bRayLeigh;           // Wether use Rayleigh Damping
+        public double dAlpha0;           // Multiple factor of mass matrix
+        public double dAlpha1;           // Multiple factor of stiffness matrix
+        public double dKs;               // Shear stiffness
+        public double dKn;               // Normal stiffness
+        public double dEffS;             // Effective stress
+        public double dStopS;            // Coefficient of static friction
+        public double dC;                // Consolidation
+        public double dFric;             // Angle of friction(deg.)
+        public double dTens;             // Tensile strength(0<m<50)
+        public double dDepthW;           // Depth of water
+
+
+        public T_SPRO_LIQCA_JOINT_CS()
+        {
+            Initialize();
+        }
+
+        public void Convert2DB(T_SPRO_LJOINT* pData)
+        {
+            pData->bRayLeigh = bRayLeigh ? 1 : 0;
+            pData->dAlpha0 = dAlpha0;
+            pData->dAlpha1 = dAlpha1;
+            pData->dKs = dKs;
+            pData->dKn = dKn;
+            pData->dEffS = dEffS;
+            pData->dStopS = dStopS;
+            pData->dC = dC;
+            pData->dFric = dFric;
+            pData->dTens = dTens;
+            pData->dDepthW = dDepthW;
+        }
+
+        public void Convert2CS(T_SPRO_LJOINT* pData)
+        {
+            bRayLeigh = pData->bRayLeigh != 0 ? true : false;
+            dAlpha0 = pData->dAlpha0;
+            dAlpha1 = pData->dAlpha1;
+            dKs = pData->dKs;
+            dKn = pData->dKn;
+            dEffS = pData->dEffS;
+            dStopS = pData->dStopS;
+            dC = pData->dC;
+            dFric = pData->dFric;
+            dTens = pData->dTens;
+            dDepthW = pData->dDepthW;
+        }
+
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+    public partial class T_EARTHQ_CS
+    {
+        public string strName;		// 名前
+        public string strDesc;		// 説明
+
+        public double dScaleFactor;
+        public double dGravity;
+        public int nScaleMethod;
+
+        public double dMaxValue;
+
+        public List<double> aTime;	// 時間のリスト
+        public List<double> aValue;		// 値のリスト
+
+        // コンストラクタ
+        public T_EARTHQ_CS()
+        {
+            strName = "";
+            strDesc = "";
+
+            aTime = new List<double>();
+            aValue = new List<double>();
+            Initialize();
+        }
+        unsafe public void Convert2CS(T_EARTHQ_D* pData)
+        {
+            strName = Module1.cpn(Module1.gij(&pData->Name));
+            strDesc = Module1.cpn(Module1.gij(&pData->Documentation));
+
+            dScaleFactor = pData->dScaleFactor;
+            dGravity = pData->dGravity;
+
+            aTime.Clear();
+            aValue.Clear();
+            for (int ord = 0; ord < Module1.cyx(&pData->Xys); ++ord)
+            {
+                aTime.Add(*Module1.lcx(&pData->Xys, ord));
+                aValue.Add(((double*)Module1.lcx(&pData->Xys, ord))[1]);
+            }
+
+
+            nScaleMethod = (int)pData->nScaleMethod;
+            dMaxValue = pData->dMaxValue;
+        }
+    }
+}

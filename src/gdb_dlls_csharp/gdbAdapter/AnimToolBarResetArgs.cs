@@ -1,0 +1,5 @@
+namespace gdbAdapter
+{
+    public delegate void ResetAnimToolBar(object sender, AnimToolBarResetArgs e);
+
+}

@@ -1,0 +1,13 @@
+namespace gdbAdapter
+{
+    public class T_PTRD_TB_CS
+    {
+        public uint   nEntityK;      // 要素Key番号
+        public uint   nStepK;        // ステップＫ番号
+        public double dblCoorX;      // Ｘ座標
+        public double dblCoorZ;      // Ｚ座標
+        public string strStepName;   // ステップ名
+        public uint   nPart;         // 番号
+        public double dblRelDisp;    // 梁の相対方向変位
+    }
+}
