@@ -47,7 +47,7 @@ namespace gdbAdapter
             _xL = xLabel;
             _yL = yLabel;
             _zL = zLabel;
-            _isUseZ = (null != string.Empty) ? false : true;
+            _isUseZ = string.IsNullOrEmpty(zLabel) ? false : true;
         }
 
         internal void SetValue(double x, double y, double z)
@@ -73,4 +73,16 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    public enum AMSG_CHART 
+    {
+        AMSG_CHART_TITLE    = 0,    // Load chart title
+        AMSG_CHART_VALUE = 1    // Add chart value
+    };
+
+    /// <summary>
+    /// Event handler for window chart message.
+    /// </summary>
+    public delegate void
+    AMsgChartEventHandler(object sender, AMsgChartEventArgs e);
 }

@@ -44,4 +44,25 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    public enum AMSG_MESSAGE
+    {
+        AMSG_MSG_ANAL    = 0,    // Message for analysis (view message)
+        AMSG_MSG_END    = 1,    // Message for end of process
+        AMSG_MSG_ERROR    = 2,    // Error message
+        AMSG_MSG_WARNING = 3,    // Warning message
+        AMSG_MSG_NOTICE = 4        // Notice message
+    };
+
+    /// <summary>
+    /// Delegate for window message event handling.
+    /// </summary>
+    public delegate void
+    AMsgEventHandler(object sender, AMsgEventArgs e);
+
+    /// <summary>
+    /// Event handler for clear all windows message.
+    /// </summary>
+    public delegate void
+    AMsgClearEventHandler(object sender, EventArgs e);
 }

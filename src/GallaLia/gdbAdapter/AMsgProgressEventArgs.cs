@@ -56,4 +56,16 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    public enum AMSG_PROGRESS 
+    {
+        AMSG_PRG_RANGE    = 0,    // Change progress level of range
+        AMSG_PRG_STEP = 1        // Change progress message of pos 
+    };
+
+    /// <summary>
+    /// Event handler for window message event.
+    /// </summary>
+    public delegate void
+    AMsgProgressEventHandler(object sender, AMsgProgressEventArgs e);
 }

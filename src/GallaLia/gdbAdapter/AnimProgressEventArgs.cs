@@ -66,4 +66,20 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    /// <summary>
+    /// Type of animation progress, start/step/end.
+    /// </summary>
+    public enum ANIM_PROGRESS : uint
+    {
+        _START = 0,
+        _STEP,
+        _END
+    }
+
+    /// <summary>
+    /// Delegate for animation status events.
+    /// </summary>
+    public delegate void
+    AnimProgressEventHandler(object sender, AnimProgressEventArgs e);
 }

@@ -48,4 +48,10 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    /// <summary>
+    /// Delegate for database events.
+    /// </summary>
+    public delegate void
+    DBEventHandler(object sender, DBEventArgs e);
 }

@@ -62,4 +62,20 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    /// <summary>
+    /// Type of database progress, start/step/end.
+    /// </summary>
+    public enum DB_PROGRESS : uint
+    {
+        _START = 0,
+        _STEP,
+        _END
+    }
+
+    /// <summary>
+    /// Delegate for database progress events.
+    /// </summary>
+    public delegate void
+    DBProgressEventHandler(object sender, DBProgressEventArgs e);
 }

@@ -54,4 +54,21 @@ namespace gdbAdapter
 
         #endregion
     }
+
+    /// <summary>
+    /// Active view of database.
+    /// </summary>
+    public enum DB_VIEW : uint
+    {
+        _NONE = 0,
+        _ACTIVE_MAIN,
+        _ACTIVE_POST,
+        _ACTIVE_3D
+    }
+
+    /// <summary>
+    /// Delegate for database view events.
+    /// </summary>
+    public delegate void
+    DBViewEventHandler(object sender, DBViewEventArgs e);
 }

@@ -88,4 +88,10 @@ namespace gdbAdapter
             GC.SuppressFinalize(this);
         }
     }
+
+    /// <summary>
+    /// Delegate for animation slide events.
+    /// </summary>
+    public delegate void
+    AnimSlideEventHandler(object sender, AnimSlideEventArgs e);
 }

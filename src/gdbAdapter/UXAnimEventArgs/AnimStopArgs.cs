@@ -15,4 +15,10 @@ namespace gdbAdapter
         {
         }
     }
+
+    /// <summary>
+    /// Delegate for animation stop events.
+    /// </summary>
+    public delegate void
+    AnimStop(object sender, AnimStopArgs e);
 }

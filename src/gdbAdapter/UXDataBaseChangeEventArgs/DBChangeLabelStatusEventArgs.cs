@@ -39,4 +39,10 @@ namespace gdbAdapter
             GC.SuppressFinalize(this);
         }
     }
+
+    /// <summary>
+    /// Delegate for database label status change events.
+    /// </summary>
+    public delegate void
+    DBChangeLabelStatusEventHandler(object sender, DBChangeLabelStatusEventArgs e);
 }

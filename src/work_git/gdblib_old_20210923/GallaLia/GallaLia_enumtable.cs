@@ -498,6 +498,8 @@ public enum PostDisplayMode
 //-------------------------------------------------------------------------
 namespace GTS2D_db
 {
+	using CPoint = System.Drawing.Point;
+
 	#region KeyDown
 	// OnKeyDown
 	/* window 에서 native 로 넘어가는 메세지

@@ -42,29 +42,8 @@ namespace gdbAdapter
 		AMSG_PRG_STEP
 	}
 
-	/// <summary>
-	/// Delegate for window message event handling.
-	/// </summary>
-	public delegate void
-	AMsgEventHandler(object sender, AMsgEventArgs e);
 
-	/// <summary>
-	/// Event handler for clear all windows message.
-	/// </summary>
-	public delegate void
-	AMsgClearEventHandler(object sender, EventArgs e);
 
-	/// <summary>
-	/// Event handler for window chart message.
-	/// </summary>
-	public delegate void
-	AMsgChartEventHandler(object sender, AMsgChartEventArgs e);
-
-	/// <summary>
-	/// Event handler for window message event.
-	/// </summary>
-	public delegate void
-	AMsgProgressEventHandler(object sender, AMsgProgressEventArgs e);
 
 	/// <summary>
 	/// Event argument of window message.
@@ -215,15 +194,6 @@ namespace gdbAdapter
 {
 	using GTS2D_db;
 
-	/// <summary>
-	/// Type of animation progress, start/step/end.
-	/// </summary>
-	public enum ANIM_PROGRESS : uint
-	{
-		_START = 0,
-		_STEP,
-		_END
-	}
 
 	/// <summary>
 	/// Type of animation slide, start/step/end.
@@ -348,23 +318,8 @@ namespace gdbAdapter
 		private bool	__Flag;
 	}; // class AnimStopArgs
 
-	/// <summary>
-	/// Delegate for animation status events.
-	/// </summary>
-	public delegate void
-	AnimProgressEventHandler(object sender, AnimProgressEventArgs e);
 
-	/// <summary>
-	/// Delegate for animation slide events.
-	/// </summary>
-	public delegate void
-	AnimSlideEventHandler(object sender, AnimSlideEventArgs e);
 
-	/// <summary>
-	/// Delegate for animation stop events.
-	/// </summary>
-	public delegate void
-	AnimStop(object sender, AnimStopArgs e);
 }; // namespace
 
 //=========================================================================
@@ -374,48 +329,9 @@ namespace gdbAdapter
 {
 	using GTS2D_db;
 
-	/// <summary>
-	/// Type of database progress, start/step/end.
-	/// </summary>
-	public enum DB_PROGRESS : uint
-	{
-		_START = 0,
-		_STEP,
-		_END
-	}
 
-	/// <summary>
-	/// Active view of database.
-	/// </summary>
-	public enum DB_VIEW : uint
-	{
-		_NONE = 0,
-		_ACTIVE_MAIN,
-		_ACTIVE_POST,
-		_ACTIVE_3D
-	}
 
-	/// <summary>
-	/// Delegate for database label status change events.
-	/// </summary>
-	public delegate void
-	DBChangeLabelStatusEventHandler(object sender, DBChangeLabelStatusEventArgs e);
 
-	/// <summary>
-	/// Delegate for database events.
-	/// </summary>
-	public delegate void
-	DBEventHandler(object sender, DBEventArgs e);
 
-	/// <summary>
-	/// Delegate for database progress events.
-	/// </summary>
-	public delegate void
-	DBProgressEventHandler(object sender, DBProgressEventArgs e);
 
-	/// <summary>
-	/// Delegate for database view events.
-	/// </summary>
-	public delegate void
-	DBViewEventHandler(object sender, DBViewEventArgs e);
 }; //namespace 
