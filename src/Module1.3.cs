@@ -5,24 +5,6 @@ using System.Windows.Forms;
 
 internal unsafe partial class Module1
 {
-    [DllImport("swv.dll", ExactSpelling = false, CharSet = CharSet.Ansi,
-        SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern uint gjn(CArchive* p0);
-
-    [DllImport("swv.dll", ExactSpelling = false, CharSet = CharSet.Ansi,
-        SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern void gjo(CArchive* p0, uint p1);
-
-    [DllImport("swv.dll", ExactSpelling = false, CharSet = CharSet.Ansi,
-        SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern void AfxThrowInvalidArgException();
-
     internal static void ehj(cb* b, CArchive* e)
     {
         cjw((CObject*)b, e);
@@ -40,7 +22,7 @@ internal unsafe partial class Module1
         void* address;
         i = (((int*)b)[2]);
         address = ((void*)(((int*)b)[1]));
-        fan(e, address, i);
+        fan(e, (T_UNIT_INDEX*)address, i);
         return;
     }
 

@@ -1,9 +1,5 @@
 using System.Collections; using System.Collections.Generic; using System.Data; using System.Drawing; using System.Diagnostics; using System.Windows.Forms; using System.Xml; using System; using System.IO; using System.Text.RegularExpressions;
 
-namespace GallaLia
-{
-	namespace GallaLia_Class_Object
-	{
 		internal partial class Module1
 		{
 			// 读写自定义类型
@@ -867,5 +863,3 @@ namespace GallaLia
 				return null;
 			}
 		}
-	}
-}

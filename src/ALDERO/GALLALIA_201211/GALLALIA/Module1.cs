@@ -1,5 +1,3 @@
-namespace GALLALIA;
-
 using System;
 using global::System.Collections;
 using global::System.ComponentModel;
@@ -60,7 +58,7 @@ internal partial class Module1
             fgn(array, (int)count, -1);
         }
 
-        fgp(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fgp(ar, (T_CN1D_STAGDETAIL_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe int eqg(mq* array)
@@ -88,7 +86,7 @@ internal partial class Module1
             fgq(array, (int)count, -1);
         }
 
-        fgs(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fgs(ar, (T_CN1D_RERPOT_RESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_CN1D_GRPRESULT* eql(mr* array, int nIndex)
@@ -110,7 +108,7 @@ internal partial class Module1
             fgt(array, (int)count, -1);
         }
 
-        fgv(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fgv(ar, (T_CN1D_GRPRESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_VELO_D* eqp(ms* array, int nIndex)
@@ -132,7 +130,7 @@ internal partial class Module1
             fgw(array, (int)count, -1);
         }
 
-        fgy(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fgy(ar, (T_VELO_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_ACCL_D* eqt(mt* array, int nIndex)
@@ -154,7 +152,7 @@ internal partial class Module1
             fgz(array, (int)count, -1);
         }
 
-        fhb(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fhb(ar, (T_ACCL_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_EGVC_D* eqx(mu* array, int nIndex)
@@ -176,7 +174,7 @@ internal partial class Module1
             fhc(array, (int)count, -1);
         }
 
-        fhe(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fhe(ar, (T_EGVC_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_PLSTRN_PROP_D* erb(mv* array, int nIndex)
@@ -198,7 +196,7 @@ internal partial class Module1
             fhf(array, (int)count, -1);
         }
 
-        fhh(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
+        fhh(ar, (T_PLSTRN_PROP_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
     internal static unsafe T_PLSTRN_PROP_HO_D* erf(mw* array, int nIndex)

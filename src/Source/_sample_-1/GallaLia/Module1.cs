@@ -610,7 +610,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa(*(int*)((byte*)b + 4));
+                gqa((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -703,7 +703,7 @@ internal partial class Module1
             T_THLC_BASE* ptr5 = (T_THLC_BASE*)@new(12u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12 + num10 * 12));
             num10++;
         }
-        gqa(*(int*)((byte*)b + 4));
+        gqa((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -741,7 +741,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa(*(int*)((byte*)b + 4));
+                gqa((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -834,7 +834,7 @@ internal partial class Module1
             T_SPFC_BASE* ptr5 = (T_SPFC_BASE*)@new(16u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 16 + num10 * 16));
             num10++;
         }
-        gqa(*(int*)((byte*)b + 4));
+        gqa((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -872,7 +872,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa(*(int*)((byte*)b + 4));
+                gqa((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -965,7 +965,7 @@ internal partial class Module1
             T_SPLC_BASE* ptr5 = (T_SPLC_BASE*)@new(12u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12 + num10 * 12));
             num10++;
         }
-        gqa(*(int*)((byte*)b + 4));
+        gqa((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -1040,7 +1040,7 @@ internal partial class Module1
             uint num = gjn(e);
             dkn((hp*)b, (int)num, -1);
         }
-        dkz((CArchive*)e, *(int*)((byte*)b + 4), *(int*)((byte*)b + 8));
+        dkz((CArchive*)e, (T_THRD_D*)*(int*)((byte*)b + 4), *(int*)((byte*)b + 8));
     }
 
     internal static unsafe void* DeletingDestructor(T_THRD_D* b, uint e)

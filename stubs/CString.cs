@@ -1,0 +1,41 @@
+// Stand-in for MFC's CString (CStringT<char>, the ANSI build): a 4-byte handle holding the
+// address of its NUL-terminated characters in the low arena; 0 is the empty string.
+using System;
+using System.Runtime.InteropServices;
+
+namespace ATL
+{
+    // the decompiler's second name for CStringT
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    public struct ay
+    {
+    }
+}
+
+internal unsafe partial class Module1
+{
+    // CString::CString()
+    internal static void gik(ATL.ay* b) { *(int*)b = 0; }
+
+    // CString::GetString
+    internal static sbyte* gij(ATL.ay* b) { return (sbyte*)*(int*)b; }
+
+    // const char* to System::String
+    internal static string cpn(sbyte* p) { return p == null ? "" : Marshal.PtrToStringAnsi((IntPtr)p); }
+
+    internal static void CStringT_CopyConstruct(ATL.CStringT* target, ATL.CStringT* source)
+    {
+        sbyte* src = (sbyte*)*(int*)source;
+        int n = 0;
+        if (src != null) while (src[n] != 0) n++;
+        sbyte* dst = n == 0 ? null : (sbyte*)NativeHeap.Alloc((uint)n + 1);
+        for (int i = 0; i <= n && dst != null; i++) dst[i] = src[i];
+        *(int*)target = (int)dst;
+    }
+
+    internal static void CStringT_Destruct(ATL.CStringT* target)
+    {
+        NativeHeap.Free((void*)*(int*)target);
+        *(int*)target = 0;
+    }
+}
