@@ -11,7 +11,8 @@ if [ -n "$need" ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 dotnet build tests/gdbAdapter.Tests.csproj -nologo -v q -clp:ErrorsOnly
-runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
+runner="${packages%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
 status=0
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/gdbAdapter.Tests.dll -noappdomain 2>&1 | tee "$log" || status=$?
