@@ -22,7 +22,6 @@ internal unsafe partial class Module1
 
     // operator new, placement new, operator delete.
     public static void* gtx(uint p0) { return NativeHeap.Alloc(p0); }
-    internal static void* @new(uint size) { return NativeHeap.Alloc(size); }
     internal static void* @new(uint size, void* where) { return where; }
     public static void gqa(void* p0) { NativeHeap.Free(p0); }
     internal static void delete(void* p) { NativeHeap.Free(p); }
