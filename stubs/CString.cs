@@ -38,4 +38,14 @@ internal unsafe partial class Module1
         NativeHeap.Free((void*)*(int*)target);
         *(int*)target = 0;
     }
+
+    // CString::operator=(const char*), from a System::String
+    internal static void CStringT_Assign(ATL.ay* target, string source)
+    {
+        NativeHeap.Free((void*)*(int*)target);
+        byte[] chars = System.Text.Encoding.Default.GetBytes(source ?? "");
+        sbyte* dst = chars.Length == 0 ? null : (sbyte*)NativeHeap.Alloc((uint)chars.Length + 1);
+        for (int i = 0; dst != null && i <= chars.Length; i++) dst[i] = i < chars.Length ? (sbyte)chars[i] : (sbyte)0;
+        *(int*)target = (int)dst;
+    }
 }

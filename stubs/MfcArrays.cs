@@ -4,6 +4,20 @@
 // Callers read the members under MFC's names or under pBase/nCount/nAllocCount/nGrowBy and
 // base_array/nUpperBound; the data pointer is kept in 4 bytes (low arena, NativeHeap).
 global using ax = CArray<int>;
+global using ao = CArray<int>;
+global using bh = CArray<double>;
+global using bo = CArray<T_ASFT_BASE>;
+global using bp = CArray<T_SSFT_BASE>;
+global using bq = CArray<T_RSFT_BASE>;
+global using fj = CArray<T_ANFC_BASE>;
+global using fk = CArray<T_NLFC_BASE>;
+global using fl = CArray<T_SFFC_BASE>;
+global using fm = CArray<T_USPF_BASE>;
+global using fn = CArray<T_USPF_BASE_P>;
+global using fo = CArray<T_USPF_BASE_K>;
+global using fp = CArray<T_STCO_BASE>;
+global using fq = CArray<T_PDFC_BASE>;
+global using fr = CArray<T_FDFC_BASE>;
 global using bm = CArray<T_LCOM_BASE>;
 global using bn = CArray<T_FTFC_BASE>;
 global using br = CArray<T_THFC_BASE>;

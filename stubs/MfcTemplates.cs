@@ -472,4 +472,39 @@ internal unsafe partial class Module1
     internal static unsafe void krb(T_CPAC_CHART_RESULT* b) { }
     internal static unsafe void ksf(CStringArray* b, int nIndex, ATL.CStringT* newElement) { if (nIndex >= b->m_nSize) b->SetSize(nIndex + 1, -1); CStringT_CopyConstruct(b->GetAt(nIndex), newElement); }
     internal static unsafe int* lce(ax* b, int nIndex) { return b->GetAt(nIndex); }
+
+    // count and item pairs the record files call
+    internal static unsafe int crz(fj* b) { return b->m_nSize; }
+    internal static unsafe T_ANFC_BASE* lcj(fj* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csc(fk* b) { return b->m_nSize; }
+    internal static unsafe T_NLFC_BASE* lck(fk* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csf(fl* b) { return b->m_nSize; }
+    internal static unsafe T_SFFC_BASE* lcl(fl* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csi(fm* b) { return b->m_nSize; }
+    internal static unsafe T_USPF_BASE* lcm(fm* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void csj(fm* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe T_USPF_BASE* csk(fm* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csl(fn* b) { return b->m_nSize; }
+    internal static unsafe T_USPF_BASE_P* lcn(fn* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cso(fo* b) { return b->m_nSize; }
+    internal static unsafe T_USPF_BASE_K* lco(fo* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csr(bh* b) { return b->m_nSize; }
+    internal static unsafe double* lcp(bh* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cst(fp* b) { return b->m_nSize; }
+    internal static unsafe T_STCO_BASE* lcq(fp* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csw(fq* b) { return b->m_nSize; }
+    internal static unsafe T_PDFC_BASE* lcr(fq* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int csz(fr* b) { return b->m_nSize; }
+    internal static unsafe T_FDFC_BASE* lcs(fr* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int ctc(bo* b) { return b->m_nSize; }
+    internal static unsafe T_ASFT_BASE* lct(bo* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cte(bp* b) { return b->m_nSize; }
+    internal static unsafe T_SSFT_BASE* lcu(bp* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int ctg(bq* b) { return b->m_nSize; }
+    internal static unsafe T_RSFT_BASE* lcv(bq* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cmm(ax* b) { return b->m_nSize; }
+    internal static unsafe int* lcg(ax* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cmn(ax* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe int* cmt(ax* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cmp(ax* b) { b->SetSize(0, -1); }
 }

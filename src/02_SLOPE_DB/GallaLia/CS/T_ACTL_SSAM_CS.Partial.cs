@@ -1,0 +1,27 @@
+namespace gdbAdapter
+{
+	public partial class T_ACTL_SSAM_CS
+	{
+		public void Initialize()
+		{
+			nNumLoadStep = 0;
+			nMaxLoadStep = 0;
+			bEnergyNorm = false;
+			bDisplNorm = false;
+			bForceNorm = false;
+			dEnergyNorm = 0;
+			dDisplNorm = 0;
+			dForceNorm = 0;
+			bInitWL = false;
+			dInitWL = 0;
+			WlfcK = 0;
+			nManual = 0;
+			bAutoLoadStep = false;
+			dInitLoadF = 0;
+			dMinLoadF = 0;
+			bIncludeLineSearch = false;
+			bUserLoadStep = false;
+			nSaveStep = 0;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace gdbAdapter
+{
+    public partial class T_CPFC_CS
+    {
+        public void Initialize()
+        {
+            strName = "";
+            nUseOpt = 0;
+            dXValueAll = 0;
+            if (aData == null) aData = new List<T_CPFC_BASE_CS>();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using Xunit;
+
+// Test helper: gives every public value field of a record class a distinct value (recursing into
+// nested *_CS members) and compares two records field by field, lists and arrays included.
+public static unsafe class Values
+{
+    public static void* New(int nBytes)
+    {
+        void* p = NativeHeap.Alloc((uint)nBytes);
+        Module1.memset(p, 0, (uint)nBytes);
+        return p;
+    }
+
+    public static T Filled<T>(T o, int seed = 1)
+    {
+        foreach (FieldInfo f in o.GetType().GetFields())
+        {
+            Type t = f.FieldType;
+            seed++;
+            if (t == typeof(int)) f.SetValue(o, seed);
+            else if (t == typeof(uint)) f.SetValue(o, (uint)seed);
+            else if (t == typeof(double)) f.SetValue(o, seed + 0.25);
+            else if (t == typeof(float)) f.SetValue(o, seed + 0.5f);
+            else if (t == typeof(bool)) f.SetValue(o, seed % 2 == 0);
+            else if (t == typeof(string)) f.SetValue(o, "s" + seed);
+            else if (t == typeof(uint[])) { var a = (uint[])f.GetValue(o); for (int i = 0; i < a.Length; i++) a[i] = (uint)(seed * 10 + i); }
+            else if (t.Name.EndsWith("_CS") && f.GetValue(o) != null) Filled(f.GetValue(o), seed * 100);
+        }
+        return o;
+    }
+
+    public static void Same(object expected, object actual, string path = "")
+    {
+        if (expected is string || expected == null || expected.GetType().IsPrimitive) { Assert.True(Equals(expected, actual), path + ": " + expected + " != " + actual); return; }
+        if (expected is IList e)
+        {
+            var a = (IList)actual;
+            Assert.True(e.Count == a.Count, path + ": count " + e.Count + " != " + a.Count);
+            for (int i = 0; i < e.Count; i++) Same(e[i], a[i], path + "[" + i + "]");
+            return;
+        }
+        foreach (FieldInfo f in expected.GetType().GetFields()) Same(f.GetValue(expected), f.GetValue(actual), path + "." + f.Name);
+    }
+}
