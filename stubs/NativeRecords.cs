@@ -202,7 +202,6 @@ public struct T_LIQCA_STRS_PLAN_D { }
 public struct T_LIQC_COMB { }
 public struct T_LIQC_WDAT { }
 public struct T_NODE_SEPG_D { }
-public struct T_PAFT_LOAD { }
 public struct T_PLSTRN_FORC_D { }
 public struct T_PLSTRN_FORC_HO_D { }
 public struct T_PLSTRN_LIQF_D { }
@@ -232,8 +231,6 @@ public struct T_SNEW_GMAT { }
 public struct T_SNSF_D { }
 public struct T_SSPR_DISP_D { }
 public struct T_SSPR_FORC_D { }
-public struct T_STAG_LDF { }
-public struct T_STAG_STEP { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_STGM_MESH_D
 {
@@ -668,6 +665,11 @@ public struct T_ULFC_D
 [StructLayout(LayoutKind.Sequential, Size = 200)] public struct T_USPF_D { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_USPF_PM { }
 [StructLayout(LayoutKind.Sequential, Size = 76)] public struct T_USPF_WC { }
+// array elements sized by the fields their readers take: a time step (time, factor, save flag),
+// a load distribution (stage, factor) and a partial-factor load (key, load type, factor type)
+[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_STAG_STEP { }
+[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_STAG_LDF { }
+[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_PAFT_LOAD { }
 // the (x, y) pairs of the function tables: two doubles each
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_ANFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_NLFC_BASE { }

@@ -28,6 +28,12 @@ public static unsafe class Values
             else if (t == typeof(string)) f.SetValue(o, "s" + seed);
             else if (t == typeof(uint[])) { var a = (uint[])f.GetValue(o); for (int i = 0; i < a.Length; i++) a[i] = (uint)(seed * 10 + i); }
             else if (t.Name.EndsWith("_CS") && f.GetValue(o) != null) Filled(f.GetValue(o), seed * 100);
+            else if (f.GetValue(o) is IList list && t.IsGenericType)
+            {
+                Type e = t.GetGenericArguments()[0];
+                if (list.Count == 0) for (int i = 0; i < 2; i++) list.Add(e.Name.EndsWith("_CS") ? Activator.CreateInstance(e) : System.Convert.ChangeType(seed * 10 + i, e));
+                for (int i = 0; i < list.Count && e.Name.EndsWith("_CS"); i++) Filled(list[i], seed * 100 + i * 10);
+            }
         }
         return o;
     }
