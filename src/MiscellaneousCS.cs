@@ -711,8 +711,8 @@ namespace gdbAdapter
                 dDt[i] = *(double*)((byte*)pData + 4 + (i * 8));
                 dBarNum[i] = *(double*)((byte*)pData + 44 + (i * 8));
                 dBarCTC[i] = *(double*)((byte*)pData + 84 + (i * 8));
-                strBarNa1[i] = NativeModule.ToManagedString(NativeModule.GetString((ATL.CString*)((byte*)pData + 124 + (i * 4))));
-                strBarNa2[i] = NativeModule.ToManagedString(NativeModule.GetString((ATL.CString*)((byte*)pData + 144 + (i * 4))));
+                strBarNa1[i] = NativeModule.ToManagedString(NativeModule.GetString((ATL.CStringT*)((byte*)pData + 124 + (i * 4))));
+                strBarNa2[i] = NativeModule.ToManagedString(NativeModule.GetString((ATL.CStringT*)((byte*)pData + 144 + (i * 4))));
             }
         }
     }
@@ -731,7 +731,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_FSCK_SUBREBAR* pData)
         {
-            strBarNa = NativeModule.ToManagedString(NativeModule.GetString((ATL.CString*)pData));
+            strBarNa = NativeModule.ToManagedString(NativeModule.GetString((ATL.CStringT*)pData));
             dBarNum = *(double*)((byte*)pData + 4);
             dBarDist = *(double*)((byte*)pData + 12);
         }
@@ -757,7 +757,7 @@ namespace gdbAdapter
             SproK = (uint)(*(int*)pData);
             dLength = *(double*)((byte*)pData + 4);
             nConnectType = *(int*)((byte*)pData + 12);
-            strRebarGrade = NativeModule.ToManagedString(NativeModule.GetString((ATL.CString*)((byte*)pData + 16)));
+            strRebarGrade = NativeModule.ToManagedString(NativeModule.GetString((ATL.CStringT*)((byte*)pData + 16)));
             rebar.Convert2CS((T_FSCK_MAINREBAR*)((byte*)pData + 20));
         }
     }

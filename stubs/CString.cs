@@ -1,24 +1,27 @@
-// Stand-in for MFC's CString (CStringT<char>, the ANSI build): a 4-byte handle holding the
-// address of its NUL-terminated characters in the low arena; 0 is the empty string.
+// Stand-in for MFC's CString (CStringT<char>, the ANSI build; ATL.CStringT in Module1.2.cs): a 4-byte
+// handle holding the address of its NUL-terminated characters in the low arena; 0 is the empty string.
 using System;
 using System.Runtime.InteropServices;
 
 namespace ATL
 {
-    // the decompiler's second name for CStringT
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    public struct ay
+    public partial struct CStringT
     {
+        // CString::GetString
+        public unsafe sbyte* GetString()
+        {
+            fixed (CStringT* p = &this) return Module1.gij(p);
+        }
     }
 }
 
 internal unsafe partial class Module1
 {
     // CString::CString()
-    internal static void gik(ATL.ay* b) { *(int*)b = 0; }
+    internal static void gik(ATL.CStringT* b) { *(int*)b = 0; }
 
     // CString::GetString
-    internal static sbyte* gij(ATL.ay* b) { return (sbyte*)*(int*)b; }
+    internal static sbyte* gij(ATL.CStringT* b) { return (sbyte*)*(int*)b; }
 
     // const char* to System::String
     internal static string cpn(sbyte* p) { return p == null ? "" : Marshal.PtrToStringAnsi((IntPtr)p); }
@@ -40,7 +43,7 @@ internal unsafe partial class Module1
     }
 
     // CString::operator=(const char*), from a System::String
-    internal static void CStringT_Assign(ATL.ay* target, string source)
+    internal static void CStringT_Assign(ATL.CStringT* target, string source)
     {
         NativeHeap.Free((void*)*(int*)target);
         byte[] chars = System.Text.Encoding.Default.GetBytes(source ?? "");

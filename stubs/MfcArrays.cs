@@ -195,6 +195,7 @@ global using ob = CArray<T_FPND_D>;
 global using oc = CArray<T_PYCURVE_RES_D>;
 global using od = CArray<T_FPSM_D>;
 global using CDoubleArray = CArray<double>;
+global using UIntArray = CArray<int>;
 global using CStringArray = CArray<ATL.CStringT>;
 global using Jtbl_COMP_D = CArray<T_ACAS_D>;
 global using Jtbl_COMP_DB = CArray<T_ACTL_D>;

@@ -507,4 +507,20 @@ internal unsafe partial class Module1
     internal static unsafe void cmn(ax* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
     internal static unsafe int* cmt(ax* b, int nIndex) { return b->GetAt(nIndex); }
     internal static unsafe void cmp(ax* b) { b->SetSize(0, -1); }
+    internal static unsafe int cyp(cu* b) { return b->m_nSize; }
+    internal static unsafe T_VTEX_D* lcw(cu* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cyq(cu* b) { b->SetSize(0, -1); }
+    internal static unsafe void cpf(cu* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe T_VTEX_D* cys(cu* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cyt(cv* b) { return b->m_nSize; }
+    internal static unsafe RadiusTableD* cyw(cv* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cyx(gf* b) { return b->m_nSize; }
+    internal static unsafe double* lcx(gf* b, int nIndex) { return (double*)b->GetAt(nIndex); }
+
+    // the same members called on the array itself
+    internal static unsafe int cmm(ref this ax b) { return b.m_nSize; }
+    internal static unsafe int* lcg(ref this ax b, int nIndex) { return b.GetAt(nIndex); }
+    internal static unsafe void cmp(ref this ax b) { b.SetSize(0, -1); }
+    internal static unsafe void cmn(ref this ax b, int nNewSize, int nGrowBy) { b.SetSize(nNewSize, nGrowBy); }
+    internal static unsafe int* cmt(ref this ax b, int nIndex) { return b.GetAt(nIndex); }
 }

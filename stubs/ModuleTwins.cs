@@ -1,10 +1,10 @@
 // Stand-in for the other names under which the decompiled record files call the MFC template and
-// CString code of Module1 (XgPro, NativeDb, NativeApi, StringHelper): each member forwards to the
+// CString code of Module1 (XgPro, NativeDb, NativeApi, StringHelper, NativeInterop, Module1's own): each member forwards to the
 // one implementation, the CString of CString.cs (gij/cpn) and the CArray<T> of MfcArrays.cs.
 
 internal static unsafe class XgPro
 {
-    internal static sbyte* gij(ATL.ay* b) { return Module1.gij(b); }
+    internal static sbyte* gij(ATL.CStringT* b) { return Module1.gij(b); }
     internal static string cpn(sbyte* p) { return Module1.cpn(p); }
     internal static int cmm(ax* b) { return Module1.cmm(b); }
     internal static void cmn(ax* b, int nNewSize, int nGrowBy) { Module1.cmn(b, nNewSize, nGrowBy); }
@@ -26,7 +26,7 @@ internal static unsafe class XgPro
 
 internal static unsafe class NativeDb
 {
-    internal static sbyte* GetString(ATL.ay* b) { return Module1.gij(b); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
     internal static int GetCount<T>(CArray<T>* b) where T : unmanaged { return b->m_nSize; }
     internal static T* GetAt<T>(CArray<T>* b, int nIndex) where T : unmanaged { return b->GetAt(nIndex); }
@@ -34,7 +34,7 @@ internal static unsafe class NativeDb
 
 internal static unsafe class NativeApi
 {
-    internal static sbyte* GetCStringBuffer(ATL.ay* b) { return Module1.gij(b); }
+    internal static sbyte* GetCStringBuffer(ATL.CStringT* b) { return Module1.gij(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
     internal static int GetIntArrayCount(ax* b) { return b->m_nSize; }
     internal static int* GetIntArrayItem(ax* b, int nIndex) { return b->GetAt(nIndex); }
@@ -46,6 +46,22 @@ internal static unsafe class NativeApi
 
 internal static unsafe class StringHelper
 {
-    internal static sbyte* GetChars(ATL.ay* b) { return Module1.gij(b); }
+    internal static sbyte* GetChars(ATL.CStringT* b) { return Module1.gij(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+}
+
+internal static unsafe class NativeInterop
+{
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static void InitSpringData(T_SPRO_SPRN* p) { Module1.Clear(p); }
+}
+
+internal unsafe partial class Module1
+{
+    internal static sbyte* GetString(ATL.CStringT* b) { return gij(b); }
+    internal static sbyte* CSimpleStringT_GetString(ATL.CStringT* b) { return gij(b); }
+    internal static string ToManagedString(sbyte* p) { return cpn(p); }
+    internal static int GetUIntArraySize(UIntArray* b) { return b->m_nSize; }
+    internal static int* GetUIntArrayAt(UIntArray* b, int nIndex) { return b->GetAt(nIndex); }
 }

@@ -4,12 +4,16 @@
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct RPT_FOUNDATION_IMAGE_PILE_D { }
-[StructLayout(LayoutKind.Sequential, Size = 32)] public struct RadiusTableD { }
+[StructLayout(LayoutKind.Sequential, Size = 32)]
+public struct RadiusTableD
+{
+    public T_VTEX_D StartPoint, EndPoint;
+}
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_ABLD_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 220)]
 public struct T_ACAS_D
 {
-    public ATL.ay name, desc;
+    public ATL.CStringT name, desc;
     public int analysis_type, one_solve_on_every_loadcase;
     public ax array_of_layer, array_of_mesh_key, array_of_fdni_key, array_of_load_case_key, array_of_bndc_key, array_of_temperature_load_key, array_of_spring_load_key, array_of_nodal_load_key, array_of_elemental_load_key, array_of_eo_key;
 }
@@ -18,18 +22,38 @@ public struct T_ACAS_D
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 32)]
 public struct T_ASET_D
 {
-    public ATL.ay Name;
+    public ATL.CStringT Name;
     public int nAnalSetType;
     public T_ASET_COMP_D aData;
 }
 [StructLayout(LayoutKind.Sequential, Size = 384)] public struct T_BEAM_FORC_D { }
 [StructLayout(LayoutKind.Sequential, Size = 768)] public struct T_BEAM_STRS_D { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_BEUN_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_BEUN_D
+{
+    public int ElemK, nCondition, BsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_BSET_D { }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_CAOP_GRAPH_D { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_CHDP_D { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_CHMT_D { }
-[StructLayout(LayoutKind.Sequential, Size = 244)] public struct T_CMBL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_CHDP_D
+{
+    public int BsetK, SurfK, TgtAttrK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_CHMT_D
+{
+    public int BsetK, ElemK, TgtAttrK;
+}
+// a load combination: name and description (CString), load type, the factors of 29 load cases
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 244)]
+public unsafe struct T_CMBL_D
+{
+    public struct Text { public ATL.CStringT char0; }
+    public Text acName, acDesc1;
+    public int nCase;
+    public fixed double dFactor[29];
+}
 [StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_CN1D_GRPRESULT { }
 [StructLayout(LayoutKind.Sequential, Size = 84)] public struct T_CN1D_RERPOT_RESULT { }
 [StructLayout(LayoutKind.Sequential, Size = 88)] public struct T_CN1D_STAGDETAIL_D { }
@@ -38,10 +62,16 @@ public struct T_ASET_D
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
 public struct T_CPAC_CHART_RESULT
 {
-    public ATL.ay Legend;
+    public ATL.CStringT Legend;
     public CDoubleArray aX, aY;
 }
-[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_CPBL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 48)]
+public struct T_CPBL_D
+{
+    public int BsetK, nFailureSurfaceType;
+    public ax FailureCurvObjects;
+    public cu FailurePointObjects;
+}
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_CPT_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 68)] public struct T_CSLD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 84)] public struct T_CVLD_D { }
@@ -49,12 +79,30 @@ public struct T_CPAC_CHART_RESULT
 [StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_DCON_PARAM_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] public struct T_DGRP_D { }
 [StructLayout(LayoutKind.Sequential, Size = 112)] public struct T_DISP_D { }
-[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_DRAN_D { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_DRNL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 20)]
+public struct T_DRAN_D
+{
+    public int BsetK;
+    public double dTotalHead;
+    public int nGeomID, nObjectType;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
+public struct T_DRNL_D
+{
+    public int ElemK, nSide, nType;
+    public double dGMW;
+    public int BsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 404)] public struct T_DTNL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_EARTHQ_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_EGVC_D { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_ELTP_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
+public struct T_ELTP_D
+{
+    public int nObjectType, nGeomID;
+    public double dTemp;
+    public int BaseFuncK, LsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_FDLD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_FDNI_PILE { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_FNDFL_D { }
@@ -63,49 +111,180 @@ public struct T_CPAC_CHART_RESULT
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_FPND_D { }
 [StructLayout(LayoutKind.Sequential, Size = 60)] public struct T_FPRS_D { }
 [StructLayout(LayoutKind.Sequential, Size = 100)] public struct T_FPSM_D { }
-[StructLayout(LayoutKind.Sequential, Size = 212)] public struct T_FSCR_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 212)]
+public unsafe struct T_FSCR_D
+{
+    public int BsetK;
+    public fixed double GridPointX[3];
+    public fixed double GridPointZ[3];
+    public fixed double TngtPointX[3];
+    public fixed double TngtPointZ[3];
+    public double dGridSpacing;
+    public int nMethod;
+    public double dIncTngtRadius;
+    public int nNumTngtRadius, bSwitchDir;
+    public double dRadiusInc;
+    public int nNum_Range, bPassagePoint;
+    public double dPassPointX, dPassPointZ;
+    public int bBaseLayer, BaseLayerK, nGridType;
+    public cu GridData;
+    public cv RadiusData;
+}
 [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_FSFFL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_FSLY_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_FSPL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 96)]
+public struct T_FSPL_D
+{
+    public ATL.CStringT Name;
+    public bh XValues, ZValues;
+    public int BsetK, nCenterPointType, bUnlimitCircle;
+    public double dCenterPointX, dCenterPointZ;
+    public int nFailureSurfaceType;
+    public ax FailureCurvObjects;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_FTFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_FVT_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_IFBN_D { }
-[StructLayout(LayoutKind.Sequential, Size = 60)] public struct T_INST_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 16)]
+public struct T_IFBN_D
+{
+    public int nObjectType, nSide, nGeomID, BsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 60)]
+public struct T_INST_D
+{
+    public int ElemK;
+    public double dSigx, dSigy, dSigz, dTaux;
+    public int BaseFuncK, NotUsed1, NotUsed2, LsetK, bEqNodalForce, bSelfWeight;
+}
 [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_LAYR_D { }
-[StructLayout(LayoutKind.Sequential, Size = 60)] public struct T_LBLD_D { }
-[StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_LCCS_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 60)]
+public struct T_LBLD_D
+{
+    public int ElemK, nForceMoment, nDistConcent, nDir, bProj, nValueOpt;
+    public double x1, x2, w1, w2;
+    public int LsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 40)]
+public struct T_LCCS_D
+{
+    public int BsetK, nBndrType;
+    public double dX1, dX2, dX3, dX4;
+}
 [StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINS_D { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_LSET_D { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_NCNE_D { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_NCON_D { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_NDFL_D { }
-[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_NDHD_D { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_NDTP_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_NCNE_D
+{
+    public int BsetK, nGeomID, nObjectType;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_NCON_D
+{
+    public int BsetK, nGeomID, nObjectType;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
+public struct T_NDFL_D
+{
+    public int nObjectType, nGeomID;
+    public double dValue;
+    public int SefcK, BsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 32)]
+public struct T_NDHD_D
+{
+    public int nObjectType, nGeomID;
+    public double dValue;
+    public int nType, SefcK, BsetK, bQ0;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
+public struct T_NDTP_D
+{
+    public int nObjectType, nGeomID;
+    public double dTemp;
+    public int BaseFuncK, LsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_NMAS_D { }
-[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PDIS_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 48)]
+public struct T_PDIS_D
+{
+    public int nObjectType, nGeomID, bDX, bDZ, bRY;
+    public double dDX, dDZ, dRY;
+    public int LsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 280)] public struct T_PLSTRN_PROP_D { }
 [StructLayout(LayoutKind.Sequential, Size = 760)] public struct T_PLSTRN_STRN_D { }
 [StructLayout(LayoutKind.Sequential, Size = 1040)] public struct T_PLSTRN_STRS_D { }
 [StructLayout(LayoutKind.Sequential, Size = 1872)] public struct T_PLSTRN_STRS_HO_D { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_PMT_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_PNLD_D { }
-[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_PRES_D { }
-[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_PRST_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 52)]
+public struct T_PNLD_D
+{
+    public int nObjectType, nGeomID;
+    public double dFX, dFZ, dMY;
+    public int BaseFuncK, LsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
+public struct T_PRES_D
+{
+    public int nObjectType, nGeomID, nSide, nDir, nLoadType;
+    public double dP1, dP2;
+    public int BaseFuncK, LsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 56)]
+public struct T_PRST_D
+{
+    public int nElementType, nObjectType, nGeomID;
+    public double dAxialForce;
+    public int bPretension;
+    public double dSigxx, dSigyy, dSigzz;
+    public int BaseFuncK, LsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_PSTPR_D { }
 [StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_PSTSE_D { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_PYCURVE_RES_D { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_PYFC_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_REBN_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_REBN_D
+{
+    public int nObjectType, nGeomID, BsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 192)] public struct T_SAPDGN_RES_D { }
-[StructLayout(LayoutKind.Sequential, Size = 50)] public struct T_SBND_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 50)]
+public struct T_SBND_D
+{
+    public int BsetK, LeftSbdlK;
+    public double dLeftOffset;
+    public bool bInfinite;
+    public int RightSbdlK;
+    public double dRightOffset;
+    public bool bIsFilled;
+    public ax InsideKList;
+}
 [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_SEIS_D { }
-[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_SELF_D { }
-[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_SFFL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 20)]
+public struct T_SELF_D
+{
+    public double dFX, dFZ;
+    public int LsetK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
+public struct T_SFFL_D
+{
+    public int nObjectType, nGeomID, nSide;
+    public double dValue;
+    public int SefcK;
+    public double dSrValue;
+    public int SrfcK, BsetK, bQ0;
+}
 [StructLayout(LayoutKind.Sequential, Size = 172)] public struct T_SLOD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_SOLD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_SPFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_SPLC_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_SPPT_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 28)]
+public struct T_SPPT_D
+{
+    public int nObjectType, nGeomID, bDX, bDZ, bRY, bP, BsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_SPT_BASE { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 224)]
 public struct T_STGM_D
@@ -115,23 +294,50 @@ public struct T_STGM_D
     public ax array_of_deactive_mesh_key, active_bndc, deactive_bndc, active_load_case, deactive_load_case, active_nodal_load, active_elemental_load, option_mesh;
     public int sort;
 }
-[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_STLP_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
+public struct T_STLP_D
+{
+    public double X;
+    public int bCalc;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_THFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_THLC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_THNL_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 60)]
 public struct T_THRD_D
 {
-    public ATL.ay strName;
+    public ATL.CStringT strName;
     public int nFunctionType, SelKey, nResultType, nPosition, nComponent, nRefPoint, RefNodeK, AcasK, bAllMode, nSelectedMode, nOption, ThgoK, TsetK;
 }
 [StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_TPGR_D { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_TRSM_D { }
-[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_TSCR_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 16)]
+public struct T_TRSM_D
+{
+    public int BsetK, bLeftOrRight, ElemK, nEdgeSide;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 32)]
+public struct T_TSCR_D
+{
+    public int BsetK, nType;
+    public double dAngle;
+    public int CurvK, bConsiderPressure;
+    public double dDegreeOfSaturation;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_UNIT_INDEX { }
-[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_VBUD_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
+public struct T_VBUD_D
+{
+    public int ElemK, nSide, nBType, nInputType;
+    public double dDensity, dVelP, dVelS;
+    public int BsetK;
+}
 [StructLayout(LayoutKind.Sequential, Size = 168)] public struct T_VELO_D { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_WBND_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
+public struct T_WBND_D
+{
+    public int BsetK;
+    public ax aCurvK;
+}
 
 // No user fixes the size of these: they are handled through pointers and sizeof only.
 public struct DGN_CALC_FDN_BEARING_GMAT_NEEDDATA { }
@@ -379,7 +585,7 @@ public struct T_CPAC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_DISP_FONT
 {
-    public ATL.ay strFontName;
+    public ATL.CStringT strFontName;
     public int nFontSize, FontColor;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -438,7 +644,7 @@ public struct T_DISP_OPT
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_EOUT_D
 {
-    public ATL.ay Name, Desc;
+    public ATL.CStringT Name, Desc;
     public ax aElemK;
     public int nOutResult, nElemType, nXResultType, nXResultComponent, nZResultType, nZResultComponent, ThgoK, n730;
 }
@@ -450,7 +656,7 @@ public struct T_EOUT_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_NOUT_D
 {
-    public ATL.ay Name, Desc;
+    public ATL.CStringT Name, Desc;
     public ax aNodeK;
     public int nOutResult, nResultType, nResultComponent, ThgoK;
 }
@@ -467,7 +673,7 @@ public struct T_OCTL_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PAFT_D
 {
-    public ATL.ay name;
+    public ATL.CStringT name;
     public T_PAFT_FACT permanent, variable;
     public double soil_undrained_coh, soil_undrained_angle, soil_drained_coh, soil_median_horiz_stress, sliding_resistance, geosynthetic_reinforce;
     public ax array_of_geosynthetic, array_of_soil_shear;
@@ -484,18 +690,18 @@ public struct T_PAFT_FACT
 [StructLayout(LayoutKind.Explicit, Size = 188)]
 public struct T_PREFERENCE
 {
-    [FieldOffset(0)] public ATL.ay UserName;
+    [FieldOffset(0)] public ATL.CStringT UserName;
     [FieldOffset(36)] public double dblRegardZero;
-    [FieldOffset(60)] public ATL.ay szImageCaption_FaceName;
+    [FieldOffset(60)] public ATL.CStringT szImageCaption_FaceName;
     [FieldOffset(160)] public int nWaterPressure;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PREFER_ANAL
 {
     public int nWaterPressure, bOutPlstrnForce;
-    public ATL.ay szSolverPath;
+    public ATL.CStringT szSolverPath;
     public int bShowCMD;
-    public ATL.ay szGmatPath;
+    public ATL.CStringT szGmatPath;
     public int bFlip64bit, nLoadDir;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -506,26 +712,26 @@ public struct T_PREFER_DATA
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PREFER_FONT
 {
-    public ATL.ay szFontName;
+    public ATL.CStringT szFontName;
     public int nFontSize, nEffect, FontColor;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PREFER_GENERAL
 {
-    public ATL.ay UserName, szLogoBmpPath;
+    public ATL.CStringT UserName, szLogoBmpPath;
     public int bOptDefFileOpen;
-    public ATL.ay szFileOpenPath;
+    public ATL.CStringT szFileOpenPath;
     public int nRecentlyProject, bAutoSave, nAutoSaveSecond, bMakeBackup;
-    public ATL.ay szTempFilePath;
+    public ATL.CStringT szTempFilePath;
 }
 // four fonts laid out as T_PREFER_FONT (16 bytes), each named by its face name, then the report options
 [StructLayout(LayoutKind.Explicit, Size = 100)]
 public struct T_PREFER_REPORT
 {
-    [FieldOffset(0)] public ATL.ay szImageCaption_FaceName;
-    [FieldOffset(16)] public ATL.ay szText_FaceName;
-    [FieldOffset(32)] public ATL.ay szTableHeader_FaceName;
-    [FieldOffset(48)] public ATL.ay szTableCell_FaceName;
+    [FieldOffset(0)] public ATL.CStringT szImageCaption_FaceName;
+    [FieldOffset(16)] public ATL.CStringT szText_FaceName;
+    [FieldOffset(32)] public ATL.CStringT szTableHeader_FaceName;
+    [FieldOffset(48)] public ATL.CStringT szTableCell_FaceName;
     [FieldOffset(64)] public int HeaderShadingColor;
     [FieldOffset(68)] public int CellShadingColor;
     [FieldOffset(72)] public int bRepeatAtTop;
@@ -588,7 +794,7 @@ public struct T_SNAP_OPT
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_SPFC_D
 {
-    public ATL.ay strName, strDesc;
+    public ATL.CStringT strName, strDesc;
     public int nSpecFuncType;
     public double dScaleFactor, dGravity;
     public int nScaleMethod;
@@ -598,7 +804,7 @@ public struct T_SPFC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_SPLC_D
 {
-    public ATL.ay strName, strDesc;
+    public ATL.CStringT strName, strDesc;
     public int SpfcK, nDirection;
     public double dFactor, dPeriodModFactor;
     public int bCorrectDamping, nDampingType;
@@ -612,7 +818,7 @@ public struct T_SPLC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_STAG_D
 {
-    public ATL.ay name;
+    public ATL.CStringT name;
     public int stage_type, bool_loading_step, number_of_step, number_of_save_step;
     public T_STAG_STEP_COMP_D array_of_time_step;
     public int bool_water_level;
@@ -629,7 +835,7 @@ public struct T_STAG_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_THFC_D
 {
-    public ATL.ay strName, strDesc;
+    public ATL.CStringT strName, strDesc;
     public int nThlcFuncType, nThlcDataType;
     public double dScaleFactor, dGravity, dSinuA, dSinuC, dSinuFrequency, dSinuDampingFactor, dSinuPhaseAngle;
     public br aData;
@@ -641,7 +847,7 @@ public struct T_THFC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_THLC_D
 {
-    public ATL.ay strName, strDesc;
+    public ATL.CStringT strName, strDesc;
     public int nAnalType, nAnalMethod, nTimeHistoryType;
     public double dEndTime, dDelta;
     public int nOutputStep, nDampingType;
@@ -654,7 +860,7 @@ public struct T_THLC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_TSET_D
 {
-    public ATL.ay strName;
+    public ATL.CStringT strName;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_ULFC_D
@@ -683,3 +889,517 @@ public struct T_ULFC_D
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_USPF_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_USPF_BASE_P { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_USPF_BASE_K { }
+
+// Issue 7: materials, properties, geometry and mesh, loads, boundaries.
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_BANK_D
+{
+    public double dCrownFrontX, dCrownFrontZ, dCrownBackX, dCrownBackZ, dLeveeFrontX, dLeveeFrontZ, dLeveeBackX, dLeveeBackZ;
+    public int bCrownFront, bCrownBack, bLeveeFront, bLeveeBack;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CHST_D
+{
+    public int BsetK, SurfK;
+}
+[StructLayout(LayoutKind.Sequential, Size = 112)] public struct T_DPRO_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_DRNL_OPT_D
+{
+    public int nObjectType, nType, nDirect;
+    public double dGMW;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_EARTHQ_D
+{
+    public ATL.CStringT Name, Documentation;
+    public double dScaleFactor, dGravity;
+    public gf Xys;
+    public int nScaleMethod;
+    public double dMaxValue;
+}
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_FLOWQ_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_FSAU_D
+{
+    public int BsetK, nNumInterval;
+    public double dIncRadius;
+    public int nNumIncCircle;
+    public double PassPointX, PassPointZ, LimitPointX, LimitPointZ;
+    public int nMethod, nCircleInterval;
+    public double dMinInterval;
+    public int nCircleSearch;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAP_D
+{
+    public int GmatK, nParameter, nDistribution;
+    public double dMean, dStdDev, dMin, dMax, dCorrelatation;
+    public int bCorrelatation;
+    public double dgamma_Expo, da_Expo, dalpha_Rayl, da_Rayl, dalpha_Gamm, dbeta_Gamm, dalpha_Beta, dbeta_Beta, dmode_Tri;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAS_D
+{
+    public int GmatK, nParameter;
+    public double dMean, dDelta;
+    public int nStep;
+    public double dMin, dMax;
+}
+[StructLayout(LayoutKind.Sequential, Size = 52)]
+public struct T_GMAT_MODEL_CCLAY
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_CCLAY); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 100)] public struct T_GMAT_MODEL_CSLCL { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct T_GMAT_MODEL_CSLEK { }
+[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_GMAT_MODEL_CSLSN { }
+[StructLayout(LayoutKind.Sequential, Size = 56)]
+public struct T_GMAT_MODEL_DRUCK
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_DRUCK); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 116)] public struct T_GMAT_MODEL_D_MIN { }
+[StructLayout(LayoutKind.Sequential, Size = 36)]
+public struct T_GMAT_MODEL_ELAST
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_ELAST); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_GMAT_MODEL_EQLN { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_FLIP_CTGLASS
+{
+    public double dPoi, dRho, dPa, dGma, dmG, dKLa, dKUa, dnK, dCoh, dPhif;
+    public int nSpringNum;
+    public double dN, dKf;
+    public int bLiquidParam;
+    public double dPhip, dEdcm, dYedc, dYed, dRk, dQ1, dQ2, dQ4, dS1, dC1, dQus;
+    public int bEtcParam;
+    public double dHmaxL, dRk2, dLk, dRy, dRrmtmp;
+    public int nI865SW, bDilatancy;
+    public double dWidth;
+    public int nRefDisp, nGauss, bAdjJoint, nSRI, bYmin;
+    public double dFAABB, dAA, dBB, dAttenuation, PRO, dPRY;
+    public int nDamping;
+    public double dA, dB;
+    public int nIterationCalc;
+    public double dTolerance;
+    public int bDrain;
+    public double dKx, dKy;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_FLIP_FLUID
+{
+    public double dRho, dWidth;
+    public int nGauss;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_FLIP_LPLANE
+{
+    public double dElasticF, dPoi, dRho, dWidth;
+    public int nRefDisp, nGauss, bAdjJoint, nSRI, nDamping;
+    public double dA, dB;
+    public int bType, nType;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_FLIP_MSPRING
+{
+    public double dPoi, dRho, dSigm0;
+    public int bFVVG;
+    public double dFVVG, dG00, dGz, dGx, dGma, dmG, dKma, dMk;
+    public int bIVVC;
+    public double dC00, dCz, dCx, dCoh, dPhif;
+    public int nSpringNum;
+    public double dN, dKf;
+    public int bLiquidParam;
+    public double dPhip, dS1, dW1, dP1, dP2, dC1;
+    public int nTmpMethod, bInitShear;
+    public double dWidth;
+    public int nRefDisp, nGauss, bAdjJoint, nSRI, bYmin;
+    public double dFAABB, dAA, dBB, dAttenuation;
+    public int nDamping;
+    public double dA, dB;
+    public int nIterationCalc;
+    public double dTolerance, dSus;
+    public int bDrain;
+    public double dKx, dKy;
+}
+[StructLayout(LayoutKind.Sequential, Size = 60)]
+public struct T_GMAT_MODEL_HOEKB
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_HOEKB); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 100)]
+public struct T_GMAT_MODEL_HYPBC
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_HYPBC); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 84)] public struct T_GMAT_MODEL_LECMDL { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_LELMDL
+{
+    public double dYt, dYsat, dL, dLameY, dLameU, dEffGv, dStopGv, dKw, dEo, dWkf, dVelS, dVelP;
+    public int bRayLeigh;
+    public double dAlpha0, dAlpha1;
+    public int bMacro;
+    public double dDrain, dDrainEff, dWellR;
+}
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_GMAT_MODEL_LEMMC { }
+[StructLayout(LayoutKind.Sequential, Size = 280)] public struct T_GMAT_MODEL_LREMDL { }
+[StructLayout(LayoutKind.Sequential, Size = 220)] public struct T_GMAT_MODEL_LROMDL { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMAT_MODEL_LSDMDL
+{
+    public double dYt, dYsat, dL, dEffGv, dStopGv, dInitG, dEo, dCompress, dExpand, dOCR, dDo, dDn, dKw, dWkf, dVelS, dVelP;
+    public int bRayLeigh;
+    public double dAlpha0, dAlpha1;
+    public int bMacro;
+    public double dDrain, dDrainEff, dWellR;
+    public int nMm;
+    public double dMangle, dMm;
+    public int nMf;
+    public double dInangle, dMf, dB0, dB1, dCf, dCd, dSp, dSe;
+    public int nSs, nDs, nPst, nInitGE;
+    public double dResStrR, dFacStrR;
+    public int bModiSoil;
+    public double dSandA1, dSandA2, dSandB;
+}
+[StructLayout(LayoutKind.Sequential, Size = 84)]
+public struct T_GMAT_MODEL_MCLAY
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_MCLAY); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 104)] public struct T_GMAT_MODEL_MODMH { }
+[StructLayout(LayoutKind.Sequential, Size = 68)]
+public struct T_GMAT_MODEL_MOHRC
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_MOHRC); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_GMAT_MODEL_PLPRM { }
+[StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_GMAT_MODEL_PYPRM { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct T_GMAT_MODEL_REP_LSDMDL { }
+[StructLayout(LayoutKind.Sequential, Size = 136)] public struct T_GMAT_MODEL_RMASS { }
+[StructLayout(LayoutKind.Sequential, Size = 128)] public struct T_GMAT_MODEL_SOHTA { }
+[StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_GMAT_MODEL_SOLIFLUK { }
+[StructLayout(LayoutKind.Sequential, Size = 32)]
+public struct T_GMAT_MODEL_STRNS
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_STRNS); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 28)]
+public struct T_GMAT_MODEL_TRESC
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_TRESC); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 52)]
+public struct T_GMAT_MODEL_TRISO
+{
+    public void Initialize() { this = default(T_GMAT_MODEL_TRISO); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 52)]
+public struct T_GMAT_STATIC_PROB_BASE
+{
+    public void Initialize() { this = default(T_GMAT_STATIC_PROB_BASE); }
+}
+[StructLayout(LayoutKind.Sequential, Size = 40)]
+public struct T_GMAT_STATIC_SENS_BASE
+{
+    public void Initialize() { this = default(T_GMAT_STATIC_SENS_BASE); }
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMTT_D
+{
+    public int GmatK, nMethod, nLoadCond;
+    public double dENDSTR, dSIGMI;
+    public ATL.CStringT szWRORM;
+    public int nLoad;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMTT_RANDOM
+{
+    public int nND;
+    public double dDTI, dAMP, dDTIME;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_GMTT_STRAIN
+{
+    public int nND;
+    public double dDSTR, dSIGM, dDTIME, dSTRN, dDSIGM, dRLIQM;
+}
+[StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_GMTT_STRESS { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_MSG_D
+{
+    public ATL.CStringT strMsg;
+    public int nClass, nCodeNum;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_OCUV_D
+{
+    public ATL.CStringT strName;
+    public int nType;
+    public fixed double dRealCoor1[3];
+    public fixed double dRealCoor2[3];
+    public int CurvK, nDir, nDivide;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_POLE_D
+{
+    public int bUserInput;
+    public double dX, dZ;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_RPLC_D
+{
+    public int BsetK, SurfK, GmatK;
+}
+[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_SEISML_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_D
+{
+    public int nElemType, nColor;
+    public ATL.CStringT strStandard;
+    public T_SPRO_SECT Sect;
+    public T_SPRO_MATL Matl;
+    public T_SPRO_FPILE FPile;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_EQLN
+{
+    public double dDamping;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_SPRO_FLIP_BEAM
+{
+    public int nSpecies;
+    public double dShearE, dPois, dDensity, dWidth;
+    public int nRefDisp, nGauss, nReyleigh;
+    public double dA, dB;
+    public int bUseMQ, nMPCurve, bSymmetric;
+    public double dMPStressP, dMPStressM, dMyP, dMyM, dMpP, dMpM;
+    public int bUseEI;
+    public double dElmEi, dElmEiDown, dElmEiUp;
+    public byte bUseAxial;
+    public int nAxial, bPMCurveAvailable;
+    public double dAxialComp, dAxialTens;
+    public int nPMNType, nMN;
+    public fixed double dM[24];
+    public fixed double dN[24];
+    public fixed double dMy[24];
+    public fixed double dNy[24];
+    public int bTCriterion;
+    public double dForceBalance;
+    public int nTakedaType;
+    public double dTMOMy0, dTMOMy1, dTMOMp0, dTMOMp1, dUnloadStiff0, dUnloadStiff1, dUnloadStiffDown, dUnloadStiffDown1, dUnloadStiffUp, dUnloadStiffUp1, dUnloadGamma, dUnloadGamma1;
+    public int bUseHabor2018;
+    public double dRnc, dRnt;
+    public int nPiPY;
+    public fixed double dNNy[8];
+    public fixed double dPiYComp[8];
+    public fixed double dPiYTens[8];
+    public fixed double dPiPComp[8];
+    public fixed double dPiPTens[8];
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_DAMP
+{
+    public double dX, dZ;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_FSTRUCT
+{
+    public double dDensity, dDepth;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_GPILE
+{
+    public double dFluidDensity;
+    public int nRefDisp;
+    public double dSpringFactor, dPileDiameter, dInterval;
+    public int nReyleigh;
+    public double dA, dB;
+    public int nKill, bFriction, nJKillElem;
+    public double dKs, dJCoh, dJPhi;
+    public int nJuss, nJRyl;
+    public double dJAlpha, dJBeta, dRJAplha, dRJBeta;
+    public int nJAB;
+    public double dFrictFactor;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_JOINT
+{
+    public double dVStiff, dSStiff, dCoh, dInterFriction, dWidth;
+    public int nVStressMethod, bYmin;
+    public double dFAABB, dAA, dBB, dDispShear, dDispVStress;
+    public int nReyleigh;
+    public double dA, dB;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_LSPRING
+{
+    public double dX, dZ, dRY, dRefX, dRefZ, dRefRY;
+    public int nReyleigh;
+    public double dA, dB;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_MPC
+{
+    public int bDX, bDZ, bRY, bP;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_NODALMASS
+{
+    public double dMX, dMZ, dRMY;
+    public int nReyleigh;
+    public double dA, dB;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_NSPRING
+{
+    public double dElemCord;
+    public int bUseAxis, nAxis, AsftK, bUseShear, nShear, SsftK, bUseRotation, nRotation, RsftK, nRefDisp, nReyleigh;
+    public double dA, dB;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FLIP_VBOUND
+{
+    public double dPSpeed, dSSpeed, dMassDensity, dDepth, dVpFactor;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_FPILE
+{
+    public int nInstallationType, nTipType;
+    public double dCorrosion;
+    public int nTipClose;
+    public double dCorrSAP, dCasingD3, dCasingTw, dCasingElast;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_SPRO_GGRD
+{
+    public fixed double dSize[12];
+    public double dElasticity, dPoissonRatio, dWeightDensity, dThermalCoeff;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_INTF
+{
+    public double dNormalStiff, dShearStiff, dCohesion, dFrictionAngle;
+    public int bDilatancyAngle;
+    public double dDilatancyAngle, dPermeability;
+    public int bTensionCutOff;
+    public double dTensileStrength;
+    public int bBrittle;
+    public double dReduceShearStiff;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_LBEAM
+{
+    public double dE, dMassD;
+    public int bRayLeigh;
+    public double dAlpha0, dAlpha1;
+    public int bNonlinear, nInputType;
+    public double dYieldS, dMf1, dMf2, dA1, dA2, dA3;
+    public int nModel, nSymType;
+    public double dA, dMf1_, dMf2_, dA1_, dA2_;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_LEM
+{
+    public double dSize, dSpacing, dDiffusionW, dDiffusionA, dYieldF, dEqRadius;
+    public int bShearVaraying;
+    public double dImposeSF;
+    public int SffcK;
+    public double dGroutLength;
+    public int nHeadPosReverse;
+    public double dWidth, dBackFillDensity, dFrictionCoeff;
+    public int bFromQS;
+    public double dRCS;
+    public int nFixCheck;
+    public double dMinLength;
+    public int nTensShearMethod;
+    public double dPlasticMoment, dFlexRigid, dCriticalAngle, dImpSeal, dImposeSF_Anch;
+    public int nReinFEffect_Common, nReinFEffect_StipFab, nConsiderPulloutF_Anch, nConsiderPulloutF_StipFab;
+    public double dBondDia, dBondSkinFriction;
+    public int nShearFDir;
+    public double dLoadDirFactor;
+    public int nNumFricSide;
+    public double dContactCohes, dContactFricAngle;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_LJOINT
+{
+    public int bRayLeigh;
+    public double dAlpha0, dAlpha1, dKs, dKn, dEffS, dStopS, dC, dFric, dTens, dDepthW;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_LJOINT_NSPR
+{
+    public double dKs, dKn, dC, dFric, dTens, dDepthW, dInitShrI, dInitVertI, dInitShrJ, dInitVertJ;
+    public int nStrDisp, bRayLeigh;
+    public double dAlpha0, dAlpha1;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_LMPC
+{
+    public int bDX, bDZ, bRY;
+}
+[StructLayout(LayoutKind.Sequential, Size = 372)] public struct T_SPRO_MATL { }
+[StructLayout(LayoutKind.Sequential, Size = 116)] public struct T_SPRO_MATL_DGN { }
+[StructLayout(LayoutKind.Sequential, Size = 184)] public struct T_SPRO_MATL_PROP { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SPRO_PILE
+{
+    public double dUltimateShearF;
+    public int nTZType;
+    public double dPShearStiff;
+    public int TZFuncK;
+    public double dNormalStiff;
+    public int bReferenceDepth;
+    public double dReferenceDepth;
+    public int bSlopTZ;
+    public double dSlopTZ;
+    public int bPileTip;
+    public double dTipCapa;
+    public int nTipStiff;
+    public double dTipStiff;
+    public int TPFuncK;
+}
+[StructLayout(LayoutKind.Sequential, Size = 592)] public struct T_SPRO_SECT { }
+[StructLayout(LayoutKind.Sequential, Size = 284)] public struct T_SPRO_SECT_PROP { }
+[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_SPRO_SLFK { }
+[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_SPRO_SPRN { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SRFC_D
+{
+    public ATL.CStringT Name, Documentation;
+    public bh Angles, Values;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_STFF_D
+{
+    public int nType;
+    public ao aElemK, aMeshK;
+}
+[StructLayout(LayoutKind.Sequential, Size = 92)] public struct T_USAP_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_VBUD_OPT_D
+{
+    public int nObjectType, nBType, nInputType;
+    public double dDensity, dVelP, dVelS;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_WLFC_D
+{
+    public ATL.CStringT Name;
+    public ax InclusionCurvs;
+    public double dInterval;
+    public int bInclude;
+}
+
+namespace gdbAdapter
+{
+    [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_SPRO_SLFD_MATL { }
+    [StructLayout(LayoutKind.Sequential, Size = 92)] public struct T_SPRO_SLFD_SECT { }
+    [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_SPRO_SLFD_COMP { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_SPRO_SLFD_CONS { }
+    [StructLayout(LayoutKind.Sequential, Size = 160)] public struct T_SPRO_SLFD_STEEL { }
+}

@@ -134,7 +134,7 @@ public unsafe class Records1Tests
     public void FunctionTablesReadTheirNameAndPoints(Type type, int xAt, int yAt)
     {
         byte* p = (byte*)Values.New(256);
-        Module1.CStringT_Assign((ATL.ay*)p, "Func-1");
+        Module1.CStringT_Assign((ATL.CStringT*)p, "Func-1");
         for (int i = 0; i < 3; i++)
         {
             if (yAt == 0)
@@ -170,7 +170,7 @@ public unsafe class Records1Tests
         Values.Same(pm, ThroughNative(pm));
 
         byte* p = (byte*)Values.New(sizeof(T_USPF_D));
-        Module1.CStringT_Assign((ATL.ay*)(p + 4), "Clay USPF");
+        Module1.CStringT_Assign((ATL.CStringT*)(p + 4), "Clay USPF");
         wc.Convert2DB((T_USPF_WC*)(p + 20));
         pm.Convert2DB((T_USPF_PM*)(p + 96));
         ((CArray<T_USPF_BASE_K>*)(p + 180))->SetSize(2, -1);

@@ -56,7 +56,7 @@ namespace gdbAdapter
         {
             bCheck = (pData->bCheck != 0);
 
-            strRefGroupName = DBEngine2.cpn(DBEngine2.gij((ATL.ay*)&pData->strRefGroupName));
+            strRefGroupName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strRefGroupName));
 
             aStlpK.Clear();
             for (int i = 0; i < DBEngine2.cmm((gdbAdapter.ao*)&pData->aStlpK); i++) {

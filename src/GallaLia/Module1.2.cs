@@ -10,6 +10,9 @@ using Microsoft.VisualC;
 [MiscellaneousBits(65)]
 public struct T_VTEX_D
 {
+	public double dX;
+	public double dZ;
+
 	[SpecialName]
 	public static unsafe void CopyConstruct(T_VTEX_D* target, T_VTEX_D* source)
 	{
@@ -40,7 +43,7 @@ namespace ATL
 	[DebugInfoInPDB]
 	[NativeCppClass]
 	[MiscellaneousBits(64)]
-	public struct CStringT
+	public partial struct CStringT
 	{
 		[SpecialName]
 		public static unsafe void CopyConstruct(CStringT* target, CStringT* source)

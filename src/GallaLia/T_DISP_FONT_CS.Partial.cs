@@ -4,7 +4,7 @@ namespace gdbAdapter
 	{
 		public unsafe void Get(T_DISP_FONT* Tgt)
 		{
-			Module1.CStringT_Assign((ATL.ay*)Tgt, this.strFontName);
+			Module1.CStringT_Assign((ATL.CStringT*)Tgt, this.strFontName);
 			*(int*)((byte*)Tgt + 4) = this.nFontSize;
 			*(int*)((byte*)Tgt + 8) = (int)this.FontColor;
 		}

@@ -22,7 +22,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_FDFC_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
       aData.Clear();
       for (int i = 0; i < Module1.csz((fr*)((byte*)pData + 4)); ++i)
       {

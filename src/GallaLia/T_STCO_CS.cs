@@ -22,7 +22,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_STCO_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
       aShear1.Clear();
       aStiff.Clear();
       for (int i = 0; i < Module1.cst((fp*)((byte*)pData + 4)); ++i)

@@ -46,9 +46,9 @@ namespace gdbAdapter
             for (int ord = 0; ord < Module1.cyp(&pData->FailurePointObjects); ++ord)
             {
                 aFailurePointX.Add(
-                          (Module1.lcw(&pData->FailurePointObjects, ord))[0]);
+                          ((double*)Module1.lcw(&pData->FailurePointObjects, ord))[0]);
                 aFailurePointZ.Add(
-                          (Module1.lcw(&pData->FailurePointObjects, ord))[1]);
+                          ((double*)Module1.lcw(&pData->FailurePointObjects, ord))[1]);
             }
 
 
@@ -77,9 +77,9 @@ namespace gdbAdapter
             Module1.cpf(&pData->FailurePointObjects,  aFailurePointX.Count, -1);
             for (int ord = 0; ord < aFailurePointX.Count; ++ord)
             {
-                (Module1.cys(&pData->FailurePointObjects, ord))[0]
+                ((double*)Module1.cys(&pData->FailurePointObjects, ord))[0]
                                 = aFailurePointX[ord];
-                (Module1.cys(&pData->FailurePointObjects, ord))[1]
+                ((double*)Module1.cys(&pData->FailurePointObjects, ord))[1]
                                 = aFailurePointZ[ord];
             }
         }

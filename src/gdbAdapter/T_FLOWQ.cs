@@ -56,7 +56,7 @@ namespace gdbAdapter
             else
                 bShow = false;
             nType = *(int*)((byte*)pData + 4);
-            strName = Module1.ToManagedString((Module1.GetString((ATL.CString*)pData)));
+            strName = Module1.ToManagedString((Module1.GetString((ATL.CStringT*)pData)));
 
             if (nType == 0)
             {

@@ -56,7 +56,7 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_PLSIF_D* pData)
         {
             POsifK = (uint)(*(int*)pData);
-            strName = Module1.ToManagedString((Module1.GetString((ATL.CString*)((byte*)pData + 4))));
+            strName = Module1.ToManagedString((Module1.GetString((ATL.CStringT*)((byte*)pData + 4))));
             nAnalType = (uint)(*(int*)((byte*)pData + 8));
             nSubAnalType = (uint)(*(int*)((byte*)pData + 12));
             dSetValue = *(double*)((byte*)pData + 16);

@@ -32,7 +32,7 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_POSIF_D* pData)
         {
             nAnalType = (uint)(*(int*)pData);
-            strName = Module1.ToManagedString((Module1.GetString((ATL.CString*)((byte*)pData + 4))));
+            strName = Module1.ToManagedString((Module1.GetString((ATL.CStringT*)((byte*)pData + 4))));
             nAcasK = (uint)(*(int*)((byte*)pData + 12));
         }
     }

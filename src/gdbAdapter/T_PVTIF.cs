@@ -46,7 +46,7 @@ namespace gdbAdapter
         }
         public unsafe void Convert2CS(T_PVTIF_D* pData)
         {
-            strName = Module1.ToManagedString((Module1.GetString((ATL.CString*)((byte*)pData + 120))));
+            strName = Module1.ToManagedString((Module1.GetString((ATL.CStringT*)((byte*)pData + 120))));
             byte showFlag;
             if (*(int*)pData != 0)
                 showFlag = 1;

@@ -322,7 +322,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_RESULT_D* pData)
         {
-            this.name = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.name = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.time = pData->time;
             this.totSettle = pData->totSettle;
             this.totCsol = pData->totCsol;
@@ -333,7 +333,7 @@ namespace gdbAdapter
             int index = 0;
             while (index < Module1.cjr(&pData->aLayrName))
             {
-                this.aLayrName.Add(Module1.cpn(Module1.gij((ATL.ay*)Module1.lcd(&pData->aLayrName, index))));
+                this.aLayrName.Add(Module1.cpn(Module1.gij((ATL.CStringT*)Module1.lcd(&pData->aLayrName, index))));
                 this.aLayrSettle.Add(*Module1.lcp(&pData->aLayrSettle, index));
                 this.aLayrCsol.Add(*Module1.lcp(&pData->aLayrCsol, index));
                 index++;
@@ -362,7 +362,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_RESULT_SETTLE_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
             this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
             this.strDproTypeName = Module1.cpn(Module1.gij(&(pData->sDproTypeName)));
@@ -451,7 +451,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_INCSTRESS_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
 
             this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
@@ -496,7 +496,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_INCSTRENGTH_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
             this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
             this.strDproType = Module1.cpn(Module1.gij(&(pData->sDproType)));
@@ -544,7 +544,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_STAGDETAIL_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
             this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
             this.strDproType = Module1.cpn(Module1.gij(&(pData->sDproType)));
@@ -678,7 +678,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_GRPRESULT* pData)
         {
-            this.strLegend = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            this.strLegend = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             this.aX.Clear();
             this.aY.Clear();
             int index = 0;

@@ -43,7 +43,7 @@ namespace gdbAdapter
             {
                 return;
             }
-            strDBName = NativeInterop.ToManagedString(NativeInterop.GetString((ATL.CString*)pData));
+            strDBName = NativeInterop.ToManagedString(NativeInterop.GetString((ATL.CStringT*)pData));
             dArea = *(double *)((byte*)pData + 100);
             dIx = *(double *)((byte*)pData + 108);
             dIy = *(double *)((byte*)pData + 116);
@@ -218,7 +218,7 @@ namespace gdbAdapter
             {
                 return;
             }
-            strDBName = NativeInterop.ToManagedString(NativeInterop.GetString((ATL.CString*)pData));
+            strDBName = NativeInterop.ToManagedString(NativeInterop.GetString((ATL.CStringT*)pData));
             dElasticity = *(double *)((byte*)pData + 4);
             dPoissonRatio = *(double *)((byte*)pData + 12);
             dWeightDensity = *(double *)((byte*)pData + 20);

@@ -1,5 +1,4 @@
 using System;
-using gdbCommon;
 
 
 namespace gdbAdapter

@@ -22,17 +22,17 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_STFF_D* pData)
         {
-            strName = Module1.cpn(Module1.gij((ATL.ay*)pData));
+            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             nType = (uint)pData->nType;
             aElemK.Clear();
-            for (int i = 0; i < Module1.cmm((ATL.ao*)(&pData->aElemK)); ++i)
+            for (int i = 0; i < Module1.cmm((ao*)(&pData->aElemK)); ++i)
             {
-                aElemK.Add((uint)*Module1.lcg((ATL.ao*)(&pData->aElemK), i));
+                aElemK.Add((uint)*Module1.lcg((ao*)(&pData->aElemK), i));
             }
             aMeshK.Clear();
-            for (int i = 0; i < Module1.cmm((ATL.ao*)(&pData->aMeshK)); ++i)
+            for (int i = 0; i < Module1.cmm((ao*)(&pData->aMeshK)); ++i)
             {
-                aMeshK.Add((uint)*Module1.lcg((ATL.ao*)(&pData->aMeshK), i));
+                aMeshK.Add((uint)*Module1.lcg((ao*)(&pData->aMeshK), i));
             }
         }
 

@@ -154,7 +154,7 @@ namespace gdbAdapter
 		{
 			if (pData != null)
 			{
-				strName = Module1.ToManagedString(Module1.CSimpleStringT_GetString((ATL.CSimpleStringT*)pData));
+				strName = Module1.ToManagedString(Module1.CSimpleStringT_GetString((ATL.CStringT*)pData));
 				crColor = (uint)*(int*)((nint)pData + 4);
 				dElasticity = *(double*)((nint)pData + 8);
 				dPoissonRatio = *(double*)((nint)pData + 16);
