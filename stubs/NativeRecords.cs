@@ -573,6 +573,7 @@ public unsafe struct T_ACTL_SLFK
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CPAC_D
 {
+    public ATL.CStringT strName;
     public int WeakGmatK, EmbankGmatK;
     public bh aWeakThick, aEmbankThick;
     public int nTotalDate, bWaterLevel;
@@ -865,6 +866,7 @@ public struct T_TSET_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_ULFC_D
 {
+    public ATL.CStringT strName;
     public int nFuncType;
     public bh aXValue, aYValue;
 }
@@ -918,7 +920,7 @@ public struct T_EARTHQ_D
     public int nScaleMethod;
     public double dMaxValue;
 }
-[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_FLOWQ_D { }
+[StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_FLOWQ_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_FSAU_D
 {
@@ -1109,6 +1111,7 @@ public struct T_GMAT_STATIC_SENS_BASE
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_GMTT_D
 {
+    public ATL.CStringT strName;
     public int GmatK, nMethod, nLoadCond;
     public double dENDSTR, dSIGMI;
     public ATL.CStringT szWRORM;
@@ -1157,6 +1160,7 @@ public struct T_RPLC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_SPRO_D
 {
+    public ATL.CStringT strName;
     public int nElemType, nColor;
     public ATL.CStringT strStandard;
     public T_SPRO_SECT Sect;
@@ -1376,6 +1380,7 @@ public struct T_SRFC_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_STFF_D
 {
+    public ATL.CStringT strName;
     public int nType;
     public ao aElemK, aMeshK;
 }

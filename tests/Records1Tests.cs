@@ -7,21 +7,6 @@ using Xunit;
 // Issue 6: analysis control, stages and cases, function tables, dynamic analysis, preferences.
 public unsafe class Records1Tests
 {
-    static void Convert(object cs, string method, void* p)
-    {
-        MethodInfo m = cs.GetType().GetMethod(method);
-        m.Invoke(cs, new object[] { (IntPtr)p });
-    }
-
-    static object ThroughNative(object cs)
-    {
-        void* p = Values.New(4096);
-        Convert(cs, "Convert2DB", p);
-        object back = Activator.CreateInstance(cs.GetType());
-        Convert(back, "Convert2CS", p);
-        return back;
-    }
-
     [Theory]
     [InlineData(typeof(T_ACTL_CONS_CS))] [InlineData(typeof(T_ACTL_CSOL_CS))] [InlineData(typeof(T_ACTL_SLEM_CS))]
     [InlineData(typeof(T_ACTL_SNEW_CS))] [InlineData(typeof(T_ACTL_SOPT_CS))] [InlineData(typeof(T_ACTL_SSAM_CS))]
@@ -37,7 +22,7 @@ public unsafe class Records1Tests
         object cs = Values.Filled(Activator.CreateInstance(type));
         foreach (string name in managedOnly) type.GetField(name).SetValue(cs, Activator.CreateInstance(type.GetField(name).FieldType));
         type.GetField("bInitWL")?.SetValue(cs, false);
-        Values.Same(cs, ThroughNative(cs));
+        Values.Same(cs, Values.ThroughNative(cs));
     }
 
     [Theory]
@@ -50,9 +35,9 @@ public unsafe class Records1Tests
         type.GetField("bInitWL").SetValue(cs, true);
         type.GetField("dInitWL").SetValue(cs, 5.5);
         type.GetField("WlfcK").SetValue(cs, 3u);
-        Assert.Equal(0.0, type.GetField("dInitWL").GetValue(ThroughNative(cs)));
+        Assert.Equal(0.0, type.GetField("dInitWL").GetValue(Values.ThroughNative(cs)));
         type.GetField("WlfcK").SetValue(cs, 0u);
-        Assert.Equal(5.5, type.GetField("dInitWL").GetValue(ThroughNative(cs)));
+        Assert.Equal(5.5, type.GetField("dInitWL").GetValue(Values.ThroughNative(cs)));
     }
 
     [Fact]
@@ -123,7 +108,7 @@ public unsafe class Records1Tests
     public void StageMeshesKeepTheirKeyListsThroughTheNativeRecord()
     {
         var stgm = Values.Filled(new T_STGM_D_CS());
-        Values.Same(stgm, ThroughNative(stgm));
+        Values.Same(stgm, Values.ThroughNative(stgm));
     }
 
     [Theory]
@@ -153,7 +138,7 @@ public unsafe class Records1Tests
             }
         }
         object cs = Activator.CreateInstance(type);
-        Convert(cs, "Convert2CS", p);
+        Values.Convert(cs, "Convert2CS", p);
         Assert.Equal("Func-1", type.GetField("strName").GetValue(cs));
         var points = (System.Collections.IList)type.GetField("aData").GetValue(cs);
         Assert.Equal(3, points.Count);
@@ -166,8 +151,8 @@ public unsafe class Records1Tests
     {
         var wc = Values.Filled(new T_USPF_WC_CS());
         var pm = Values.Filled(new T_USPF_PM_CS());
-        Values.Same(wc, ThroughNative(wc));
-        Values.Same(pm, ThroughNative(pm));
+        Values.Same(wc, Values.ThroughNative(wc));
+        Values.Same(pm, Values.ThroughNative(pm));
 
         byte* p = (byte*)Values.New(sizeof(T_USPF_D));
         Module1.CStringT_Assign((ATL.CStringT*)(p + 4), "Clay USPF");
@@ -189,7 +174,7 @@ public unsafe class Records1Tests
     public void TimeHistoryRecordsGoBothWays(Type type)
     {
         object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, ThroughNative(cs));
+        Values.Same(cs, Values.ThroughNative(cs));
     }
 
     [Fact]

@@ -14,6 +14,23 @@ public static unsafe class Values
         return p;
     }
 
+    // calls a record's Convert2DB or Convert2CS on a native record at p
+    public static void Convert(object cs, string method, void* p)
+    {
+        MethodInfo m = cs.GetType().GetMethod(method);
+        m.Invoke(cs, new object[] { (IntPtr)p });
+    }
+
+    // the record written to a native record and read back into a new one
+    public static object ThroughNative(object cs)
+    {
+        void* p = New(4096);
+        Convert(cs, "Convert2DB", p);
+        object back = Activator.CreateInstance(cs.GetType());
+        Convert(back, "Convert2CS", p);
+        return back;
+    }
+
     public static T Filled<T>(T o, int seed = 1)
     {
         foreach (FieldInfo f in o.GetType().GetFields())
@@ -26,7 +43,7 @@ public static unsafe class Values
             else if (t == typeof(float)) f.SetValue(o, seed + 0.5f);
             else if (t == typeof(bool)) f.SetValue(o, seed % 2 == 0);
             else if (t == typeof(string)) f.SetValue(o, "s" + seed);
-            else if (t == typeof(uint[])) { var a = (uint[])f.GetValue(o); for (int i = 0; i < a.Length; i++) a[i] = (uint)(seed * 10 + i); }
+            else if (t.IsArray && f.GetValue(o) is Array a) for (int i = 0; i < a.Length; i++) a.SetValue(System.Convert.ChangeType(seed * 10 + i, t.GetElementType()), i);
             else if (t.Name.EndsWith("_CS") && f.GetValue(o) != null) Filled(f.GetValue(o), seed * 100);
             else if (f.GetValue(o) is IList list && t.IsGenericType)
             {
