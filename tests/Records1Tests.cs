@@ -173,8 +173,7 @@ public unsafe class Records1Tests
     [InlineData(typeof(T_THGA_CS))] [InlineData(typeof(T_THNL_CS))] [InlineData(typeof(T_THSF_CS))] [InlineData(typeof(T_THGO_CS))]
     public void TimeHistoryRecordsGoBothWays(Type type)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type);
     }
 
     [Fact]

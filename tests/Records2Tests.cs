@@ -28,8 +28,7 @@ public unsafe class Records2Tests
     [InlineData(typeof(T_GMAT_MODEL_CCLAY_CS))] [InlineData(typeof(T_GMAT_MODEL_MCLAY_CS))]
     public void MaterialModelsKeepEveryValueThroughTheNativeRecord(Type type)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type);
     }
 
     [Theory]
@@ -72,8 +71,7 @@ public unsafe class Records2Tests
     [InlineData(typeof(T_SPRO_LIQCA_JOINT_NSPR_CS))] [InlineData(typeof(T_SPRO_LIQCA_MPC_CS))] [InlineData(typeof(T_RPLC_CS))]
     public void PropertiesKeepEveryValueThroughTheNativeRecord(Type type)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type);
     }
 
     [Theory]
@@ -83,8 +81,7 @@ public unsafe class Records2Tests
     [InlineData(typeof(T_SLOD_CS))]
     public void LoadsKeepEveryValueThroughTheNativeRecord(Type type)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type);
     }
 
     [Theory]
@@ -98,8 +95,7 @@ public unsafe class Records2Tests
     [InlineData(typeof(T_DRNL_CS))] [InlineData(typeof(T_SBND_CS))]
     public void BoundariesKeepEveryValueThroughTheNativeRecord(Type type)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type);
     }
 
     // a record only written: each field of the native record holds the value of its namesake

@@ -31,6 +31,13 @@ public static unsafe class Values
         return back;
     }
 
+    // a filled record keeps every value through the native record
+    public static void RoundTrips(Type type)
+    {
+        object cs = Filled(Activator.CreateInstance(type));
+        Same(cs, ThroughNative(cs));
+    }
+
     public static T Filled<T>(T o, int seed = 1)
     {
         foreach (FieldInfo f in o.GetType().GetFields())
