@@ -842,7 +842,7 @@ namespace gdbAdapter
             dFck = *(double*)((byte*)pData + 4);
 
             aColumn.Clear();
-            for (i = 0; i < aColumn.Count; i++)
+            for (i = 0; i < NativeModule.ColumnVectorSize((ColumnVector*)((byte*)pData + 12)); i++)
             {
                 column = new T_FSCK_COLUMN_CS();
                 column.Convert2CS(NativeModule.ColumnVectorConstAt((ColumnVector*)((byte*)pData + 12), i));

@@ -23,6 +23,13 @@ internal unsafe partial class Module1
     // CString::GetString
     internal static sbyte* gij(ATL.CStringT* b) { return (sbyte*)*(int*)b; }
 
+    // CString::GetString on a record whose first member is its CString name
+    internal static sbyte* gij<T>(T* b) where T : unmanaged { return gij((ATL.CStringT*)b); }
+
+    // the characters of a string held as a CString, and their conversion to a System::String
+    internal static sbyte* gls_get_chars(ATL.CStringT* b) { return gij(b); }
+    internal static string gdbADO_MultiByteFromBSTR(sbyte* p) { return cpn(p); }
+
     // const char* to System::String
     internal static string cpn(sbyte* p) { return p == null ? "" : Marshal.PtrToStringAnsi((IntPtr)p); }
 

@@ -196,6 +196,14 @@ global using oc = CArray<T_PYCURVE_RES_D>;
 global using od = CArray<T_FPSM_D>;
 global using CDoubleArray = CArray<double>;
 global using UIntArray = CArray<int>;
+global using DoubleArray = CArray<double>;
+global using IntVector = CArray<int>;
+global using GmatVector = CArray<T_FBCK_GMAT>;
+global using FdniVector = CArray<T_FBCK_FDNI>;
+global using VbcVector = CArray<T_FBCK_VBC>;
+global using ColumnVector = CArray<T_FSCK_COLUMN>;
+global using PileVector = CArray<T_FSCK_PILE>;
+global using PlateVector = CArray<T_FSCK_PLATE>;
 global using CStringArray = CArray<ATL.CStringT>;
 global using Jtbl_COMP_D = CArray<T_ACAS_D>;
 global using Jtbl_COMP_DB = CArray<T_ACTL_D>;
@@ -237,6 +245,7 @@ public unsafe struct CArray<T> where T : unmanaged
     public T* m_pData { get { return (T*)m_pDataAddress; } set { m_pDataAddress = (int)value; } }
     public T* pBase { get { return m_pData; } set { m_pData = value; } }
     public T* base_array { get { return m_pData; } set { m_pData = value; } }
+    public T* pFirst { get { return m_pData; } set { m_pData = value; } }
     public int m_nSize { get { return m_nSizeValue; } set { m_nSizeValue = value; } }
     public int nCount { get { return m_nSizeValue; } set { m_nSizeValue = value; } }
     public int nUpperBound { get { return m_nSizeValue; } set { m_nSizeValue = value; } }
@@ -286,6 +295,8 @@ public unsafe struct CArray<T> where T : unmanaged
     {
         for (byte* p = (byte*)(m_pData + nFrom); p < (byte*)(m_pData + nTo); p++) *p = 0;
     }
+
+    public int GetSize() { return m_nSizeValue; }
 
     // CArray::GetAt / ElementAt: an index out of range throws.
     public T* GetAt(int nIndex)

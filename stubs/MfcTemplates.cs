@@ -523,4 +523,49 @@ internal unsafe partial class Module1
     internal static unsafe void cmp(ref this ax b) { b.SetSize(0, -1); }
     internal static unsafe void cmn(ref this ax b, int nNewSize, int nGrowBy) { b.SetSize(nNewSize, nGrowBy); }
     internal static unsafe int* cmt(ref this ax b, int nIndex) { return b.GetAt(nIndex); }
+    internal static unsafe void cnt(bu* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void cmx(bh* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe double* css(bh* b, int nIndex) { return b->GetAt(nIndex); }
+
+    // the same members under the names later record files give them
+    internal static unsafe int cc_size(cc* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_TIME_SETTLE_RES* cc_at(cc* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cc_resize(cc* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void cc_clear(cc* b) { b->SetSize(0, -1); }
+    internal static unsafe int cd_size(cd* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_WEAKLAYER_RES* cd_at(cd* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cd_resize(cd* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void cd_clear(cd* b) { b->SetSize(0, -1); }
+    internal static unsafe int ce_size(ce* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_STAGE_EMBANK_RES* ce_at(ce* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void ce_resize(ce* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void ce_clear(ce* b) { b->SetSize(0, -1); }
+    internal static unsafe int cf_size(cf* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_STRE_STAGE_WEAKLAYER_RES* cf_at(cf* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cf_resize(cf* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void cf_clear(cf* b) { b->SetSize(0, -1); }
+    internal static unsafe int cg_size(cg* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_STRE_STAGE_RES* cg_at(cg* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void cg_resize(cg* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void cg_clear(cg* b) { b->SetSize(0, -1); }
+    internal static unsafe int ch_size(ch* b) { return b->m_nSize; }
+    internal static unsafe T_CONS_SLOPE_STAGE_RES* ch_at(ch* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void ch_resize(ch* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void ch_clear(ch* b) { b->SetSize(0, -1); }
+    internal static unsafe int bh_size(bh* b) { return b->m_nSize; }
+    internal static unsafe double* bh_at(bh* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe void bh_resize(bh* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void bh_clear(bh* b) { b->SetSize(0, -1); }
+    internal static unsafe int ao_size(ao* b) { return b->m_nSize; }
+    internal static unsafe int* ao_at(ao* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int GetDoubleArraySize(DoubleArray* b) { return b->m_nSize; }
+    internal static unsafe double* DoubleArrayElementAt(DoubleArray* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe double* DoubleArrayGetAt(DoubleArray* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int cjr(CStringArray* b) { return b->m_nSize; }
+    internal static unsafe ATL.CStringT* lcd(CStringArray* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int fmn(CArray<ON_CURV_POINT>* b) { return b->m_nSize; }
+    internal static unsafe ON_CURV_POINT* fmo(CArray<ON_CURV_POINT>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe ao* fmp(CArray<ao>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int fmq(bh* b) { return b->m_nSize; }
+    internal static unsafe double* fmr(bh* b, int nIndex) { return b->GetAt(nIndex); }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the other names under which the decompiled record files call the MFC template and
-// CString code of Module1 (XgPro, NativeDb, NativeApi, StringHelper, NativeInterop, Module1's own): each member forwards to the
+// CString code of Module1 (XgPro, NativeDb, NativeApi, StringHelper, NativeInterop, DBEngine2, NativeModule, Module1's own): each member forwards to the
 // one implementation, the CString of CString.cs (gij/cpn) and the CArray<T> of MfcArrays.cs.
 
 internal static unsafe class XgPro
@@ -64,4 +64,70 @@ internal unsafe partial class Module1
     internal static string ToManagedString(sbyte* p) { return cpn(p); }
     internal static int GetUIntArraySize(UIntArray* b) { return b->m_nSize; }
     internal static int* GetUIntArrayAt(UIntArray* b, int nIndex) { return b->GetAt(nIndex); }
+}
+
+internal static unsafe class DBEngine2
+{
+    internal static sbyte* gij(ATL.CStringT* b) { return Module1.gij(b); }
+    internal static string cpn(sbyte* p) { return Module1.cpn(p); }
+    internal static int cmm(ax* b) { return Module1.cmm(b); }
+    internal static int* lcg(ax* b, int nIndex) { return Module1.lcg(b, nIndex); }
+    internal static int cmf(ax* b) { return b->m_nSize; }
+    internal static void cmg(ax* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static int* crx(ax* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static int* lci(ax* b, int nIndex) { return Module1.lci(b, nIndex); }
+    internal static int csr(bh* b) { return Module1.csr(b); }
+    internal static double* lcp(bh* b, int nIndex) { return Module1.lcp(b, nIndex); }
+    internal static void cmx(bh* b, int nNewSize, int nGrowBy) { Module1.cmx(b, nNewSize, nGrowBy); }
+    internal static double* css(bh* b, int nIndex) { return Module1.css(b, nIndex); }
+    internal static void cmy(bh* b) { b->SetSize(0, -1); }
+    internal static int cyo(bh* b, double newElement) { int n = b->m_nSize; b->SetAtGrow(n, &newElement); return n; }
+    internal static int dhv(hf* b) { return Module1.dhv(b); }
+    internal static void dhw(hf* b, int nNewSize, int nGrowBy) { Module1.dhw(b, nNewSize, nGrowBy); }
+    internal static void dhx(hf* b) { Module1.dhx(b); }
+    internal static T_CAOP_GRAPH_D* dhy(hf* b, int nIndex) { return Module1.dhy(b, nIndex); }
+    internal static T_CAOP_GRAPH_D* lcy(hf* b, int nIndex) { return Module1.lcy(b, nIndex); }
+    internal static int dhz(hg* b) { return b->m_nSize; }
+    internal static void dia(hg* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static T_DCON_PARAM_BASE* dib(hg* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static T_DCON_PARAM_BASE* lcz(hg* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static int dic(hh* b) { return b->m_nSize; }
+    internal static void did(hh* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static T_DCON_CPAC* die(hh* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static T_DCON_CPAC* lda(hh* b, int nIndex) { return b->GetAt(nIndex); }
+}
+
+// the design-check records' vectors, CArrays in the 32-bit layout
+internal static unsafe class NativeModule
+{
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static void ResizeIntVector(IntVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int IntVectorSize(IntVector* v) { return v->m_nSize; }
+    internal static int* IntVectorAt(IntVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static int* IntVectorConstAt(IntVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizeGmatVector(GmatVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int GmatVectorSize(GmatVector* v) { return v->m_nSize; }
+    internal static T_FBCK_GMAT* GmatVectorAt(GmatVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FBCK_GMAT* GmatVectorConstAt(GmatVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizeFdniVector(FdniVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int FdniVectorSize(FdniVector* v) { return v->m_nSize; }
+    internal static T_FBCK_FDNI* FdniVectorAt(FdniVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FBCK_FDNI* FdniVectorConstAt(FdniVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizeVbcVector(VbcVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int VbcVectorSize(VbcVector* v) { return v->m_nSize; }
+    internal static T_FBCK_VBC* VbcVectorAt(VbcVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FBCK_VBC* VbcVectorConstAt(VbcVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizeColumnVector(ColumnVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int ColumnVectorSize(ColumnVector* v) { return v->m_nSize; }
+    internal static T_FSCK_COLUMN* ColumnVectorAt(ColumnVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FSCK_COLUMN* ColumnVectorConstAt(ColumnVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizePileVector(PileVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int PileVectorSize(PileVector* v) { return v->m_nSize; }
+    internal static T_FSCK_PILE* PileVectorAt(PileVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FSCK_PILE* PileVectorConstAt(PileVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static void ResizePlateVector(PlateVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
+    internal static int PlateVectorSize(PlateVector* v) { return v->m_nSize; }
+    internal static T_FSCK_PLATE* PlateVectorAt(PlateVector* v, int nIndex) { return v->GetAt(nIndex); }
+    internal static T_FSCK_PLATE* PlateVectorConstAt(PlateVector* v, int nIndex) { return v->GetAt(nIndex); }
 }

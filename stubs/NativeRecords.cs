@@ -3,13 +3,27 @@
 // that walks them (Module1's GetAt/SerializeElements); fields are named where a user reads them.
 using System.Runtime.InteropServices;
 
-[StructLayout(LayoutKind.Sequential, Size = 32)] public struct RPT_FOUNDATION_IMAGE_PILE_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 32)]
+public unsafe struct RPT_FOUNDATION_IMAGE_PILE_D
+{
+    public fixed int arImageFile[8];
+}
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 public struct RadiusTableD
 {
     public T_VTEX_D StartPoint, EndPoint;
 }
-[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_ABLD_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 64)]
+public unsafe struct T_ABLD_D
+{
+    public ATL.CStringT strName;
+    public int nKeyType;
+    public ao aKeyList;
+    public fixed int bChkDisp[2];
+    public fixed int bChkStress[2];
+    public fixed int NodeK[2];
+    public int bChkForce, StagK;
+}
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 220)]
 public struct T_ACAS_D
 {
@@ -34,7 +48,12 @@ public struct T_BEUN_D
     public int ElemK, nCondition, BsetK;
 }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_BSET_D { }
-[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_CAOP_GRAPH_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 56)]
+public struct T_CAOP_GRAPH_D
+{
+    public int bUseData, nDataType_X, nDataType_Y, nDataType_Legend, nSubType_X, nSubType_Y;
+    public double dConsolidationR_X, dConsolidationR_Y, dResidualSettle_X, dResidualSettle_Y;
+}
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
 public struct T_CHDP_D
 {
@@ -54,11 +73,38 @@ public unsafe struct T_CMBL_D
     public int nCase;
     public fixed double dFactor[29];
 }
-[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_CN1D_GRPRESULT { }
-[StructLayout(LayoutKind.Sequential, Size = 84)] public struct T_CN1D_RERPOT_RESULT { }
-[StructLayout(LayoutKind.Sequential, Size = 88)] public struct T_CN1D_STAGDETAIL_D { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_CONS_TIME_SETTLE_RES { }
-[StructLayout(LayoutKind.Sequential, Size = 120)] public struct T_CONS_WEAKLAYER_RES { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
+public struct T_CN1D_GRPRESULT
+{
+    public bh aX, aY;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 84)]
+public struct T_CN1D_RERPOT_RESULT
+{
+    public ATL.CStringT sLegend;
+    public bh aX;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 88)]
+public struct T_CN1D_STAGDETAIL_D
+{
+    public int nLayrColor;
+    public ATL.CStringT sGmatName, sDproType;
+    public double dGammaT, dGammaSat, dIncPRatio, dIncP, dInitC, dInitPhi, dCompaction, dIncC, dIncPhi;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 16)]
+public struct T_CONS_TIME_SETTLE_RES
+{
+    public double dTime, dSettle;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 120)]
+public struct T_CONS_WEAKLAYER_RES
+{
+    public int nGmatKey, nDproKey;
+    public double dH, dP0;
+    public cc arCons;
+    public bh arStageDeltaP;
+    public double dde, ddw, dn, dFn, dFs, dFw, dF;
+}
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
 public struct T_CPAC_CHART_RESULT
 {
@@ -75,9 +121,24 @@ public struct T_CPBL_D
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_CPT_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 68)] public struct T_CSLD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 84)] public struct T_CVLD_D { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_DCON_CPAC { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_DCON_PARAM_BASE { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] public struct T_DGRP_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 28)]
+public struct T_DCON_CPAC
+{
+    public int bCheck, CpacK;
+    public ax aCheckDate;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 28)]
+public struct T_DCON_PARAM_BASE
+{
+    public int bCheck;
+    public ATL.CStringT strRefGroupName;
+    public ao aStlpK;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 8)]
+public struct T_DGRP_D
+{
+    public ATL.CStringT strName;
+}
 [StructLayout(LayoutKind.Sequential, Size = 112)] public struct T_DISP_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 20)]
 public struct T_DRAN_D
@@ -93,7 +154,29 @@ public struct T_DRNL_D
     public double dGMW;
     public int BsetK;
 }
-[StructLayout(LayoutKind.Sequential, Size = 404)] public struct T_DTNL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 404)]
+public unsafe struct T_DTNL_D
+{
+    public ATL.CStringT strName;
+    public int DgrpK, nKeyType;
+    public ao aKeyList;
+    public int nType;
+    public fixed int bChkDisp[2];
+    public fixed int bChkStress[2];
+    public int bChkForce, bNum;
+    public fixed double dDt[5];
+    public fixed double dDb[5];
+    public fixed double dTopBarNum[5];
+    public fixed double dBotBarNum[5];
+    public fixed double dTopBarCTC[5];
+    public fixed double dBotBarCTC[5];
+    public fixed int strTopBarNa1[5];
+    public fixed int strTopBarNa2[5];
+    public fixed int strBotBarNa1[5];
+    public fixed int strBotBarNa2[5];
+    public ATL.CStringT strSubBarNa;
+    public double dSubBarNum, dSubBarDist;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_EARTHQ_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_EGVC_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 24)]
@@ -106,11 +189,42 @@ public struct T_ELTP_D
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_FDLD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_FDNI_PILE { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_FNDFL_D { }
-[StructLayout(LayoutKind.Sequential, Size = 288)] public struct T_FPDGN_RES_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 288)]
+public unsafe struct T_FPDGN_RES_D
+{
+    public ATL.CStringT s_PileName;
+    public int nAnaysisRes;
+    public fixed double dFx[2];
+    public double dFX, dFY, dDZ, dDX, dDY;
+    public int nBody_Allow;
+    public double dBody_Allow;
+    public fixed int nBearing[3];
+    public fixed double dBearing[3];
+    public fixed int nBearing_E[3];
+    public fixed double dBearing_E[3];
+    public fixed int nNBear_Allow[3];
+    public fixed double dNBear_Allow[3];
+    public int nCodeSettle_max;
+    public double dCodeSettle_max;
+    public int nKh;
+    public double dKh, dKh_E;
+    public fixed int nHoriCapa[2];
+    public fixed double dHoriCapa[2];
+    public double dDisp_Allow, dSettle_Allow;
+    public int nCheck_Vert, nCheck_Hori;
+    public double dShear;
+    public int nShear_Allow;
+    public double dShear_Allow;
+    public int Check_Foot;
+}
 [StructLayout(LayoutKind.Sequential, Size = 144)] public struct T_FPEL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_FPND_D { }
 [StructLayout(LayoutKind.Sequential, Size = 60)] public struct T_FPRS_D { }
-[StructLayout(LayoutKind.Sequential, Size = 100)] public struct T_FPSM_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 100)]
+public struct T_FPSM_D
+{
+    public ATL.CStringT strName;
+}
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 212)]
 public unsafe struct T_FSCR_D
 {
@@ -241,14 +355,39 @@ public struct T_PRST_D
 }
 [StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_PSTPR_D { }
 [StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_PSTSE_D { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_PYCURVE_RES_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 16)]
+public struct T_PYCURVE_RES_D
+{
+    public double dy, dp;
+}
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_PYFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
 public struct T_REBN_D
 {
     public int nObjectType, nGeomID, BsetK;
 }
-[StructLayout(LayoutKind.Sequential, Size = 192)] public struct T_SAPDGN_RES_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 192)]
+public unsafe struct T_SAPDGN_RES_D
+{
+    public ATL.CStringT PileName;
+    public int nSapGrout;
+    public double dSapGroutForcReq, dSapGroutForc;
+    public int nMatlStrength;
+    public double dMatlStrengthReq, dMatlStrength;
+    public int nBearingCapa;
+    public double dBearingCapaReq, dBearingCapa;
+    public int nPunching;
+    public double dPunchingReq, dPunchingTvc, dPunchingTvs;
+    public int nBuckling;
+    public double dBucklingEsReq, dBucklingEs;
+    public int nSettle_max;
+    public double dSettle_maxReq, dSettle_max;
+    public int nKh;
+    public double dKh, dKh_E;
+    public fixed int nHoriChang[2];
+    public fixed double dHoriChang[2];
+    public fixed double dHoriChangReq[2];
+}
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 50)]
 public struct T_SBND_D
 {
@@ -348,59 +487,163 @@ public struct T_ASET_BASE
 {
     public int nSupK, nInitDisp;
 }
-public struct T_CN1D_INCSTRENGTH_D { }
-public struct T_CN1D_INCSTRESS_D { }
-public struct T_CN1D_RESULT_D { }
-public struct T_CN1D_RESULT_SETTLE_D { }
-public struct T_CN1D_STAG_LCOMPAC_D { }
-public struct T_CN1D_STAG_LSETTLE_D { }
-public struct T_CONS_SLOPE_STAGE_RES { }
-public struct T_CONS_STAGE_EMBANK_RES { }
-public struct T_CONS_STRE_STAGE_RES { }
-public struct T_CONS_STRE_STAGE_WEAKLAYER_RES { }
-public struct T_EG1D_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_INCSTRENGTH_D
+{
+    public int nLayrColor;
+    public ATL.CStringT sGmatName, sDproType;
+    public bh aIncC, aIncPhi;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_INCSTRESS_D
+{
+    public int nLayrColor;
+    public ATL.CStringT sGmatName, sDproType;
+    public double dP0;
+    public bh aIncP;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_RESULT_D
+{
+    public int time;
+    public double totSettle, totCsol, totResSettle;
+    public CStringArray aLayrName;
+    public bh aLayrSettle, aLayrCsol;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_RESULT_SETTLE_D
+{
+    public int nLayrColor;
+    public ATL.CStringT sGmatName, sDproTypeName;
+    public double d1stSettlement, d2ndSettlement;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_STAG_LCOMPAC_D
+{
+    public int time;
+    public double dCompac, dDeltaP;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_STAG_LSETTLE_D
+{
+    public int time;
+    public double dSettle, dDeltaP;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CONS_SLOPE_STAGE_RES
+{
+    public double dFellenius, dBishop;
+    public ATL.CStringT strOutFile_RC, strOutFile_J;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CONS_STAGE_EMBANK_RES
+{
+    public double dPointLoad, dLineLoad, dStripLoad, dRectLoad, dH_Embank;
+}
+[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_CONS_STRE_STAGE_RES { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CONS_STRE_STAGE_WEAKLAYER_RES
+{
+    public int nGmatKey;
+    public double das, duc, dus, dP, dConsR, dC, dPhi;
+}
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_EG1D_D { }
 public struct T_EINTF0D_D { }
 public struct T_EINTF1D_D { }
 public struct T_EINTF1D_HO_D { }
 public struct T_ELNK_SEPG_D { }
 public struct T_EQLN_STEP { }
-public struct T_ETRS_D { }
-public struct T_FBCK_FDNI { }
-public struct T_FBCK_GMAT { }
-public struct T_FBCK_VBC { }
-public struct T_FLIP_CTGS_D { }
-public struct T_FLIP_HPRES_D { }
-public struct T_FLIP_STRN_BEAM_D { }
-public struct T_FLIP_STRN_JOIN_D { }
-public struct T_FLIP_STRN_LSPR_D { }
-public struct T_FLIP_STRN_MSPR_CTGS_D { }
-public struct T_FLIP_STRN_NLSPR_D { }
-public struct T_FLIP_STRN_PILE_D { }
-public struct T_FLIP_STRN_PLAN_D { }
-public struct T_FLIP_STRS_BEAM_D { }
-public struct T_FLIP_STRS_JOIN_D { }
-public struct T_FLIP_STRS_LSPR_D { }
-public struct T_FLIP_STRS_MSPR_CTGS_D { }
-public struct T_FLIP_STRS_NLSPR_D { }
-public struct T_FLIP_STRS_PILE_D { }
-public struct T_FLIP_STRS_PLAN_D { }
-public struct T_FSCK_COLUMN { }
-public struct T_FSCK_PILE { }
-public struct T_FSCK_PLATE { }
-public struct T_GG1D_D { }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_ETRS_D { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_FDNI { }
+[StructLayout(LayoutKind.Sequential, Size = 148)] public struct T_FBCK_GMAT { }
+[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_FBCK_VBC { }
+public unsafe struct T_FLIP_CTGS_D
+{
+    public fixed double aValue[1];
+}
+public unsafe struct T_FLIP_HPRES_D
+{
+    public fixed double aValue[1];
+}
+public struct T_FLIP_STRN_BEAM_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
+public struct T_FLIP_STRN_JOIN_D
+{
+    public DoubleTable<Doubles2x4> aValue;
+}
+public struct T_FLIP_STRN_LSPR_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
+public unsafe struct T_FLIP_STRN_MSPR_CTGS_D
+{
+    public fixed double aValue[9];
+}
+public struct T_FLIP_STRN_NLSPR_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
+public struct T_FLIP_STRN_PILE_D
+{
+    public DoubleTable<Doubles2x2> aValue;
+}
+public unsafe struct T_FLIP_STRN_PLAN_D
+{
+    public fixed double aValue[7];
+}
+public struct T_FLIP_STRS_BEAM_D
+{
+    public DoubleTable<Doubles2x5> aValue;
+}
+public struct T_FLIP_STRS_JOIN_D
+{
+    public DoubleTable<Doubles2x4> aValue;
+}
+public struct T_FLIP_STRS_LSPR_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
+public unsafe struct T_FLIP_STRS_MSPR_CTGS_D
+{
+    public fixed double aValue[13];
+}
+public struct T_FLIP_STRS_NLSPR_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
+public struct T_FLIP_STRS_PILE_D
+{
+    public DoubleTable<Doubles2x6> aValue;
+}
+public unsafe struct T_FLIP_STRS_PLAN_D
+{
+    public fixed double aValue[9];
+}
+[StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_FSCK_COLUMN { }
+[StructLayout(LayoutKind.Sequential, Size = 184)] public struct T_FSCK_PILE { }
+[StructLayout(LayoutKind.Sequential, Size = 768)] public struct T_FSCK_PLATE { }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_GG1D_D { }
 public struct T_INTF0D_D { }
 public struct T_INTF1D_D { }
 public struct T_INTF1D_HO_D { }
 public struct T_INTF1D_SEPG_D { }
 public struct T_INTF1D_SEPG_HO_D { }
 public struct T_LCOM_BASE { }
-public struct T_LINK_ELGN_D { }
-public struct T_LINK_FORC_D { }
+[StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_ELGN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_FORC_D { }
 public struct T_LIQCA_ETC_PLANE_D { }
-public struct T_LIQCA_STRN_BEAM_D { }
+public struct T_LIQCA_STRN_BEAM_D
+{
+    public DoubleTable<Doubles2x3> aValue;
+}
 public struct T_LIQCA_STRN_JNSPR_D { }
 public struct T_LIQCA_STRN_JOIN_D { }
-public struct T_LIQCA_STRN_PLAN_D { }
+public unsafe struct T_LIQCA_STRN_PLAN_D
+{
+    public fixed double aValue[6];
+}
 public struct T_LIQCA_STRS_BEAM_D { }
 public struct T_LIQCA_STRS_JNSPR_D { }
 public struct T_LIQCA_STRS_JOIN_D { }
@@ -411,39 +654,85 @@ public struct T_NODE_SEPG_D { }
 public struct T_PLSTRN_FORC_D { }
 public struct T_PLSTRN_FORC_HO_D { }
 public struct T_PLSTRN_LIQF_D { }
-public struct T_PLSTRN_PROP_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 504)] public struct T_PLSTRN_PROP_HO_D { }
 public struct T_PLSTRN_PSTRN_D { }
 public struct T_PLSTRN_PSTRN_HO_D { }
-public struct T_PLSTRN_SAFE_D { }
-public struct T_PLSTRN_SAFE_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 160)] public struct T_PLSTRN_SAFE_D { }
+[StructLayout(LayoutKind.Sequential, Size = 288)] public struct T_PLSTRN_SAFE_HO_D { }
 public struct T_PLSTRN_SEPG_D { }
 public struct T_PLSTRN_SEPG_HO_D { }
 public struct T_PLSTRN_STRN_HO_D { }
 public struct T_PLSTRN_VPSTRN_D { }
 public struct T_PLSTRN_VPSTRN_HO_D { }
 public struct T_POST_VECT_ALL_D { }
-public struct T_PSPR_DISP_D { }
-public struct T_PSPR_FORC_D { }
-public struct T_REAC_D { }
-public struct T_SDGN_COMP_RATIO { }
-public struct T_SDGN_CONS_WP { }
-public struct T_SDGN_EXTERN { }
-public struct T_SDGN_LAYR { }
-public struct T_SDGN_SHEAR_DATA { }
-public struct T_SDGN_STEL_MEMB { }
-public struct T_SDGN_VSHEAR_DATA { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_DISP_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_FORC_D { }
+[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_REAC_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_COMP_RATIO
+{
+    public double dDepth, dFs, dRatio, dN0, dFc, dSigV, dNf, dDr0, dE0, dRc, dDr1, dE1, dEmax, dEmin;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_CONS_WP
+{
+    public double dDepth, dSigV, dSigVA, dU, dUA, dPdw, dPdwA, dSigH, dSigHA, dPH, dPHA, dPV, dPVA;
+    public int nSoil, nSoilA;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_EXTERN
+{
+    public int GmatK;
+    public double dPPH, dPPV;
+    public int bUnLiq;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_LAYR
+{
+    public int GmatK;
+    public double dPos1, dPos2, Angle1, Angle2, Angle3, Angle4, dKp1, dKp2, dKp3, dKa1, dKa2, dKa3;
+    public int bEmbedded, bEmbank;
+    public double dL, dLmin, dBeta;
+    public int bPrev;
+    public double Angle1_A, Angle2_A, Angle3_A, Angle4_A;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_SHEAR_DATA
+{
+    public double dDepth, dFs, dTau, dHz, dPAH, dPPH;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_STEL_MEMB
+{
+    public double dDepth, dP, dPs, dAlpha1, dAlpha2, dAlpha3, dF, dPd, dAlphaD, dPdMax, dFs, dSig0, dSigR, dM, dDisp;
+    public int nSoil;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_VSHEAR_DATA
+{
+    public double dDepth, dDgnFs, dFs, dTauV, dQvX, dEffWx, dWex, dVsx;
+}
 public struct T_SLFK_REGION { }
 public struct T_SNEW_GMAT { }
-public struct T_SNSF_D { }
-public struct T_SSPR_DISP_D { }
-public struct T_SSPR_FORC_D { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] public struct T_SNSF_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_SSPR_DISP_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_SSPR_FORC_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_STGM_MESH_D
 {
     public int mesh_key, bool_stiffness, bool_density, bool_iaabb_mesh, stage_key_for_reference_deformation, bool_kill_mesh;
 }
-public struct T_TRSS_D { }
-public struct T_UPF_EIGV_UNIT_D { }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_TRSS_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_UPF_EIGV_UNIT_D
+{
+    public int nMode, nSerialMode;
+    public T_UPF_EIGV_ANAL_D AnalD;
+    public T_UPF_EIGV_MASS_SUM_PER_D MassSumPerD;
+    public T_UPF_EIGV_MASS_SUM_VAL_D MassSumValD;
+    public T_UPF_EIGV_MODAL_FACTOR_D ModalFactorD;
+    public T_UPF_EIGV_MODAL_DIR_D ModalDirD;
+}
 public struct RESC_TOKEN { }
 
 // Issue 6: analysis control, stages and cases, function tables, dynamic analysis, preferences.
@@ -1407,4 +1696,288 @@ namespace gdbAdapter
     [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_SPRO_SLFD_COMP { }
     [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_SPRO_SLFD_CONS { }
     [StructLayout(LayoutKind.Sequential, Size = 160)] public struct T_SPRO_SLFD_STEEL { }
+}
+
+// Issue 8: results, slope and post-processing, consolidation, design, image capture.
+[StructLayout(LayoutKind.Sequential, Size = 24)] public struct FLOW_PATH_VAL { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct ON_CURV_DIAG
+{
+    public CArray<ON_CURV_POINT> uCurveCCS;
+    public CArray<ao> uCurveP0;
+    public bh uCurveValue;
+}
+// a point (x, y, z) of an on-curve diagram
+[StructLayout(LayoutKind.Sequential, Size = 24)] public struct ON_CURV_POINT { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct PROBE_TAG_D { }
+[StructLayout(LayoutKind.Sequential, Size = 20)] public struct RPT_FOUNDATION_IMAGE_POSIF_PILE_D { }
+public struct T_1DCSOL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_AOPT_D
+{
+    public int nDispDesignCode;
+    public fixed int nDispDesignCode_Sub[2];
+    public double dS, dHorizontalStrain, dVerticalStrain, dRCAllowF_fc, dRCAllowF_vc, dSteelAllowF_fs, dUserDisp, dUserSettle;
+    public int bUseDisp;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CAOP_D
+{
+    public int bBaseAcas, BaseAcasK;
+    public T_CAOP_SUB_D Preloading, DrainCTC, PreAnalysis;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CAOP_SUB_D
+{
+    public bh arChkConsolR, arChkTime;
+    public hf arGraph;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CN1D_RESULT_ANAL_D
+{
+    public double dFactor;
+    public bh aH, aResSettlement;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CONS_POSI_RES
+{
+    public double dSettle_End;
+    public cc arSettle;
+    public cd arWeakLayer;
+    public ce arStageEmbank;
+}
+[StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_CONS_SLOPE_RES { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_CONS_STRE_RES
+{
+    public cg arStrn;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_COPT_D
+{
+    public double dAllowResidualSettle, dConstrSlopeSF, dFinishSlopeSF;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_DCON_D
+{
+    public hh aCpacList;
+    public T_DCON_PARAM Plac, Dpac, Rept;
+    public fixed int bReptOutput[5];
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_DCON_PARAM
+{
+    public int refAcasK;
+    public bh aCheckCompac;
+    public ax aCheckDate;
+    public hg aBase;
+}
+[StructLayout(LayoutKind.Sequential, Size = 352)] public struct T_FBCK_D { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_RAIL { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_RAIL_FT { }
+[StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_FBCK_ROAD { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_ROAD_FT { }
+[StructLayout(LayoutKind.Sequential, Size = 100)] public struct T_FBCK_SPECIAL { }
+[StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_FBCK_STRUCT { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_STRUCT_FT { }
+[StructLayout(LayoutKind.Sequential, Size = 264)] public struct T_FDNI_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_FDNI_GRID { }
+public struct T_FPBD_D { }
+[StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_FSCK_D { }
+[StructLayout(LayoutKind.Sequential, Size = 164)] public struct T_FSCK_MAINREBAR { }
+[StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_FSCK_SUBREBAR { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FSLY_D { }
+[StructLayout(LayoutKind.Sequential, Size = 124)] public struct T_ISTE_D { }
+[StructLayout(LayoutKind.Sequential, Size = 68)] public struct T_P1DCS_D { }
+[StructLayout(LayoutKind.Sequential, Size = 92)] public struct T_PBCGR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_PBT_BASE { }
+[StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_PCICL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PCRSF_D
+{
+    public int PSurfK, ParentKey, nParentType;
+    public double dTop, dBottom, dInitialStress, dDe, dDw, dRN, dFN, dFS, dFW, dFF, dSecondSettlement;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PCSST_D
+{
+    public int PCrsfK, PStagK;
+    public double dStressIncrement, dFinalSettlement;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PDPRO_D
+{
+    public int PSftlKey, DproKey;
+    public double dAs, dRc, dRs;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PEMBK_D
+{
+    public int PSftlKey, SurfKey;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PGMAT_D
+{
+    public int PSftlKey, GmatKey;
+    public double dInitialCohesion, dInitialFriction;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PGRPH_D
+{
+    public int nPOsifK, nStagStepK;
+    public ATL.CStringT s_Name, s_XLable, s_YLable;
+    public int nStepNum, nEntityId, nPlotType, nObitSwitch, nXValUnitType, nYValUnitType, nXCompID, nYCompID;
+    public T_THGO_D s_Thgo;
+}
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_PGRPT_D { }
+[StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_PLSIF_D { }
+[StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_POSIF_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PPTST_D
+{
+    public int PXpntK, PStagK;
+    public ao arActiveK_Height;
+    public bh arValue_Height;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PSFST_D
+{
+    public int PSurfK, PStagK;
+    public double dCohesion, dFriction, dTotalCompaction;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PSTAG_D
+{
+    public int PSftlKey, StagKey, nStartStep, nEndStep, IsActive;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PSURF_D
+{
+    public int PSftlKey, SurfKey, PGmatKey, PDproKey;
+    public double dCohesionAfterErec, dFrictionAfterErec;
+}
+[StructLayout(LayoutKind.Sequential, Size = 124)] public struct T_PVTIF_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_PXPNT_D
+{
+    public int PSftlKey, StlpKey;
+}
+[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_PYFC_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_COMP
+{
+    public double dFs, dDgnRatio, dMinRatio, dN;
+}
+[StructLayout(LayoutKind.Sequential, Size = 780)] public struct T_SDGN_CONS { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_CONS_ACTIVITY
+{
+    public double dFs, dPPH, dFRT, dFRU, dFR, dH, dHE, dPAH, dDgnFs;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_CONS_BEAR
+{
+    public double dOut_PAH, dOut_PPH1, dOut_PPH2, dOut_FR, dOut_H, dOut_HE, dOut_f, dQv_EffW, dQv_WE, dQv_PPV, dQv_PAV, dQv, dE_B, dE_xWE, dE_yH, dE_yHE, dE_yPAH, dE_yPPH1, dE_yPPH2, dE_M, dE_V, dE, dQu_Cb, dQu_q, dQu_Be, dQu_GammaB, dQu_Alpha, dQu_Beta, dQu_k, dQu_Sc, dQu_Sq, dQu_SGamma, dQu_tan, dQu_Angle, dQu_Nc, dQu_Nq, dQu_NGamma, dQu, dFs, dMr, dMd;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public unsafe struct T_SDGN_CONS_LOAD
+{
+    public fixed double aW[8];
+    public double dInertia_Kh, dInertia_Cz, dInertia_KG0, dInertia_CB, dInertia_Khr, dInertia_z, dInertia_AlphaD, dInertia_H1, dInertia_H2, dInertia_HE1, dInertia_HE2, dInertia_HT1, dInertia_HT2, dInertia_HU1, dInertia_HU2, dSubW;
+    public int bSubW;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_CONS_SHEAR
+{
+    public double dFs, dTauA, dTau1, dHe, dAp, dB, dL, dWidth;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_CONS_VSHEAR
+{
+    public double dFs, dTauA, dTauV, dPPV, dL, dDt, dLt;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_D
+{
+    public int nType;
+    public T_SDGN_GEOM Geom;
+    public SDESCON_COMP_D aLayr;
+    public T_SDGC_COMP_D aCompRatio;
+    public T_SDGC_WP_COMP_D aWaterPress;
+    public T_SDGC_SHEAR_SCOMP_D aHorizShear, aOutPlnShear;
+    public T_SDGC_VSHEAR_SCOMP_D aVertShear;
+    public T_SDGC_SMEMB_COMP_D aSteelMemb;
+    public T_SDGC_EXTERN_COMP_D aExtern;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_STEL
+{
+    public double dL, dLmin, dMaxSig0, dMaxSigR;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SOPT_D
+{
+    public int nType;
+    public double dEmbankSlopeSF, dCutSlopeSF_Dry, dCutSlopeSF_Wet;
+    public int nEmbankSlopeSF, nCutSlopeSF_Dry, nCutSlopeSF_Wet, nSafeRateType, nNewSafeRate;
+    public double dNewDry, dNewWet;
+    public int nNewCutSlopeSF_Wet;
+    public double dNewEarthQ, dNewShort;
+}
+[StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_STGO_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_TOPT_D
+{
+    public int nDispDesignCode, nDispDesignCode_Sub;
+    public double dTunnelRadius, dRockboltLength, dUserDisp, dShotcreteAllowF_fc, dShotcreteAllowF_vc, dRockboltAllowF_fs;
+    public int nLiningDesignCode;
+    public double dLiningAllowF_fc, dLiningAllowF_ft, dLiningAllowF_tc;
+    public ATL.CStringT strStandard, strRebarDBName;
+    public double dRebarfy;
+    public int nCriticalCaseType, bAfterInitAcas;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_UPF_EIGV_ANAL_D
+{
+    public double dFreqRad, dFreqCyc, dPeriod, dTolerence;
+}
+public struct T_UPF_EIGV_MASS_SUM_PER_D { }
+public struct T_UPF_EIGV_MASS_SUM_VAL_D { }
+public struct T_UPF_EIGV_MODAL_DIR_D { }
+public struct T_UPF_EIGV_MODAL_FACTOR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_WTLV_D { }
+
+// A result record's table of doubles, rows by columns, read as aValue[i, j] from the record's own
+// memory; each shape is a struct of rows * columns doubles that knows its column count.
+public interface IDoubleRows { int Columns { get; } }
+
+public unsafe struct DoubleTable<TShape> where TShape : unmanaged, IDoubleRows
+{
+    private TShape cells;
+
+    public double this[int i, int j]
+    {
+        get { fixed (TShape* p = &cells) return ((double*)p)[i * default(TShape).Columns + j]; }
+        set { fixed (TShape* p = &cells) ((double*)p)[i * default(TShape).Columns + j] = value; }
+    }
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct Doubles2x2 : IDoubleRows { public int Columns { get { return 2; } } }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct Doubles2x3 : IDoubleRows { public int Columns { get { return 3; } } }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct Doubles2x4 : IDoubleRows { public int Columns { get { return 4; } } }
+[StructLayout(LayoutKind.Sequential, Size = 80)] public struct Doubles2x5 : IDoubleRows { public int Columns { get { return 5; } } }
+[StructLayout(LayoutKind.Sequential, Size = 96)] public struct Doubles2x6 : IDoubleRows { public int Columns { get { return 6; } } }
+
+// the ground geometry of a sheet-pile design (T_SDGN_GEOM_CS)
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_SDGN_GEOM
+{
+    public double dH1, dH2, dN1, dN2, dBu, dHL, dWlfcZ;
+    public int bFront;
+}
+
+// the grid table of the post-processing module (mpu)
+public static class mpu
+{
+    public struct _tagGRIDTableInfo { }
 }

@@ -20,7 +20,7 @@ namespace gdbAdapter
             pData->bCheck = bCheck ? 1 : 0;
             pData->CpacK = (int)CpacK;
 
-            DBEngine2.cmg((gdbAdapter.ax*)&pData->aCheckDate, aCheckDate.Count, -1);
+            DBEngine2.cmg((ax*)&pData->aCheckDate, aCheckDate.Count, -1);
             for (int i = 0; i < aCheckDate.Count; i++) {
                 *DBEngine2.crx((ax*)&pData->aCheckDate, i) = aCheckDate[i];
             }
@@ -59,7 +59,7 @@ namespace gdbAdapter
             strRefGroupName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strRefGroupName));
 
             aStlpK.Clear();
-            for (int i = 0; i < DBEngine2.cmm((gdbAdapter.ao*)&pData->aStlpK); i++) {
+            for (int i = 0; i < DBEngine2.cmm((ao*)&pData->aStlpK); i++) {
                 aStlpK.Add((uint)*DBEngine2.lcg((ao*)&pData->aStlpK, i));
             }
             aStlpK.TrimExcess();

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace gdbAdapter
 {
-	public class T_CONS_SLOPE_STAGE_CS
+	public partial class T_CONS_SLOPE_STAGE_CS
 	{
 		public List<double> dSlopeSF;
     public List<string> strResultFile;

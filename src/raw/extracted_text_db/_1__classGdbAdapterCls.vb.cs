@@ -2,7 +2,6 @@ namespace gdbAdapter
 {
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using UpfCompatibility;
 
     public class T_PEIGV_CS
     {

@@ -1,0 +1,9 @@
+namespace gdbAdapter
+{
+    public partial class T_COPT_CS
+    {
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace gdbAdapter
+{
+    public partial class T_DGRP_CS
+    {
+        public void Initialize()
+        {
+            strName = "";
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace gdbAdapter
+{
+    public partial class T_TOPT_CS
+    {
+        public void Initialize()
+        {
+            strStandard = "";
+            strRebarDBName = "";
+        }
+    }
+}
