@@ -76,6 +76,7 @@ public unsafe struct T_CMBL_D
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
 public struct T_CN1D_GRPRESULT
 {
+    public ATL.CStringT strName;
     public bh aX, aY;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 84)]
@@ -87,6 +88,7 @@ public struct T_CN1D_RERPOT_RESULT
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 88)]
 public struct T_CN1D_STAGDETAIL_D
 {
+    public ATL.CStringT strName;
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproType;
     public double dGammaT, dGammaSat, dIncPRatio, dIncP, dInitC, dInitPhi, dCompaction, dIncC, dIncPhi;
@@ -490,6 +492,7 @@ public struct T_ASET_BASE
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_INCSTRENGTH_D
 {
+    public ATL.CStringT strName;
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproType;
     public bh aIncC, aIncPhi;
@@ -497,6 +500,7 @@ public struct T_CN1D_INCSTRENGTH_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_INCSTRESS_D
 {
+    public ATL.CStringT strName;
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproType;
     public double dP0;
@@ -505,6 +509,7 @@ public struct T_CN1D_INCSTRESS_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_RESULT_D
 {
+    public ATL.CStringT strName;
     public int time;
     public double totSettle, totCsol, totResSettle;
     public CStringArray aLayrName;
@@ -513,6 +518,7 @@ public struct T_CN1D_RESULT_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_RESULT_SETTLE_D
 {
+    public ATL.CStringT strName;
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproTypeName;
     public double d1stSettlement, d2ndSettlement;
@@ -548,10 +554,10 @@ public struct T_CONS_STRE_STAGE_WEAKLAYER_RES
     public double das, duc, dus, dP, dConsR, dC, dPhi;
 }
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_EG1D_D { }
-public struct T_EINTF0D_D { }
-public struct T_EINTF1D_D { }
-public struct T_EINTF1D_HO_D { }
-public struct T_ELNK_SEPG_D { }
+[StructLayout(LayoutKind.Sequential, Size = 72)] public struct T_EINTF0D_D { }
+[StructLayout(LayoutKind.Sequential, Size = 144)] public struct T_EINTF1D_D { }
+[StructLayout(LayoutKind.Sequential, Size = 216)] public struct T_EINTF1D_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_ELNK_SEPG_D { }
 public struct T_EQLN_STEP { }
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_ETRS_D { }
 [StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_FDNI { }
@@ -625,11 +631,11 @@ public unsafe struct T_FLIP_STRS_PLAN_D
 [StructLayout(LayoutKind.Sequential, Size = 184)] public struct T_FSCK_PILE { }
 [StructLayout(LayoutKind.Sequential, Size = 768)] public struct T_FSCK_PLATE { }
 [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_GG1D_D { }
-public struct T_INTF0D_D { }
-public struct T_INTF1D_D { }
-public struct T_INTF1D_HO_D { }
-public struct T_INTF1D_SEPG_D { }
-public struct T_INTF1D_SEPG_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 72)] public struct T_INTF0D_D { }
+[StructLayout(LayoutKind.Sequential, Size = 288)] public struct T_INTF1D_D { }
+[StructLayout(LayoutKind.Sequential, Size = 432)] public struct T_INTF1D_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_INTF1D_SEPG_D { }
+[StructLayout(LayoutKind.Sequential, Size = 72)] public struct T_INTF1D_SEPG_HO_D { }
 public struct T_LCOM_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_ELGN_D { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_FORC_D { }
@@ -650,20 +656,20 @@ public struct T_LIQCA_STRS_JOIN_D { }
 public struct T_LIQCA_STRS_PLAN_D { }
 public struct T_LIQC_COMB { }
 public struct T_LIQC_WDAT { }
-public struct T_NODE_SEPG_D { }
-public struct T_PLSTRN_FORC_D { }
-public struct T_PLSTRN_FORC_HO_D { }
-public struct T_PLSTRN_LIQF_D { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_NODE_SEPG_D { }
+[StructLayout(LayoutKind.Sequential, Size = 120)] public struct T_PLSTRN_FORC_D { }
+[StructLayout(LayoutKind.Sequential, Size = 216)] public struct T_PLSTRN_FORC_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] public struct T_PLSTRN_LIQF_D { }
 [StructLayout(LayoutKind.Sequential, Size = 504)] public struct T_PLSTRN_PROP_HO_D { }
-public struct T_PLSTRN_PSTRN_D { }
-public struct T_PLSTRN_PSTRN_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 680)] public struct T_PLSTRN_PSTRN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 1224)] public struct T_PLSTRN_PSTRN_HO_D { }
 [StructLayout(LayoutKind.Sequential, Size = 160)] public struct T_PLSTRN_SAFE_D { }
 [StructLayout(LayoutKind.Sequential, Size = 288)] public struct T_PLSTRN_SAFE_HO_D { }
-public struct T_PLSTRN_SEPG_D { }
-public struct T_PLSTRN_SEPG_HO_D { }
-public struct T_PLSTRN_STRN_HO_D { }
-public struct T_PLSTRN_VPSTRN_D { }
-public struct T_PLSTRN_VPSTRN_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 520)] public struct T_PLSTRN_SEPG_D { }
+[StructLayout(LayoutKind.Sequential, Size = 936)] public struct T_PLSTRN_SEPG_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 1368)] public struct T_PLSTRN_STRN_HO_D { }
+[StructLayout(LayoutKind.Sequential, Size = 680)] public struct T_PLSTRN_VPSTRN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 1224)] public struct T_PLSTRN_VPSTRN_HO_D { }
 public struct T_POST_VECT_ALL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_DISP_D { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_FORC_D { }
@@ -1711,7 +1717,7 @@ public struct ON_CURV_DIAG
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct ON_CURV_POINT { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct PROBE_TAG_D { }
 [StructLayout(LayoutKind.Sequential, Size = 20)] public struct RPT_FOUNDATION_IMAGE_POSIF_PILE_D { }
-public struct T_1DCSOL_D { }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_1DCSOL_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public unsafe struct T_AOPT_D
 {
@@ -1750,6 +1756,7 @@ public struct T_CONS_POSI_RES
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CONS_STRE_RES
 {
+    public T_CONS_STRE_STAGE_RES Strn0;
     public cg arStrn;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -1941,10 +1948,10 @@ public struct T_UPF_EIGV_ANAL_D
 {
     public double dFreqRad, dFreqCyc, dPeriod, dTolerence;
 }
-public struct T_UPF_EIGV_MASS_SUM_PER_D { }
-public struct T_UPF_EIGV_MASS_SUM_VAL_D { }
-public struct T_UPF_EIGV_MODAL_DIR_D { }
-public struct T_UPF_EIGV_MODAL_FACTOR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_UPF_EIGV_MASS_SUM_PER_D { }
+[StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_UPF_EIGV_MASS_SUM_VAL_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_UPF_EIGV_MODAL_DIR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_UPF_EIGV_MODAL_FACTOR_D { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_WTLV_D { }
 
 // A result record's table of doubles, rows by columns, read as aValue[i, j] from the record's own
@@ -1979,5 +1986,5 @@ public struct T_SDGN_GEOM
 // the grid table of the post-processing module (mpu)
 public static class mpu
 {
-    public struct _tagGRIDTableInfo { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)] public struct _tagGRIDTableInfo { }
 }

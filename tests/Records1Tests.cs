@@ -19,10 +19,7 @@ public unsafe class Records1Tests
     [InlineData(typeof(T_INIP_CS), "bInputPole", "dPoleX", "dPoleZ")] // the pole is not in the native record
     public void AnalysisControlKeepsEveryValueThroughTheNativeRecord(Type type, params string[] managedOnly)
     {
-        object cs = Values.Filled(Activator.CreateInstance(type));
-        foreach (string name in managedOnly) type.GetField(name).SetValue(cs, Activator.CreateInstance(type.GetField(name).FieldType));
-        type.GetField("bInitWL")?.SetValue(cs, false);
-        Values.Same(cs, Values.ThroughNative(cs));
+        Values.RoundTrips(type, type.GetField("bInitWL") == null ? managedOnly : managedOnly.Concat(new[] { "bInitWL" }).ToArray());
     }
 
     [Theory]

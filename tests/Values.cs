@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Xunit;
 
 // Test helper: gives every public value field of a record class a distinct value (recursing into
@@ -32,10 +33,37 @@ public static unsafe class Values
     }
 
     // a filled record keeps every value through the native record
-    public static void RoundTrips(Type type)
+    public static void RoundTrips(Type type, params string[] managedOnly)
     {
         object cs = Filled(Activator.CreateInstance(type));
+        foreach (string name in managedOnly) type.GetField(name).SetValue(cs, Activator.CreateInstance(type.GetField(name).FieldType));
         Same(cs, ThroughNative(cs));
+    }
+
+    // a record only read: each field of the native record gives its value to its namesake
+    public static object ReadAsIs(Type type)
+    {
+        Type native = type.GetMethod("Convert2CS").GetParameters()[0].ParameterType.GetElementType();
+        void* p = New(Marshal.SizeOf(native));
+        object record = Activator.CreateInstance(native);
+        int seed = 0;
+        foreach (FieldInfo f in native.GetFields())
+            if (f.FieldType == typeof(int) || f.FieldType == typeof(double)) f.SetValue(record, System.Convert.ChangeType(++seed * 3, f.FieldType));
+        Marshal.StructureToPtr(record, (IntPtr)p, false);
+        object cs = Activator.CreateInstance(type);
+        Convert(cs, "Convert2CS", p);
+        int compared = 0;
+        foreach (FieldInfo f in native.GetFields())
+        {
+            FieldInfo m = type.GetField(f.Name);
+            if (m == null || !(f.FieldType == typeof(int) || f.FieldType == typeof(double))) continue;
+            object actual = m.GetValue(cs);
+            double expected = System.Convert.ToDouble(f.GetValue(record));
+            Assert.True(actual is bool b ? b == (expected != 0) : expected == System.Convert.ToDouble(actual), type.Name + "." + f.Name);
+            compared++;
+        }
+        Assert.True(compared > 0);
+        return cs;
     }
 
     public static T Filled<T>(T o, int seed = 1)
@@ -50,7 +78,9 @@ public static unsafe class Values
             else if (t == typeof(float)) f.SetValue(o, seed + 0.5f);
             else if (t == typeof(bool)) f.SetValue(o, seed % 2 == 0);
             else if (t == typeof(string)) f.SetValue(o, "s" + seed);
-            else if (t.IsArray && f.GetValue(o) is Array a) for (int i = 0; i < a.Length; i++) a.SetValue(System.Convert.ChangeType(seed * 10 + i, t.GetElementType()), i);
+            else if (t.IsArray && f.GetValue(o) is Array a)
+                for (int i = 0; i < a.Length; i++)
+                    a.SetValue(t.GetElementType().Name.EndsWith("_CS") ? Filled(a.GetValue(i) ?? Activator.CreateInstance(t.GetElementType()), seed * 100 + i * 10) : System.Convert.ChangeType(seed * 10 + i, t.GetElementType()), i);
             else if (t.Name.EndsWith("_CS") && f.GetValue(o) != null) Filled(f.GetValue(o), seed * 100);
             else if (f.GetValue(o) is IList list && t.IsGenericType)
             {
