@@ -14,6 +14,7 @@ public static unsafe partial class gdbcdll
     [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_SBDL_D { }
     [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_SBLN_D { }
     [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_SLYR_D { }
+    [StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_MITLOCK_INFO { }
 
     internal static void com_ATLAS_Int_Array_Resize(ATLA* a, int nNewSize, int nGrowBy) { ((CArray<int>*)a)->SetSize(nNewSize, nGrowBy); }
     internal static int com_ATLAS_Int_Array_Size(ATLA* a) { return ((CArray<int>*)a)->m_nSize; }

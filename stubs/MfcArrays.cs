@@ -205,6 +205,7 @@ global using ColumnVector = CArray<T_FSCK_COLUMN>;
 global using PileVector = CArray<T_FSCK_PILE>;
 global using PlateVector = CArray<T_FSCK_PLATE>;
 global using CStringArray = CArray<ATL.CStringT>;
+global using ck = CArray<ATL.CStringT>;
 global using Jtbl_COMP_D = CArray<T_ACAS_D>;
 global using Jtbl_COMP_DB = CArray<T_ACTL_D>;
 global using SDESCON_COMP_D = CArray<T_SDGN_LAYR>;
