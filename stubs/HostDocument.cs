@@ -24,6 +24,9 @@ public sealed unsafe class HostDocument
     // the messages the host posts to the message list of the document
     public readonly List<string> Messages = new List<string>();
 
+    // the reports the host was asked to print, as what it was asked for
+    public readonly List<string> Reports = new List<string>();
+
     // the table of a kind of record, made when first asked for
     public HostTable this[string kind]
     {
@@ -90,20 +93,40 @@ public sealed unsafe class HostTable
         Handle = handle;
     }
 
+    // the order of the records as put in (the sequence a table shows them in)
+    private readonly List<uint> m_aSeq = new List<uint>();
+
     public HostRecord Put(uint key, string name = "")
     {
         var r = new HostRecord { Key = key, Name = name ?? "" };
+        if (!Rows.ContainsKey(key)) m_aSeq.Add(key);
         Rows[key] = r;
         return r;
     }
 
-    public bool Delete(uint key) { return Rows.Remove(key); }
+    public bool Delete(uint key) { m_aSeq.Remove(key); return Rows.Remove(key); }
 
     public bool DeleteAll()
     {
         bool had = Rows.Count > 0;
         Rows.Clear();
+        m_aSeq.Clear();
         return had;
+    }
+
+    // the place of a record in the table's order; -1 when there is none
+    public int SeqID(uint key) { return m_aSeq.IndexOf(key); }
+
+    public IEnumerable<uint> Sequence { get { return m_aSeq; } }
+
+    // moves a record one place in the order; false at either end
+    public bool Move(uint key, int nStep)
+    {
+        int i = m_aSeq.IndexOf(key), j = i + nStep;
+        if (i < 0 || j < 0 || j >= m_aSeq.Count) return false;
+        m_aSeq[i] = m_aSeq[j];
+        m_aSeq[j] = key;
+        return true;
     }
 
     public bool Exists(uint key) { return Rows.ContainsKey(key); }
@@ -129,7 +152,7 @@ public sealed unsafe class HostTable
     }
 }
 
-public sealed class HostRecord
+public sealed unsafe class HostRecord
 {
     public uint Key;
     public string Name = "";
@@ -139,6 +162,8 @@ public sealed class HostRecord
     public readonly Dictionary<string, uint> Refs = new Dictionary<string, uint>();
     // further records it uses, as "Kind:key" (a surface's curves, an element's nodes ...)
     public readonly List<string> Uses = new List<string>();
+    // its native record, where the host keeps one for the adapters to read (put in by the host part)
+    public void* Native;
     // its numbers (a node's x, z ...) and the options the view sets on it
     public double[] Values = new double[0];
     public readonly Dictionary<string, int> Options = new Dictionary<string, int>();

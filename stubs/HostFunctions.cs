@@ -382,3 +382,213 @@ public static unsafe partial class GModule
         return (T*)gua(pDB, HostDocument.ClassId(typeof(T).Name.Substring("CClass".Length)));
     }
 }
+
+// the stage, analysis-case and analysis-message functions of the host's DB
+public static unsafe class Native
+{
+    internal static int DelStag(CClassStag* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllStag(CClassStag* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static uint GetStagNewKey(CClassStag* c) { return HostDocument.Of(c).NewKey; }
+    internal static int GetStagCount(CClassStag* c) { return HostDocument.Of(c).Count; }
+    internal static int ExistStag(CClassStag* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int GetStagSeqID(CClassStag* c, uint key) { return HostDocument.Of(c).SeqID(key); }
+    internal static int DelPaft(CClassPaft* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllPaft(CClassPaft* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ExistSctl(CClassSctl* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int DelAcas(CClassAcas* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllAcas(CClassAcas* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int DelKoac(CClassKoac* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int GetKoacCount(CClassKoac* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int DelDpac(CClassDpac* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int GetDpacCount(CClassDpac* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int DelPlac(CClassPlac* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int GetPlacCount(CClassPlac* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int DelCpac(CClassCpac* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllCpac(CClassCpac* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ExistCpac(CClassCpac* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int GetCpacCount(CClassCpac* c) { return HostDocument.Of(c).Count; }
+    internal static int DelNout(CClassNout* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllNout(CClassNout* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ExistNout(CClassNout* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int GetNoutCount(CClassNout* c) { return HostDocument.Of(c).Count; }
+    internal static int DelEout(CClassEout* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllEout(CClassEout* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ExistEout(CClassEout* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int GetEoutCount(CClassEout* c) { return HostDocument.Of(c).Count; }
+    internal static int DelAset(CClassAset* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllAset(CClassAset* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ExistAset(CClassAset* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int GetAsetCount(CClassAset* c) { return HostDocument.Of(c).Count; }
+    internal static uint GetLargeAsetKey(CClassAset* c) { return HostDocument.Of(c).LargeKey; }
+    internal static int DelUlfc(CClassUlfc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DelAllUlfc(CClassUlfc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int IsUsedUlfc(CClassUlfc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int ExistUlfc(CClassUlfc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int DelLemp(CClassLemp* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int GetLempCount(CClassLemp* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+
+    internal static uint GetStagKeyByName(CClassStag* c, string name) { return HostDocument.Of(c).KeyByName(name); }
+    internal static uint GetCpacKeyByName(CClassCpac* c, string name) { return HostDocument.Of(c).KeyByName(name); }
+
+    // the native records the host keeps for stages and CP settings; null when there is none
+    internal static T_STAG_D* GetStag(CClassStag* c, uint key) { HostRecord r = HostDocument.Of(c).Find(key); return r == null ? null : (T_STAG_D*)r.Native; }
+    internal static T_CPAC_D* GetCpac(CClassCpac* c, uint key) { HostRecord r = HostDocument.Of(c).Find(key); return r == null ? null : (T_CPAC_D*)r.Native; }
+
+    // the keys of the analysis cases, sorted by key or in the order of the table
+    internal static void GetAcasKeyList(CClassAcas* c, CKeyArray* aKey, int bSort)
+    {
+        HostTable t = HostDocument.Of(c);
+        uint[] keys = (bSort != 0 ? t.Rows.Keys : t.Sequence).ToArray();
+        aKey->Init(keys.Length, -1);
+        for (int i = 0; i < keys.Length; i++) aKey->SetAt(i, keys[i]);
+    }
+
+    // whether an analysis case has its Ko, DP, PL or LEM settings
+    internal static int IsKoacAcas(CClassAcas* c, uint key) { return HasCase("Koac", key); }
+    internal static int IsDpacAcas(CClassAcas* c, uint key) { return HasCase("Dpac", key); }
+    internal static int IsPlacAcas(CClassAcas* c, uint key) { return HasCase("Plac", key); }
+    internal static int IsLempAcas(CClassAcas* c, uint key) { return HasCase("Lemp", key); }
+
+    private static int HasCase(string kind, uint AcasK)
+    {
+        return HostDocument.Active[kind].Rows.Values.Any(r => r.Refs.ContainsKey("Acas") && r.Refs["Acas"] == AcasK) ? 1 : 0;
+    }
+
+    // the number of slices a user load function is cut into unless the user sets it
+    internal const int ULFC_DEFAULT_SLICE_NUM = 10;
+    internal static int GetUlfcDefaultSliceNum(CClassUlfc* c) { return ULFC_DEFAULT_SLICE_NUM; }
+
+    // the host's analysis-message implementation: it posts the messages to the panel's window
+    internal static CAnalMsgImpl* CreateAnalMsgImpl(int hWnd)
+    {
+        var p = (int*)NativeHeap.Alloc(4);
+        *p = hWnd;
+        s_pAnalMsgImpl = (CAnalMsgImpl*)p;
+        return s_pAnalMsgImpl;
+    }
+
+    internal static void DestroyAnalMsgImpl()
+    {
+        NativeHeap.Free(s_pAnalMsgImpl);
+        s_pAnalMsgImpl = null;
+    }
+
+    private static CAnalMsgImpl* s_pAnalMsgImpl;
+}
+
+// the design DB functions of the host
+internal static unsafe partial class NativeDb
+{
+    internal static int ToptDelete(CClassTopt* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ToptExist(CClassTopt* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int DgrpDelete(CClassDgrp* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DgrpExist(CClassDgrp* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static uint DgrpGetSeqID(CClassDgrp* c, uint key) { return (uint)HostDocument.Of(c).SeqID(key); }
+    internal static int DtnlDelete(CClassDtnl* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int DtnlExist(CClassDtnl* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int DtnlGetCount(CClassDtnl* c) { return HostDocument.Of(c).Count; }
+    internal static uint DtnlGetSeqID(CClassDtnl* c, uint key) { return (uint)HostDocument.Of(c).SeqID(key); }
+    internal static int AbldDelete(CClassAbld* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int AbldExist(CClassAbld* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static uint AbldGetSeqID(CClassAbld* c, uint key) { return (uint)HostDocument.Of(c).SeqID(key); }
+    internal static int AoptDelete(CClassAopt* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int AoptExist(CClassAopt* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int SoptDelete(CClassSopt* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int SoptExist(CClassSopt* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int CoptDelete(CClassCopt* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int CoptExist(CClassCopt* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int CaopDelete(CClassCaop* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int CaopExist(CClassCaop* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int DconDelete(CClassDcon* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int DconExist(CClassDcon* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+
+    // the pile foundation report is the host's: the stand-in records what it was asked for
+    internal static int FDN_RPT_PrintPileFoundation(uint[] aFdniKey, bool bDesign, bool bAnalysisReport, bool bSummaryReport, uint[] aDetailFdniKey, uint[] aSoilLayer, int nType, int nLanguage)
+    {
+        HostDocument.Active.Reports.Add(string.Format("pile foundation report: foundations [{0}], design {1}, analysis {2}, summary {3}, detailed [{4}], soil layers [{5}], type {6}, language {7}",
+            string.Join(",", aFdniKey), bDesign, bAnalysisReport, bSummaryReport, string.Join(",", aDetailFdniKey), string.Join(",", aSoilLayer), nType, nLanguage));
+        return 1;
+    }
+
+    // moves a detail group one place up or down in its table's order
+    internal static int DtnlMoveUpGroup(CClassDtnl* c, uint key) { return HostDocument.Of(c).Move(key, -1) ? 1 : 0; }
+    internal static int DtnlMoveDownGroup(CClassDtnl* c, uint key) { return HostDocument.Of(c).Move(key, +1) ? 1 : 0; }
+}
+
+internal static unsafe partial class Module1
+{
+    internal static int ilo(CClassFsly* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int inp(CClassPyfc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int inq(CClassPyfc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int inx(CClassPyfc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int inv(CClassPyfc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ins(CClassPyfc* c) { return HostDocument.Of(c).Count; }
+    internal static int iod(CClassFdni* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ioe(CClassFdni* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ioi(CClassFdni* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int iog(CClassFdni* c) { return HostDocument.Of(c).Count; }
+    internal static int ilr(CClassFdld* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ils(CClassFdld* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ilx(CClassFdld* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ilv(CClassFdld* c) { return HostDocument.Of(c).Count; }
+    internal static uint ily(CClassFdld* c) { return HostDocument.Of(c).NewKey; }
+    internal static uint ilz(CClassFdld* c) { return HostDocument.Of(c).LargeKey; }
+    internal static int ior(CClassIste* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int iot(CClassIste* c) { return HostDocument.Of(c).Count > 0 ? 1 : 0; }
+    internal static int imv(CClassWtlv* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int imw(CClassWtlv* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int inb(CClassWtlv* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int imz(CClassWtlv* c) { return HostDocument.Of(c).Count; }
+    internal static int iom(CClassFbck* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int iox(CClassFsck* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int inf(CClassFopt* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ifw(CClassThfc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int igc(CClassThfc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int igd(CClassThfc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int iga(CClassThfc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ify(CClassThfc* c) { return HostDocument.Of(c).Count; }
+    internal static int ihu(CClassThlc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int iic(CClassThlc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int iid(CClassThlc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int iia(CClassThlc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ihw(CClassThlc* c) { return HostDocument.Of(c).Count; }
+    internal static int ihg(CClassThga* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ihl(CClassThga* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ihk(CClassThga* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ihi(CClassThga* c) { return HostDocument.Of(c).Count; }
+    internal static int iii(CClassThnl* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int iip(CClassThnl* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int iin(CClassThnl* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int iil(CClassThnl* c) { return HostDocument.Of(c).Count; }
+    internal static int ijf(CClassThsf* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ijm(CClassThsf* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ijk(CClassThsf* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int iji(CClassThsf* c) { return HostDocument.Of(c).Count; }
+    internal static uint igi(CClassTset* c) { return HostDocument.Of(c).NewKey; }
+    internal static int igf(CClassTset* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ifg(CClassThrd* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ifr(CClassThrd* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ifo(CClassThrd* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ifi(CClassThrd* c) { return HostDocument.Of(c).Count; }
+    internal static int ijs(CClassThgo* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ijt(CClassThgo* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ijw(CClassThgo* c) { return HostDocument.Of(c).Count; }
+    internal static int igk(CClassSpfc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int igq(CClassSpfc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int igr(CClassSpfc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int igo(CClassSpfc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int igm(CClassSpfc* c) { return HostDocument.Of(c).Count; }
+    internal static int igy(CClassSplc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ihe(CClassSplc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ihc(CClassSplc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int iha(CClassSplc* c) { return HostDocument.Of(c).Count; }
+    internal static int iew(CClassFtfc* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ifc(CClassFtfc* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ifd(CClassFtfc* c, uint key) { return HostDocument.Of(c).IsUsed(key) ? 1 : 0; }
+    internal static int ifa(CClassFtfc* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int iey(CClassFtfc* c) { return HostDocument.Of(c).Count; }
+    internal static int ihn(CClassFtga* c, uint key) { return HostDocument.Of(c).Delete(key) ? 1 : 0; }
+    internal static int ihs(CClassFtga* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
+    internal static int ihr(CClassFtga* c, uint key) { return HostDocument.Of(c).Exists(key) ? 1 : 0; }
+    internal static int ihp(CClassFtga* c) { return HostDocument.Of(c).Count; }
+}

@@ -230,6 +230,55 @@ public unsafe struct CClassSlyr
 [StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassWbnd { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassWlfc { }
 
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassAbld { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassAcas { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassActl { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassAopt { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassAset { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassCaop { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassCopt { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassCpac { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassDcon { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassDgrp { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassDpac { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassDtnl { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassEout { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFbck { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFdld { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFdni { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFopt { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFsck { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFsly { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFtfc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassFtga { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassIste { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassKoac { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassLemp { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassNout { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassOctl { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassPaft { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassPlac { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassPyfc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassSctl { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassSdgn { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassSopt { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassSpfc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassSplc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassStag { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassStgm { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassStgo { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThfc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThga { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThgo { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThlc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThnl { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThrd { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassThsf { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassTopt { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassTset { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassUlfc { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassWtlv { }
+
 // the open document; its address is the document's own
 public unsafe struct CDBDoc
 {
@@ -276,3 +325,7 @@ namespace DB
     // the document's database: the same address as the document
     public struct CDataBase { }
 }
+
+// the host's analysis message implementation behind the message panel: it posts the analysis
+// messages to the panel's window; here only its address is kept
+public struct CAnalMsgImpl { }

@@ -568,4 +568,11 @@ internal unsafe partial class Module1
     internal static unsafe ao* fmp(CArray<ao>* b, int nIndex) { return b->GetAt(nIndex); }
     internal static unsafe int fmq(bh* b) { return b->m_nSize; }
     internal static unsafe double* fmr(bh* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int dkf(bn* b) { return b->m_nSize; }
+    internal static unsafe T_FTFC_BASE* ldg(bn* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe int coh(CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM>* b) { return b->m_nSize; }
+    internal static unsafe void coi(CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static unsafe void coj(CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM>* b) { b->SetSize(0, -1); }
+    internal static unsafe DGN_CALC_FDN_BEARING_FUNC_ITEM* cok(CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static unsafe DGN_CALC_FDN_BEARING_FUNC_ITEM* lch(CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM>* b, int nIndex) { return b->GetAt(nIndex); }
 }

@@ -24,7 +24,7 @@ internal static unsafe class XgPro
     internal static T_PAFT_LOAD* lee(T_PAFT_COMP_D* b, int nIndex) { return Module1.lee(b, nIndex); }
 }
 
-internal static unsafe class NativeDb
+internal static unsafe partial class NativeDb
 {
     internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }

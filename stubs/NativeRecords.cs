@@ -64,12 +64,14 @@ public struct T_CHMT_D
 {
     public int BsetK, ElemK, TgtAttrK;
 }
+// a character array of a record as the decompiler names it: its first element, a CString here
+public struct CStringBuffer { public ATL.CStringT char0; }
+
 // a load combination: name and description (CString), load type, the factors of 29 load cases
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 244)]
 public unsafe struct T_CMBL_D
 {
-    public struct Text { public ATL.CStringT char0; }
-    public Text acName, acDesc1;
+    public CStringBuffer acName, acDesc1;
     public int nCase;
     public fixed double dFactor[29];
 }
@@ -481,7 +483,11 @@ public struct T_WBND_D
 }
 
 // No user fixes the size of these: they are handled through pointers and sizeof only.
-public struct DGN_CALC_FDN_BEARING_GMAT_NEEDDATA { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct DGN_CALC_FDN_BEARING_GMAT_NEEDDATA
+{
+    public int dPhi, dC, dEs, dPoisson, bFriction, dPhir, dPI, dAlpha, dAlphap, dLf, dOCR, dKs, nSendDensity, dQu, dSd, dtd, dRQD, dRMR, nRockGrade, dBeta, dCp, dEu;
+}
 public struct ON_CURV_ELEMS { }
 public struct T_ACTL_STEP { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -1987,4 +1993,48 @@ public struct T_SDGN_GEOM
 public static class mpu
 {
     [StructLayout(LayoutKind.Sequential, Size = 88)] public struct _tagGRIDTableInfo { }
+}
+
+// Issue 10: stage, foundation, design and dynamic-analysis adapters.
+// a function item of the bearing-capacity scheme: key, zone type, name, id and geometry keys
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct DGN_CALC_FDN_BEARING_FUNC_ITEM
+{
+    public int nKey, nType;
+    public ATL.CStringT strName;
+    public int FuncID;
+    public ax arFuncKey;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct DGN_CALC_FDN_BEARING_FUNC_ARR
+{
+    public DGN_CALC_FDN_BEARING_FUNC_ITEM MainItem;
+    public CArray<DGN_CALC_FDN_BEARING_FUNC_ITEM> arData;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_FOPT_D
+{
+    public double dAllowSettle, dAllowDisp, dBearingSF, dBearingSF_E;
+    public int nDesignCode;
+    public double dRebarFy, dAllowSettle_sf, dHorBearingSF, dHorBearingSF_E, dShearingRfSF, dShearingRfSF_E, dAttachSF, dMatlStrengthSF, dSkinFriction, dTipBearing;
+    public int bTipBearing;
+    public double dPF_AllowComp, dPF_AllowTens, dPF_AllowShear, dPF_AllowVbc, dPF_AllowSlab;
+    public CStringBuffer acStandard;
+    public CStringBuffer acRebarGrade;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_FTFC_D
+{
+    public ATL.CStringT strName, strDesc;
+    public int nFuncType, nScaleMethod;
+    public double dScaleFactor, dMaxValue, dSinA3, dSinF, dSinPhi, dSinL, dSinMinT, dSinMaxT;
+    public bn aTime;
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_FTGA_D
+{
+    public int XFtfcK, nbXDir;
+    public double dX_TMST, dX_TMED;
+    public int ZFtfcK, nbZDir;
+    public double dZ_TMST, dZ_TMED;
 }

@@ -658,7 +658,7 @@ namespace gdbAdapter
             if (pData == null)
                 return;
 
-            gdbAdapter.Module1.dlk(pData);           //Өгөгдлийг цэвэрлэх
+            Module1.dlk(pData);           //Өгөгдлийг цэвэрлэх
 
             pData->dPhi = (dPhi == true) ? 1 : 0;           // Дотоод үрэлтийн өнцөг (T)
             pData->dC = (dC == true) ? 1 : 0;           // Эвдрэл бүтэцтэй ( тууралт багатай) зэврэлдэхүүний хөрсний шүргэлцэх хүчдэл (C)
