@@ -17,11 +17,11 @@ namespace gdbAdapter
 
         private CClassAcas* m_pAcasC;
 
-        private DB.CClassActl* m_pActlC;
+        private CClassActl* m_pActlC;
 
-        private DB.CClassStag* m_pStagC;
+        private CClassStag* m_pStagC;
 
-        private DB.CClassStgm* m_pStgmC;
+        private CClassStgm* m_pStgmC;
 
         private CClassThrd* m_pThrdC;
 
@@ -29,7 +29,7 @@ namespace gdbAdapter
         private bool m_bConnected;
         /////////////////////////////  Posec3-Mess1-PV031  //
 
-        private DB.CPostCtrlUPF* m_pPostCtrl;
+        private CPostCtrlUPF* m_pPostCtrl;
         private CPostAttrCtrl* m_pPostAttrCtrl;
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -63,17 +63,17 @@ namespace gdbAdapter
             {
                 return false;
             }
-            this.m_pActlC = (DB.CClassActl*)GModule.gua((DB.CDataBase*)pDB, *GModule.ciw);
+            this.m_pActlC = (CClassActl*)GModule.gua((DB.CDataBase*)pDB, *GModule.ciw);
             if (this.m_pActlC == null)
             {
                 return false;
             }
-            this.m_pStagC = (DB.CClassStag*)GModule.gua((DB.CDataBase*)pDB, *GModule.cja);
+            this.m_pStagC = (CClassStag*)GModule.gua((DB.CDataBase*)pDB, *GModule.cja);
             if (this.m_pStagC == null)
             {
                 return false;
             }
-            this.m_pStgmC = (DB.CClassStgm*)GModule.gua((DB.CDataBase*)pDB, *GModule.cjc);
+            this.m_pStgmC = (CClassStgm*)GModule.gua((DB.CDataBase*)pDB, *GModule.cjc);
             if (this.m_pStgmC == null)
             {
                 return false;
@@ -83,7 +83,7 @@ namespace gdbAdapter
             {
                 return false;
             }
-            this.m_pPostCtrl = (DB.CPostCtrlUPF*)GModule.jrq(GModule.kgl(m_pDoc));
+            this.m_pPostCtrl = (CPostCtrlUPF*)GModule.jrq(GModule.kgl(m_pDoc));
             if (this.m_pPostCtrl == null)
                 return false;
             this.m_pPostAttrCtrl = GModule.jrr(GModule.kgl(this.m_pDoc));

@@ -24,6 +24,9 @@ public sealed unsafe class HostDocument
     // the messages the host posts to the message list of the document
     public readonly List<string> Messages = new List<string>();
 
+    // the post-processing document and views of the document
+    public readonly HostPost Post = new HostPost();
+
     // the reports the host was asked to print, as what it was asked for
     public readonly List<string> Reports = new List<string>();
 

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-public static unsafe class HostApi
+public static unsafe partial class HostApi
 {
     internal static int C_DelAllBset(CClassBset* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }
     internal static int C_DelAllChdp(CClassChdp* c) { return HostDocument.Of(c).DeleteAll() ? 1 : 0; }

@@ -1,6 +1,10 @@
 // Stand-in for the host's native record tables (CClass*), the document (CDBDoc) and its database
 // (DB.CDataBase), the view manager, and the arrays the mesh adapter is handed: each table handle
 // is 4 bytes naming a table of the open HostDocument; the members called on it work on that table.
+global using CDataBase = DB.CDataBase;
+global using DB_CDataBase = DB.CDataBase;
+global using CMEGDocImpl = DB.CMEGDocImpl;
+
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -324,8 +328,38 @@ namespace DB
 {
     // the document's database: the same address as the document
     public struct CDataBase { }
+
+    // the post-processing document of the open document
+    public struct CMEGDocImpl { }
 }
 
 // the host's analysis message implementation behind the message panel: it posts the analysis
 // messages to the panel's window; here only its address is kept
 public struct CAnalMsgImpl { }
+
+// the post-processing document's controllers (post control, attribute control, UMD interface)
+public struct CPostCtrlUPF { }
+public struct CPostAttrCtrl { }
+public struct IUMDInterfaceImpl { }
+
+// the post document's controllers and parts: selection, flow paths, on-curve diagrams, probes,
+// labels, the result file manager; each a handle of the post document's state (HostPost.cs)
+public struct CPostSelectCtrl { }
+public struct CSelectCtrl { }
+public struct CFlowPathCtrl { }
+public struct CFlowArbitraryCtrl { }
+public struct COnCurvDiagCtrl { public enum SetMode { } }
+public struct CProbeResultCtrl { }
+public struct CLabelMgr { public enum EN_LBL_TYPE { } }
+public struct CPostResultFileManager { }
+public struct CUPFComp2ResultType { }
+public struct CWnd { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassOcuv { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] public struct CClassVpnt { }
+
+// the host view's entity types and label categories, as the model-view adapter names them
+public enum ENTITY_TYPE { __GEOM, __POINT, __CURV, __SURF, __INMESH, __NODE, __ELEM }
+public enum Mx_LBLCATE_NF { __SLYR, __SBLN, __SBDL, __SEED, __STLP, __PULL, __DIMN, __LEAD, __MTXT, __DPRO, __PREV, __WBND, __THNL, __STAD, __INFO, __MESH }
+public enum ICAD_SELECT_OPTION_TYPE { SEL_OPT_NONE, SEL_OPT_WINDOW, SEL_OPT_OUTSIDE, SEL_OPT_CROSSING, SEL_OPT_WPOLYGON, SEL_OPT_CPOLYGON, SEL_OPT_OPOLYGON, SEL_OPT_WCIRCLE, SEL_OPT_OCICLE, SEL_OPT_CCIRCLE, SEL_OPT_FENCE }
+// the host view's label types (the D_LABEL numbers)
+public enum LABEL_TYPE { }

@@ -745,7 +745,20 @@ public struct T_UPF_EIGV_UNIT_D
     public T_UPF_EIGV_MODAL_FACTOR_D ModalFactorD;
     public T_UPF_EIGV_MODAL_DIR_D ModalDirD;
 }
-public struct RESC_TOKEN { }
+// a token of the host's result-formula parser: its kind, where it starts in the formula and its
+// length; the kinds are the stand-in's own numbering
+public struct RESC_TOKEN
+{
+    public const int VALUE = 0, SYMBOL = 1, OPERATOR = 2, PAREN_OPEN = 3, PAREN_CLOSE = 4, FUNCTION = 5;
+    public int nTokenType, nIndex, nLength;
+    public int IsValue() { return nTokenType == VALUE ? 1 : 0; }
+    public int IsSymbol() { return nTokenType == SYMBOL ? 1 : 0; }
+    public int IsOperator() { return nTokenType == OPERATOR ? 1 : 0; }
+    public int IsParen() { return IsParenOpen() | IsParenClose(); }
+    public int IsParenOpen() { return nTokenType == PAREN_OPEN ? 1 : 0; }
+    public int IsParenClose() { return nTokenType == PAREN_CLOSE ? 1 : 0; }
+    public int IsFunction() { return nTokenType == FUNCTION ? 1 : 0; }
+}
 
 // Issue 6: analysis control, stages and cases, function tables, dynamic analysis, preferences.
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_ACOP_D { }

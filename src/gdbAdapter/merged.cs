@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Bridge.Snappy.VisModeler;
 using System.Runtime.InteropServices;
+using static HostApi;
 
 namespace gdbAdapter
 {
@@ -1333,7 +1334,7 @@ namespace gdbAdapter
                     return 0;
             }
 
-            return CDBDoc_MeConvertCurUnitData2TgtUnit(GetGDBDataBase(m_pDoc), unitTgtIndex.nBase_Force, unitTgtIndex.nBase_Length, nUnitType, dValue);
+            return CDBDoc_MeConvertCurUnitData2TgtUnit(GetGDBDataBase(m_pDoc), unitTgtIndex.nBase_Force, unitTgtIndex.nBase_Length, unitTgtIndex.nBase_Heat, unitTgtIndex.nBase_Time, nUnitType, dValue);
         }
         public unsafe double ConvertTgtUnitData2CurUnit(D_UNIT_INDEX unitTgtIndex, int nUnitType, double dValue)
         {
@@ -1354,7 +1355,7 @@ namespace gdbAdapter
                     return 0;
             }
 
-            return CDBDoc_MeConvertTgtUnitData2CurUnit(GetGDBDataBase(m_pDoc), unitTgtIndex.nBase_Force, unitTgtIndex.nBase_Length, unitSrcIndex.nBase_Force, unitSrcIndex.nBase_Length, nUnitType, dValue);
+            return CDBDoc_MeConvertCurUnitData2TgtUnit(GetGDBDataBase(m_pDoc), unitTgtIndex.nBase_Force, unitTgtIndex.nBase_Length, unitTgtIndex.nBase_Heat, unitTgtIndex.nBase_Time, nUnitType, CDBDoc_MeConvertTgtUnitData2CurUnit(GetGDBDataBase(m_pDoc), unitSrcIndex.nBase_Force, unitSrcIndex.nBase_Length, unitSrcIndex.nBase_Heat, unitSrcIndex.nBase_Time, nUnitType, dValue));
         }
 
         public unsafe double ConvertUnitDataIn(int nUnitType, double dValue)
