@@ -1,5 +1,5 @@
-// The host's post-view window callbacks, moved from Module2.cs: they reach PostViewComp, which
-// comes into the build with the UI.
+// The host's post-view window callbacks, moved from Module2.cs: they find the window's PostViewComp
+// and raise its events.
 using CPoint = System.Drawing.Point;
 
 internal static unsafe partial class Module1
