@@ -1,1 +1,0 @@
-public struct I_PostViewWnd { }
