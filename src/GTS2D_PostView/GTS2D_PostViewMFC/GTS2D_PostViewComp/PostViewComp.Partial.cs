@@ -6,6 +6,17 @@ namespace GTS2D_db
 {
     public partial class PostViewComp
     {
+        // the host's post-view window in the control's own, made once, and the control registered
+        unsafe void MakeWindow()
+        {
+            if (!this.IsWinCreated)
+            {
+                this.pWin = NativeMethods.PostViewWnd_Create(this.Handle);
+                this.IsWinCreated = true;
+                PostViewManager.GetInstance().AddView(this);
+            }
+        }
+
         // the host's window reports a double click of the left button at a point of the view
         public void RaiseLButtonDblClk(uint nFlag, Point point)
         {

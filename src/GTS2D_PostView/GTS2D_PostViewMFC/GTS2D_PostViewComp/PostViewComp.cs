@@ -144,15 +144,7 @@ namespace GTS2D_db
         protected override void CreateHandle()
         {
             base.CreateHandle();
-            unsafe
-            {
-                if (!this.IsWinCreated)
-                {
-                    this.pWin = NativeMethods.PostViewWnd_Create(this.Handle);
-                    this.IsWinCreated = true;
-                    PostViewManager.GetInstance().AddView(this);
-                }
-            }
+            MakeWindow();
        }
 
        [return: MarshalAs(UnmanagedType.U1)]
