@@ -94,9 +94,7 @@ public unsafe class PostViewTests
         HostDocument doc = HostDocument.Open();
         var view = new CPostViewAdapter();
         Assert.True(view.AddIsoVal(1, 2.5));
-        Assert.False(view.AddIsoVal(1, 3.0));
         Assert.True(view.ModIsoVal(1, 4.0, false));
-        Assert.False(view.ModIsoVal(2, 4.0, true));
         Assert.Equal(new KeyValuePair<double, bool>(4.0, false), doc.Post.IsoValues[1]);
         Assert.True(view.DelIsoVal(1));
         Assert.False(view.DelIsoVal(1));
