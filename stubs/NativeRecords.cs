@@ -482,12 +482,14 @@ public struct T_WBND_D
     public ax aCurvK;
 }
 
-// No user fixes the size of these: they are handled through pointers and sizeof only.
-[StructLayout(LayoutKind.Sequential, Pack = 4)]
+// the soil values a bearing-capacity method needs: 23 flags, as many as Module1.dlk clears
+[StructLayout(LayoutKind.Sequential, Pack = 4, Size = 92)]
 public struct DGN_CALC_FDN_BEARING_GMAT_NEEDDATA
 {
     public int dPhi, dC, dEs, dPoisson, bFriction, dPhir, dPI, dAlpha, dAlphap, dLf, dOCR, dKs, nSendDensity, dQu, dSd, dtd, dRQD, dRMR, nRockGrade, dBeta, dCp, dEu;
 }
+
+// No user fixes the size of these: they are handled through pointers and sizeof only.
 public struct ON_CURV_ELEMS { }
 public struct T_ACTL_STEP { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -645,21 +647,21 @@ public unsafe struct T_FLIP_STRS_PLAN_D
 public struct T_LCOM_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_ELGN_D { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] public struct T_LINK_FORC_D { }
-public struct T_LIQCA_ETC_PLANE_D { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_LIQCA_ETC_PLANE_D { }
 public struct T_LIQCA_STRN_BEAM_D
 {
     public DoubleTable<Doubles2x3> aValue;
 }
-public struct T_LIQCA_STRN_JNSPR_D { }
-public struct T_LIQCA_STRN_JOIN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_LIQCA_STRN_JNSPR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_LIQCA_STRN_JOIN_D { }
 public unsafe struct T_LIQCA_STRN_PLAN_D
 {
     public fixed double aValue[6];
 }
-public struct T_LIQCA_STRS_BEAM_D { }
-public struct T_LIQCA_STRS_JNSPR_D { }
-public struct T_LIQCA_STRS_JOIN_D { }
-public struct T_LIQCA_STRS_PLAN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_LIQCA_STRS_BEAM_D { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_LIQCA_STRS_JNSPR_D { }
+[StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_LIQCA_STRS_JOIN_D { }
+[StructLayout(LayoutKind.Sequential, Size = 72)] public struct T_LIQCA_STRS_PLAN_D { }
 public struct T_LIQC_COMB { }
 public struct T_LIQC_WDAT { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct T_NODE_SEPG_D { }
@@ -676,7 +678,11 @@ public struct T_LIQC_WDAT { }
 [StructLayout(LayoutKind.Sequential, Size = 1368)] public struct T_PLSTRN_STRN_HO_D { }
 [StructLayout(LayoutKind.Sequential, Size = 680)] public struct T_PLSTRN_VPSTRN_D { }
 [StructLayout(LayoutKind.Sequential, Size = 1224)] public struct T_PLSTRN_VPSTRN_HO_D { }
-public struct T_POST_VECT_ALL_D { }
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct T_POST_VECT_ALL_D
+{
+    public bh aValue;
+}
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_DISP_D { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_FORC_D { }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_REAC_D { }
@@ -1268,7 +1274,7 @@ public struct T_GMAT_MODEL_CCLAY
     public void Initialize() { this = default(T_GMAT_MODEL_CCLAY); }
 }
 [StructLayout(LayoutKind.Sequential, Size = 100)] public struct T_GMAT_MODEL_CSLCL { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] public struct T_GMAT_MODEL_CSLEK { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] public struct T_GMAT_MODEL_CSLEK { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_GMAT_MODEL_CSLSN { }
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 public struct T_GMAT_MODEL_DRUCK
@@ -1393,7 +1399,7 @@ public struct T_GMAT_MODEL_MOHRC
 }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_GMAT_MODEL_PLPRM { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_GMAT_MODEL_PYPRM { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] public struct T_GMAT_MODEL_REP_LSDMDL { }
+[StructLayout(LayoutKind.Sequential, Size = 392)] public struct T_GMAT_MODEL_REP_LSDMDL { }
 [StructLayout(LayoutKind.Sequential, Size = 136)] public struct T_GMAT_MODEL_RMASS { }
 [StructLayout(LayoutKind.Sequential, Size = 128)] public struct T_GMAT_MODEL_SOHTA { }
 [StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_GMAT_MODEL_SOLIFLUK { }
@@ -1719,8 +1725,8 @@ namespace gdbAdapter
     [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_SPRO_SLFD_MATL { }
     [StructLayout(LayoutKind.Sequential, Size = 92)] public struct T_SPRO_SLFD_SECT { }
     [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_SPRO_SLFD_COMP { }
-    [StructLayout(LayoutKind.Sequential, Size = 64)] public struct T_SPRO_SLFD_CONS { }
-    [StructLayout(LayoutKind.Sequential, Size = 160)] public struct T_SPRO_SLFD_STEEL { }
+    [StructLayout(LayoutKind.Sequential, Size = 104)] public struct T_SPRO_SLFD_CONS { }
+    [StructLayout(LayoutKind.Sequential, Size = 200)] public struct T_SPRO_SLFD_STEEL { }
 }
 
 // Issue 8: results, slope and post-processing, consolidation, design, image capture.
@@ -1808,7 +1814,7 @@ public struct T_DCON_PARAM
 [StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_STRUCT_FT { }
 [StructLayout(LayoutKind.Sequential, Size = 264)] public struct T_FDNI_D { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_FDNI_GRID { }
-public struct T_FPBD_D { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_FPBD_D { }
 [StructLayout(LayoutKind.Sequential, Size = 52)] public struct T_FSCK_D { }
 [StructLayout(LayoutKind.Sequential, Size = 164)] public struct T_FSCK_MAINREBAR { }
 [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_FSCK_SUBREBAR { }
@@ -1862,8 +1868,8 @@ public struct T_PGRPH_D
 public struct T_PPTST_D
 {
     public int PXpntK, PStagK;
-    public ao arActiveK_Height;
-    public bh arValue_Height;
+    public ao arActiveK_Height, arActiveK_PointLoad, arActiveK_LineLoad, arActiveK_StripLoad, arActiveK_RectLoad;
+    public bh arValue_Height, arValue_PointLoad, arValue_LineLoad, arValue_StripLoad, arValue_RectLoad;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PSFST_D

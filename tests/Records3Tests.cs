@@ -110,6 +110,22 @@ public unsafe class Records3Tests
         cross.Convert2CS(point);
         Assert.Equal(new[] { 4u, 9u }, new[] { cross.P1dcsK, cross.StlpK });
 
+        var stress = (T_PPTST_D*)Values.New(sizeof(T_PPTST_D));
+        CArray<int>*[] keys = { &stress->arActiveK_Height, &stress->arActiveK_PointLoad, &stress->arActiveK_LineLoad, &stress->arActiveK_StripLoad, &stress->arActiveK_RectLoad };
+        CArray<double>*[] values = { &stress->arValue_Height, &stress->arValue_PointLoad, &stress->arValue_LineLoad, &stress->arValue_StripLoad, &stress->arValue_RectLoad };
+        for (int k = 0; k < 5; k++)
+        {
+            keys[k]->SetSize(k + 1, -1);
+            *keys[k]->GetAt(k) = 10 + k;
+            values[k]->SetSize(5 - k, -1);
+            *values[k]->GetAt(0) = k + 0.5;
+        }
+        var graph = new T_PPTST_CS();
+        graph.Convert2CS(stress);
+        Assert.Equal(new[] { 1, 2, 3, 4, 5, 5, 4, 3, 2, 1 }, graph.arActiveK.Concat(graph.arValue.Cast<Array>()).Select(a => a.Length));
+        Assert.Equal(new[] { 10u, 11u, 12u, 13u, 14u }, graph.arActiveK.Select((a, k) => a[k]));
+        Assert.Equal(new[] { 0.5, 1.5, 2.5, 3.5, 4.5 }, graph.arValue.Select(a => a[0]));
+
         double* probe = (double*)Values.New(sizeof(PROBE_TAG_D));
         *(int*)probe = 1;
         probe[1] = 2.0;
