@@ -208,6 +208,11 @@ namespace gdbAdapter
             if (aColumn == null) aColumn = new System.Collections.Generic.List<T_FSCK_COLUMN_CS>();
             if (mainRebar_X == null) mainRebar_X = new T_FSCK_MAINREBAR_CS();
             if (subRebar_X == null) subRebar_X = new T_FSCK_SUBREBAR_CS();
+            for (int i = 0; i < 3; i++)
+            {
+                if (mainRebar_Y[i] == null) mainRebar_Y[i] = new T_FSCK_MAINREBAR_CS();
+                if (subRebar_Y[i] == null) subRebar_Y[i] = new T_FSCK_SUBREBAR_CS();
+            }
         }
     }
 

@@ -145,7 +145,7 @@ public unsafe class Records3Tests
     }
 
     [Fact]
-    public void FoundationsAreReadWithTheirGridsAndPiles()
+    public void FoundationsAreReadWithTheirGridsAndPilesAndANewPlateCheckIsWritten()
     {
         byte* fdni = (byte*)Values.New(sizeof(T_FDNI_D));
         Module1.CStringT_Assign((ATL.CStringT*)fdni, "F-1");
@@ -161,6 +161,15 @@ public unsafe class Records3Tests
         Assert.Equal(new object[] { "F-1", 1.5, 2 }, new object[] { foundation.strName, foundation.dH, foundation.aPile.Count });
         Values.Same(grid, foundation.YGrid);
         Assert.Equal(new object[] { "P-2", 0.75 }, new object[] { foundation.aPile[1].strName, foundation.aPile[1].dX });
+
+        var plate = new T_FSCK_PLATE_CS { FdniK = 12, dFck = 27 };
+        plate.mainRebar_X.dDt[0] = 0.5;
+        plate.mainRebar_Y[1].dBarCTC[3] = 0.2;
+        plate.subRebar_Y[2].dBarNum = 4;
+        var check = new T_FSCK_CS();
+        check.aPlate.Add(plate);
+        var written = ((T_FSCK_CS)Values.ThroughNative(check)).aPlate[0];
+        Assert.Equal(new object[] { 12u, 27.0, 0.5, 0.2, 4.0 }, new object[] { written.FdniK, written.dFck, written.mainRebar_X.dDt[0], written.mainRebar_Y[1].dBarCTC[3], written.subRebar_Y[2].dBarNum });
     }
 
     [Fact]
