@@ -338,6 +338,7 @@ public unsafe class PostViewTests
         Assert.Equal(new[] { false, false, false, true, false, true, false },
             new[] { token.IsValue(), token.IsSymbol(), token.IsOperator(), token.IsParen(), token.IsParenOpen(), token.IsParenClose(), token.IsFunction() });
         token.Dispose();
+        token.Dispose();
         token = null;
         GC.Collect();
         GC.WaitForPendingFinalizers();

@@ -95,7 +95,11 @@ namespace gdbAdapter
 
         protected virtual void Dispose(bool disposing)
         {
-            Marshal.FreeHGlobal((IntPtr)m_pToken);
+            if (m_pToken != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pToken);
+                m_pToken = null;
+            }
         }
 
         public void Dispose()
