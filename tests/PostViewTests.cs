@@ -22,6 +22,7 @@ public unsafe class PostViewTests
         Assert.True(bShow);
         Assert.Equal(PostDisplayMode.Contour, view.GetDisplayMode());
         Assert.False(view.AddIsoVal(1, 1.0));
+        new cAdapter().SetMPointType(1);
     }
 
     [Fact]

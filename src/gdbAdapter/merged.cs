@@ -1656,6 +1656,8 @@ namespace gdbAdapter
         public unsafe void SetMPointType(int nMPointType)
         {
             CViewManager* pView = GetActiveView(m_pDoc);
+            if (pView == null)
+                return;
             CViewManager_SetMPointType(pView, nMPointType);
         }
 
