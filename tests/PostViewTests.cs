@@ -22,6 +22,7 @@ public unsafe class PostViewTests
         Assert.True(bShow);
         Assert.Equal(PostDisplayMode.Contour, view.GetDisplayMode());
         Assert.False(view.AddIsoVal(1, 1.0));
+        new cAdapter().SetMPointType(1);
     }
 
     [Fact]
@@ -337,6 +338,7 @@ public unsafe class PostViewTests
         Assert.Equal(new[] { RESC_TOKEN.PAREN_CLOSE, 3, 1 }, new[] { token.TokenType, token.Index, token.Length });
         Assert.Equal(new[] { false, false, false, true, false, true, false },
             new[] { token.IsValue(), token.IsSymbol(), token.IsOperator(), token.IsParen(), token.IsParenOpen(), token.IsParenClose(), token.IsFunction() });
+        token.Dispose();
         token.Dispose();
         token = null;
         GC.Collect();
