@@ -766,7 +766,7 @@ public struct RESC_TOKEN
     public int IsFunction() { return nTokenType == FUNCTION ? 1 : 0; }
 }
 
-// Issue 6: analysis control, stages and cases, function tables, dynamic analysis, preferences.
+// Analysis control, stages and cases, function tables, dynamic analysis, preferences.
 [StructLayout(LayoutKind.Sequential, Size = 12)] public struct T_ACOP_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_ACTL_CN1D
@@ -1212,7 +1212,7 @@ public struct T_ULFC_D
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_USPF_BASE_P { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_USPF_BASE_K { }
 
-// Issue 7: materials, properties, geometry and mesh, loads, boundaries.
+// Materials, properties, geometry and mesh, loads, boundaries.
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_BANK_D
 {
@@ -1729,7 +1729,7 @@ namespace gdbAdapter
     [StructLayout(LayoutKind.Sequential, Size = 200)] public struct T_SPRO_SLFD_STEEL { }
 }
 
-// Issue 8: results, slope and post-processing, consolidation, design, image capture.
+// Results, slope and post-processing, consolidation, design, image capture.
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct FLOW_PATH_VAL { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct ON_CURV_DIAG
@@ -2014,7 +2014,7 @@ public static class mpu
     [StructLayout(LayoutKind.Sequential, Size = 88)] public struct _tagGRIDTableInfo { }
 }
 
-// Issue 10: stage, foundation, design and dynamic-analysis adapters.
+// Stage, foundation, design and dynamic-analysis adapters.
 // a function item of the bearing-capacity scheme: key, zone type, name, id and geometry keys
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct DGN_CALC_FDN_BEARING_FUNC_ITEM

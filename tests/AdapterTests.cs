@@ -3,7 +3,7 @@ using System.Linq;
 using gdbAdapter;
 using Xunit;
 
-// Issue 9: the adapters on the host's open document (the stand-in HostDocument). One class, so that
+// The adapters on the host's open document (the stand-in HostDocument). One class, so that
 // the tests, which share the host's one open document, run one after another.
 [Collection("host document")]
 public unsafe class AdapterTests

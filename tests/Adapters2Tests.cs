@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using gdbAdapter;
 using Xunit;
 
-// Issue 10: stage, analysis-message, foundation, design and dynamic-analysis adapters.
+// Stage, analysis-message, foundation, design and dynamic-analysis adapters.
 [Collection("host document")]
 public unsafe class Adapters2Tests
 {

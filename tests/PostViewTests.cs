@@ -4,7 +4,7 @@ using System.Drawing;
 using gdbAdapter;
 using Xunit;
 
-// Issue 11: post-processing and model-view adapters, formula tokens.
+// Post-processing and model-view adapters, formula tokens.
 [Collection("host document")]
 public unsafe class PostViewTests
 {

@@ -4,7 +4,7 @@ using System.Reflection;
 using gdbAdapter;
 using Xunit;
 
-// Issue 6: analysis control, stages and cases, function tables, dynamic analysis, preferences.
+// Analysis control, stages and cases, function tables, dynamic analysis, preferences.
 public unsafe class Records1Tests
 {
     [Theory]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using gdbAdapter;
 using Xunit;
 
-// Issue 7: materials, properties, geometry and mesh, loads, boundaries.
+// Materials, properties, geometry and mesh, loads, boundaries.
 public unsafe class Records2Tests
 {
     [Theory]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using gdbAdapter;
 using Xunit;
 
-// Issue 8: results, slope and post-processing, consolidation, design, image capture.
+// Results, slope and post-processing, consolidation, design, image capture.
 public unsafe class Records3Tests
 {
     public static IEnumerable<object[]> ResultTables()

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GTS2D_db;
 using Xunit;
 
-// Issue 12: the post view control, the 3D view control and the host's view callbacks.
+// The post view control, the 3D view control and the host's view callbacks.
 // Mono's WinForms takes one test thread at a time: the collection of the message panel's test.
 [Collection("host document")]
 public unsafe class ViewControlTests
