@@ -1,4 +1,4 @@
-// Stand-in for MFC's CString (CStringT<char>, the ANSI build; ATL.CStringT in Module1.2.cs): a 4-byte
+// Stand-in for MFC's CString (CStringT<char>, the ANSI build; ATL.CStringT in src/GallaLia/NativeTypes.cs): a 4-byte
 // handle holding the address of its NUL-terminated characters in the low arena; 0 is the empty string.
 using System;
 using System.Runtime.InteropServices;
