@@ -576,7 +576,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static T_CMBL_D* GetAt(hy* b, int nIndex)
+    internal unsafe static T_CMBL_D* GetAt(CArray<T_CMBL_D>* b, int nIndex)
     {
         T_CMBL_D* Element = default(T_CMBL_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -654,7 +654,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static T_LSET_D* GetAt(hz* b, int nIndex)
+    internal unsafe static T_LSET_D* GetAt(CArray<T_LSET_D>* b, int nIndex)
     {
         T_LSET_D* Element = default(T_LSET_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -668,7 +668,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static T_PNLD_D* GetAt(ia* b, int nIndex)
+    internal unsafe static T_PNLD_D* GetAt(CArray<T_PNLD_D>* b, int nIndex)
     {
         T_PNLD_D* Element = default(T_PNLD_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -682,7 +682,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ia* b, int nIndex, T_PNLD_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_PNLD_D>* b, int nIndex, T_PNLD_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -695,7 +695,7 @@ internal partial class Module1
         irt((T_PNLD_D*)((byte*)b->m_pData + nIndex * 52), newElement);
     }
 
-    internal unsafe static T_PRES_D* GetAt(ib* b, int nIndex)
+    internal unsafe static T_PRES_D* GetAt(CArray<T_PRES_D>* b, int nIndex)
     {
         T_PRES_D* Element = default(T_PRES_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -709,7 +709,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static T_SELF_D* GetAt(ic* b, int nIndex)
+    internal unsafe static T_SELF_D* GetAt(CArray<T_SELF_D>* b, int nIndex)
     {
         T_SELF_D* Element = default(T_SELF_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -723,7 +723,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ic* b, int nIndex, T_SELF_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_SELF_D>* b, int nIndex, T_SELF_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -736,7 +736,7 @@ internal partial class Module1
         irz((T_SELF_D*)((byte*)b->m_pData + nIndex * 20), newElement);
     }
 
-    internal unsafe static T_LBLD_D* GetAt(ie* b, int nIndex)
+    internal unsafe static T_LBLD_D* GetAt(CArray<T_LBLD_D>* b, int nIndex)
     {
         T_LBLD_D* Element = default(T_LBLD_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -750,7 +750,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static T_PDIS_D* GetAt(ig* b, int nIndex)
+    internal unsafe static T_PDIS_D* GetAt(CArray<T_PDIS_D>* b, int nIndex)
     {
         T_PDIS_D* Element = default(T_PDIS_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -764,7 +764,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ig* b, int nIndex, T_PDIS_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_PDIS_D>* b, int nIndex, T_PDIS_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -777,7 +777,7 @@ internal partial class Module1
         isd((T_PDIS_D*)((byte*)b->m_pData + nIndex * 48), newElement);
     }
 
-    internal unsafe static T_PRST_D* GetAt(ih* b, int nIndex)
+    internal unsafe static T_PRST_D* GetAt(CArray<T_PRST_D>* b, int nIndex)
     {
         T_PRST_D* Element = default(T_PRST_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -791,7 +791,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ih* b, int nIndex, T_PRST_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_PRST_D>* b, int nIndex, T_PRST_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -804,7 +804,7 @@ internal partial class Module1
         isf((T_PRST_D*)((byte*)b->m_pData + nIndex * 56), newElement);
     }
 
-    internal unsafe static T_INST_D* GetAt(ii* b, int nIndex)
+    internal unsafe static T_INST_D* GetAt(CArray<T_INST_D>* b, int nIndex)
     {
         T_INST_D* Element = default(T_INST_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -818,7 +818,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ii* b, int nIndex, T_INST_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_INST_D>* b, int nIndex, T_INST_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -831,7 +831,7 @@ internal partial class Module1
         ish((T_INST_D*)((byte*)b->m_pData + nIndex * 60), newElement);
     }
 
-    internal unsafe static T_NDTP_D* GetAt(ij* b, int nIndex)
+    internal unsafe static T_NDTP_D* GetAt(CArray<T_NDTP_D>* b, int nIndex)
     {
         T_NDTP_D* Element = default(T_NDTP_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -845,7 +845,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ij* b, int nIndex, T_NDTP_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_NDTP_D>* b, int nIndex, T_NDTP_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -858,7 +858,7 @@ internal partial class Module1
         isj((T_NDTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
     }
 
-    internal unsafe static T_ELTP_D* GetAt(ik* b, int nIndex)
+    internal unsafe static T_ELTP_D* GetAt(CArray<T_ELTP_D>* b, int nIndex)
     {
         T_ELTP_D* Element = default(T_ELTP_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -872,7 +872,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(ik* b, int nIndex, T_ELTP_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_ELTP_D>* b, int nIndex, T_ELTP_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -885,7 +885,7 @@ internal partial class Module1
         isl((T_ELTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
     }
 
-    internal unsafe static T_TPGR_D* GetAt(il* b, int nIndex)
+    internal unsafe static T_TPGR_D* GetAt(CArray<T_TPGR_D>* b, int nIndex)
     {
         T_TPGR_D* Element = default(T_TPGR_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -899,7 +899,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(il* b, int nIndex, T_TPGR_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_TPGR_D>* b, int nIndex, T_TPGR_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -912,7 +912,7 @@ internal partial class Module1
         isn((T_TPGR_D*)((byte*)b->m_pData + nIndex * 52), newElement);
     }
 
-    internal unsafe static T_SEIS_D* GetAt(im* b, int nIndex)
+    internal unsafe static T_SEIS_D* GetAt(CArray<T_SEIS_D>* b, int nIndex)
     {
         T_SEIS_D* Element = default(T_SEIS_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -926,7 +926,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(im* b, int nIndex, T_SEIS_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_SEIS_D>* b, int nIndex, T_SEIS_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -939,7 +939,7 @@ internal partial class Module1
         isp((T_SEIS_D*)((byte*)b->m_pData + nIndex * 20), newElement);
     }
 
-    internal unsafe static T_CVLD_D* GetAt(io* b, int nIndex)
+    internal unsafe static T_CVLD_D* GetAt(CArray<T_CVLD_D>* b, int nIndex)
     {
         T_CVLD_D* Element = default(T_CVLD_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)
@@ -953,7 +953,7 @@ internal partial class Module1
         return Element;
     }
 
-    internal unsafe static void SetAtGrow(io* b, int nIndex, T_CVLD_D* newElement)
+    internal unsafe static void SetAtGrow(CArray<T_CVLD_D>* b, int nIndex, T_CVLD_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -966,7 +966,7 @@ internal partial class Module1
         isr((T_CVLD_D*)((byte*)b->m_pData + nIndex * 84), newElement);
     }
 
-    internal unsafe static T_CSLD_D* GetAt(ip* b, int nIndex)
+    internal unsafe static T_CSLD_D* GetAt(CArray<T_CSLD_D>* b, int nIndex)
     {
         T_CSLD_D* Element = default(T_CSLD_D*);
         if (nIndex >= 0 && nIndex < b->m_nSize)

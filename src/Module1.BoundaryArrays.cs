@@ -154,7 +154,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe T_VTEX_D* dfr(cu* b, int nIndex)
+    internal static unsafe T_VTEX_D* dfr(CArray<T_VTEX_D>* b, int nIndex)
     {
         T_VTEX_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -168,7 +168,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_VTEX_D* dfs(cu* b, int nIndex)
+    internal static unsafe T_VTEX_D* dfs(CArray<T_VTEX_D>* b, int nIndex)
     {
         T_VTEX_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -182,7 +182,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe RadiusTableD* dfu(cv* b, int nIndex)
+    internal static unsafe RadiusTableD* dfu(CArray<RadiusTableD>* b, int nIndex)
     {
         RadiusTableD* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -196,7 +196,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dfv(cv* b, int nIndex, RadiusTableD* newElement)
+    internal static unsafe void dfv(CArray<RadiusTableD>* b, int nIndex, RadiusTableD* newElement)
     {
         if (nIndex < 0)
         {
@@ -809,7 +809,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe T_EARTHQ_BASE* dgi(gf* b, int nIndex)
+    internal static unsafe T_EARTHQ_BASE* dgi(CArray<T_EARTHQ_BASE>* b, int nIndex)
     {
         T_EARTHQ_BASE* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -823,7 +823,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_EARTHQ_BASE* dgj(gf* b, int nIndex)
+    internal static unsafe T_EARTHQ_BASE* dgj(CArray<T_EARTHQ_BASE>* b, int nIndex)
     {
         T_EARTHQ_BASE* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -887,7 +887,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe T_BSET_D* dgl(gg* b, int nIndex)
+    internal static unsafe T_BSET_D* dgl(CArray<T_BSET_D>* b, int nIndex)
     {
         T_BSET_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -901,7 +901,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_SPPT_D* dgm(gh* b, int nIndex)
+    internal static unsafe T_SPPT_D* dgm(CArray<T_SPPT_D>* b, int nIndex)
     {
         T_SPPT_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -915,7 +915,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dgn(gh* b, int nIndex, T_SPPT_D* newElement)
+    internal static unsafe void dgn(CArray<T_SPPT_D>* b, int nIndex, T_SPPT_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -928,7 +928,7 @@ internal partial class Module1
         hkk((T_SPPT_D*)(*(int*)((nint)b + 4) + nIndex * 28), newElement);
     }
 
-    internal static unsafe T_NDHD_D* dgo(gi* b, int nIndex)
+    internal static unsafe T_NDHD_D* dgo(CArray<T_NDHD_D>* b, int nIndex)
     {
         T_NDHD_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -942,7 +942,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dgp(gi* b, int nIndex, T_NDHD_D* newElement)
+    internal static unsafe void dgp(CArray<T_NDHD_D>* b, int nIndex, T_NDHD_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -955,7 +955,7 @@ internal partial class Module1
         hkm((T_NDHD_D*)(*(int*)((nint)b + 4) + nIndex * 32), newElement);
     }
 
-    internal static unsafe T_REBN_D* dgq(gj* b, int nIndex)
+    internal static unsafe T_REBN_D* dgq(CArray<T_REBN_D>* b, int nIndex)
     {
         T_REBN_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -969,7 +969,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dgr(gj* b, int nIndex, T_REBN_D* newElement)
+    internal static unsafe void dgr(CArray<T_REBN_D>* b, int nIndex, T_REBN_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -982,7 +982,7 @@ internal partial class Module1
         hmh((T_REBN_D*)(*(int*)((nint)b + 4) + nIndex * 12), newElement);
     }
 
-    internal static unsafe T_NDFL_D* dgs(gk* b, int nIndex)
+    internal static unsafe T_NDFL_D* dgs(CArray<T_NDFL_D>* b, int nIndex)
     {
         T_NDFL_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -996,7 +996,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dgt(gk* b, int nIndex, T_NDFL_D* newElement)
+    internal static unsafe void dgt(CArray<T_NDFL_D>* b, int nIndex, T_NDFL_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1009,7 +1009,7 @@ internal partial class Module1
         hko((T_NDFL_D*)(*(int*)((nint)b + 4) + nIndex * 24), newElement);
     }
 
-    internal static unsafe T_SFFL_D* dgu(gl* b, int nIndex)
+    internal static unsafe T_SFFL_D* dgu(CArray<T_SFFL_D>* b, int nIndex)
     {
         T_SFFL_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1023,7 +1023,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_WBND_D* dgv(gm* b, int nIndex)
+    internal static unsafe T_WBND_D* dgv(CArray<T_WBND_D>* b, int nIndex)
     {
         T_WBND_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1037,7 +1037,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_TRSM_D* dgw(gn* b, int nIndex)
+    internal static unsafe T_TRSM_D* dgw(CArray<T_TRSM_D>* b, int nIndex)
     {
         T_TRSM_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1051,7 +1051,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DRAN_D* dgx(go* b, int nIndex)
+    internal static unsafe T_DRAN_D* dgx(CArray<T_DRAN_D>* b, int nIndex)
     {
         T_DRAN_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1065,7 +1065,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_NCON_D* dgy(gp* b, int nIndex)
+    internal static unsafe T_NCON_D* dgy(CArray<T_NCON_D>* b, int nIndex)
     {
         T_NCON_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1079,7 +1079,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_NCNE_D* dgz(gq* b, int nIndex)
+    internal static unsafe T_NCNE_D* dgz(CArray<T_NCNE_D>* b, int nIndex)
     {
         T_NCNE_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1093,7 +1093,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_CHMT_D* dha(gr* b, int nIndex)
+    internal static unsafe T_CHMT_D* dha(CArray<T_CHMT_D>* b, int nIndex)
     {
         T_CHMT_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1107,7 +1107,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_CHDP_D* dhc(gs* b, int nIndex)
+    internal static unsafe T_CHDP_D* dhc(CArray<T_CHDP_D>* b, int nIndex)
     {
         T_CHDP_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1121,7 +1121,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_STLP_D* dhd(gt* b, int nIndex)
+    internal static unsafe T_STLP_D* dhd(CArray<T_STLP_D>* b, int nIndex)
     {
         T_STLP_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1135,7 +1135,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_BEUN_D* dhe(gu* b, int nIndex)
+    internal static unsafe T_BEUN_D* dhe(CArray<T_BEUN_D>* b, int nIndex)
     {
         T_BEUN_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1149,7 +1149,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dhf(gu* b, int nIndex, T_BEUN_D* newElement)
+    internal static unsafe void dhf(CArray<T_BEUN_D>* b, int nIndex, T_BEUN_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1162,7 +1162,7 @@ internal partial class Module1
         hmb((T_BEUN_D*)(*(int*)((nint)b + 4) + nIndex * 12), newElement);
     }
 
-    internal static unsafe T_VBUD_D* dhg(gv* b, int nIndex)
+    internal static unsafe T_VBUD_D* dhg(CArray<T_VBUD_D>* b, int nIndex)
     {
         T_VBUD_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1176,7 +1176,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DRNL_D* dhh(gw* b, int nIndex)
+    internal static unsafe T_DRNL_D* dhh(CArray<T_DRNL_D>* b, int nIndex)
     {
         T_DRNL_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1190,7 +1190,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_IFBN_D* dhi(gx* b, int nIndex)
+    internal static unsafe T_IFBN_D* dhi(CArray<T_IFBN_D>* b, int nIndex)
     {
         T_IFBN_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1204,7 +1204,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dhj(gx* b, int nIndex, T_IFBN_D* newElement)
+    internal static unsafe void dhj(CArray<T_IFBN_D>* b, int nIndex, T_IFBN_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1217,7 +1217,7 @@ internal partial class Module1
         hmj((T_IFBN_D*)(*(int*)((nint)b + 4) + nIndex * 16), newElement);
     }
 
-    internal static unsafe T_SBND_D* dhk(gy* b, int nIndex)
+    internal static unsafe T_SBND_D* dhk(CArray<T_SBND_D>* b, int nIndex)
     {
         T_SBND_D* result = null;
         if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
@@ -1231,7 +1231,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dhm(gz* b, int nIndex, T_FSPL_D* newElement)
+    internal static unsafe void dhm(CArray<T_FSPL_D>* b, int nIndex, T_FSPL_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1244,7 +1244,7 @@ internal partial class Module1
         hlg((T_FSPL_D*)(*(int*)((nint)b + 4) + nIndex * 96), newElement);
     }
 
-    internal static unsafe void dho(ha* b, int nIndex, T_FSCR_D* newElement)
+    internal static unsafe void dho(CArray<T_FSCR_D>* b, int nIndex, T_FSCR_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1257,7 +1257,7 @@ internal partial class Module1
         hlj((T_FSCR_D*)(*(int*)((nint)b + 4) + nIndex * 212), newElement);
     }
 
-    internal static unsafe void dhq(hb* b, int nIndex, T_CPBL_D* newElement)
+    internal static unsafe void dhq(CArray<T_CPBL_D>* b, int nIndex, T_CPBL_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1270,7 +1270,7 @@ internal partial class Module1
         hlr((T_CPBL_D*)(*(int*)((nint)b + 4) + nIndex * 48), newElement);
     }
 
-    internal static unsafe void dhs(hc* b, int nIndex, T_LCCS_D* newElement)
+    internal static unsafe void dhs(CArray<T_LCCS_D>* b, int nIndex, T_LCCS_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1283,7 +1283,7 @@ internal partial class Module1
         hlu((T_LCCS_D*)(*(int*)((nint)b + 4) + nIndex * 40), newElement);
     }
 
-    internal static unsafe void dhu(hd* b, int nIndex, T_TSCR_D* newElement)
+    internal static unsafe void dhu(CArray<T_TSCR_D>* b, int nIndex, T_TSCR_D* newElement)
     {
         if (nIndex < 0)
         {
@@ -1296,30 +1296,30 @@ internal partial class Module1
         hlw((T_TSCR_D*)(*(int*)((nint)b + 4) + nIndex * 32), newElement);
     }
 
-    internal static unsafe int* lci(ax* b, int nIndex)
+    internal static unsafe int* lci(CArray<int>* b, int nIndex)
     {
         int* result = lce(b, nIndex);
         return result;
     }
 
-    internal static unsafe int dhv(hf* b)
+    internal static unsafe int dhv(CArray<T_CAOP_GRAPH_D>* b)
     {
         int result = *(int*)((nint)b + 8);
         return result;
     }
 
-    internal static unsafe void dhx(hf* b)
+    internal static unsafe void dhx(CArray<T_CAOP_GRAPH_D>* b)
     {
         dhw(b, 0, -1);
     }
 
-    internal static unsafe T_CAOP_GRAPH_D* dhy(hf* b, int nIndex)
+    internal static unsafe T_CAOP_GRAPH_D* dhy(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
         T_CAOP_GRAPH_D* result = dji(b, nIndex);
         return result;
     }
 
-    internal static unsafe T_CAOP_GRAPH_D* lcy(hf* b, int nIndex)
+    internal static unsafe T_CAOP_GRAPH_D* lcy(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
         T_CAOP_GRAPH_D* result = djh(b, nIndex);
         return result;

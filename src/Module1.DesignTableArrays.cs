@@ -4,67 +4,67 @@ using Microsoft.VisualC;
 
 internal partial class Module1
 {
-    internal static unsafe int GetSize(hg* b)
+    internal static unsafe int GetSize(CArray<T_DCON_PARAM_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe T_DCON_PARAM_BASE* GetAt(hg* b, int nIndex)
+    internal static unsafe T_DCON_PARAM_BASE* GetAt(CArray<T_DCON_PARAM_BASE>* b, int nIndex)
     {
-        T_DCON_PARAM_BASE* t_DCON_PARAM_BASE = GetAtChecked((hg*)b, nIndex);
+        T_DCON_PARAM_BASE* t_DCON_PARAM_BASE = GetAtChecked((CArray<T_DCON_PARAM_BASE>*)b, nIndex);
         return t_DCON_PARAM_BASE;
     }
 
-    internal static unsafe T_DCON_PARAM_BASE* ElementAt(hg* b, int nIndex)
+    internal static unsafe T_DCON_PARAM_BASE* ElementAt(CArray<T_DCON_PARAM_BASE>* b, int nIndex)
     {
-        T_DCON_PARAM_BASE* t_DCON_PARAM_BASE = ElementAtChecked((hg*)b, nIndex);
+        T_DCON_PARAM_BASE* t_DCON_PARAM_BASE = ElementAtChecked((CArray<T_DCON_PARAM_BASE>*)b, nIndex);
         return t_DCON_PARAM_BASE;
     }
 
-    internal static unsafe int GetSize(hh* b)
+    internal static unsafe int GetSize(CArray<T_DCON_CPAC>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe T_DCON_CPAC* GetAt(hh* b, int nIndex)
+    internal static unsafe T_DCON_CPAC* GetAt(CArray<T_DCON_CPAC>* b, int nIndex)
     {
-        T_DCON_CPAC* t_DCON_CPAC = GetAtChecked((hh*)b, nIndex);
+        T_DCON_CPAC* t_DCON_CPAC = GetAtChecked((CArray<T_DCON_CPAC>*)b, nIndex);
         return t_DCON_CPAC;
     }
 
-    internal static unsafe T_DCON_CPAC* ElementAt(hh* b, int nIndex)
+    internal static unsafe T_DCON_CPAC* ElementAt(CArray<T_DCON_CPAC>* b, int nIndex)
     {
-        T_DCON_CPAC* t_DCON_CPAC = ElementAtChecked((hh*)b, nIndex);
+        T_DCON_CPAC* t_DCON_CPAC = ElementAtChecked((CArray<T_DCON_CPAC>*)b, nIndex);
         return t_DCON_CPAC;
     }
 
-    internal static unsafe int GetSize(co* b)
+    internal static unsafe int GetSize(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* GetAt(co* b, int nIndex)
+    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* GetAt(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b, int nIndex)
     {
-        RPT_FOUNDATION_IMAGE_PILE_D* rPT_FOUNDATION_IMAGE_PILE_D = GetAtChecked((co*)b, nIndex);
+        RPT_FOUNDATION_IMAGE_PILE_D* rPT_FOUNDATION_IMAGE_PILE_D = GetAtChecked((CArray<RPT_FOUNDATION_IMAGE_PILE_D>*)b, nIndex);
         return rPT_FOUNDATION_IMAGE_PILE_D;
     }
 
-    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* ElementAt(co* b, int nIndex)
+    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* ElementAt(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b, int nIndex)
     {
-        RPT_FOUNDATION_IMAGE_PILE_D* rPT_FOUNDATION_IMAGE_PILE_D = ElementAtChecked((co*)b, nIndex);
+        RPT_FOUNDATION_IMAGE_PILE_D* rPT_FOUNDATION_IMAGE_PILE_D = ElementAtChecked((CArray<RPT_FOUNDATION_IMAGE_PILE_D>*)b, nIndex);
         return rPT_FOUNDATION_IMAGE_PILE_D;
     }
 
-    internal static unsafe T_DGRP_D* GetAt(hi* b, int nIndex)
+    internal static unsafe T_DGRP_D* GetAt(CArray<T_DGRP_D>* b, int nIndex)
     {
-        T_DGRP_D* t_DGRP_D = GetAtChecked((hi*)b, nIndex);
+        T_DGRP_D* t_DGRP_D = GetAtChecked((CArray<T_DGRP_D>*)b, nIndex);
         return t_DGRP_D;
     }
 
-    internal static unsafe void Serialize(hi* b, CArchive* e)
+    internal static unsafe void Serialize(CArray<T_DGRP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -74,18 +74,18 @@ internal partial class Module1
         else
         {
             uint num = gjn(e);
-            dii((hi*)b, (int)num, -1);
+            dii((CArray<T_DGRP_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DGRP_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
 
-    internal static unsafe T_DTNL_D* GetAt(hj* b, int nIndex)
+    internal static unsafe T_DTNL_D* GetAt(CArray<T_DTNL_D>* b, int nIndex)
     {
-        T_DTNL_D* t_DTNL_D = GetAtChecked((hj*)b, nIndex);
+        T_DTNL_D* t_DTNL_D = GetAtChecked((CArray<T_DTNL_D>*)b, nIndex);
         return t_DTNL_D;
     }
 
-    internal static unsafe void Serialize(hj* b, CArchive* e)
+    internal static unsafe void Serialize(CArray<T_DTNL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -95,18 +95,18 @@ internal partial class Module1
         else
         {
             uint num = gjn(e);
-            din((hj*)b, (int)num, -1);
+            din((CArray<T_DTNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DTNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
 
-    internal static unsafe T_ABLD_D* GetAt(hk* b, int nIndex)
+    internal static unsafe T_ABLD_D* GetAt(CArray<T_ABLD_D>* b, int nIndex)
     {
-        T_ABLD_D* t_ABLD_D = GetAtChecked((hk*)b, nIndex);
+        T_ABLD_D* t_ABLD_D = GetAtChecked((CArray<T_ABLD_D>*)b, nIndex);
         return t_ABLD_D;
     }
 
-    internal static unsafe void Serialize(hk* b, CArchive* e)
+    internal static unsafe void Serialize(CArray<T_ABLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -116,7 +116,7 @@ internal partial class Module1
         else
         {
             uint num = gjn(e);
-            dis((hk*)b, (int)num, -1);
+            dis((CArray<T_ABLD_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_ABLD_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
@@ -176,7 +176,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int* ElementAtChecked(ax* b, int nIndex)
+    internal static unsafe int* ElementAtChecked(CArray<int>* b, int nIndex)
     {
         int* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -374,7 +374,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe T_CAOP_GRAPH_D* ElementAtChecked(hf* b, int nIndex)
+    internal static unsafe T_CAOP_GRAPH_D* ElementAtChecked(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
         T_CAOP_GRAPH_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -389,7 +389,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_CAOP_GRAPH_D* GetAtChecked(hf* b, int nIndex)
+    internal static unsafe T_CAOP_GRAPH_D* GetAtChecked(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
         T_CAOP_GRAPH_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -404,7 +404,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DCON_PARAM_BASE* ElementAtChecked(hg* b, int nIndex)
+    internal static unsafe T_DCON_PARAM_BASE* ElementAtChecked(CArray<T_DCON_PARAM_BASE>* b, int nIndex)
     {
         T_DCON_PARAM_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -419,7 +419,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DCON_PARAM_BASE* GetAtChecked(hg* b, int nIndex)
+    internal static unsafe T_DCON_PARAM_BASE* GetAtChecked(CArray<T_DCON_PARAM_BASE>* b, int nIndex)
     {
         T_DCON_PARAM_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -434,7 +434,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DCON_CPAC* ElementAtChecked(hh* b, int nIndex)
+    internal static unsafe T_DCON_CPAC* ElementAtChecked(CArray<T_DCON_CPAC>* b, int nIndex)
     {
         T_DCON_CPAC* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -449,7 +449,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DCON_CPAC* GetAtChecked(hh* b, int nIndex)
+    internal static unsafe T_DCON_CPAC* GetAtChecked(CArray<T_DCON_CPAC>* b, int nIndex)
     {
         T_DCON_CPAC* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -464,7 +464,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* ElementAtChecked(co* b, int nIndex)
+    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* ElementAtChecked(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b, int nIndex)
     {
         RPT_FOUNDATION_IMAGE_PILE_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -479,7 +479,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* GetAtChecked(co* b, int nIndex)
+    internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* GetAtChecked(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b, int nIndex)
     {
         RPT_FOUNDATION_IMAGE_PILE_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -494,7 +494,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DGRP_D* GetAtChecked(hi* b, int nIndex)
+    internal static unsafe T_DGRP_D* GetAtChecked(CArray<T_DGRP_D>* b, int nIndex)
     {
         T_DGRP_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -509,7 +509,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_DTNL_D* GetAtChecked(hj* b, int nIndex)
+    internal static unsafe T_DTNL_D* GetAtChecked(CArray<T_DTNL_D>* b, int nIndex)
     {
         T_DTNL_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -524,7 +524,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_ABLD_D* GetAtChecked(hk* b, int nIndex)
+    internal static unsafe T_ABLD_D* GetAtChecked(CArray<T_ABLD_D>* b, int nIndex)
     {
         T_ABLD_D* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -572,31 +572,31 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int GetSize(br* b)
+    internal static unsafe int GetSize(CArray<T_THFC_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe T_THFC_BASE* GetAt(br* b, int nIndex)
+    internal static unsafe T_THFC_BASE* GetAt(CArray<T_THFC_BASE>* b, int nIndex)
     {
-        T_THFC_BASE* t_THFC_BASE = GetAtChecked((br*)b, nIndex);
+        T_THFC_BASE* t_THFC_BASE = GetAtChecked((CArray<T_THFC_BASE>*)b, nIndex);
         return t_THFC_BASE;
     }
 
-    internal static unsafe T_THFC_BASE* ElementAt(br* b, int nIndex)
+    internal static unsafe T_THFC_BASE* ElementAt(CArray<T_THFC_BASE>* b, int nIndex)
     {
-        T_THFC_BASE* t_THFC_BASE = ElementAtChecked((br*)b, nIndex);
+        T_THFC_BASE* t_THFC_BASE = ElementAtChecked((CArray<T_THFC_BASE>*)b, nIndex);
         return t_THFC_BASE;
     }
 
-    internal static unsafe int GetSize(hl* b)
+    internal static unsafe int GetSize(CArray<T_THLC_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe void SetSize(hl* b, int nNewSize, int nGrowBy)
+    internal static unsafe void SetSize(CArray<T_THLC_BASE>* b, int nNewSize, int nGrowBy)
     {
         if (nNewSize < 0)
         {
@@ -709,25 +709,25 @@ internal partial class Module1
         *(int*)((byte*)b + 12) = num9;
     }
 
-    internal static unsafe T_THLC_BASE* GetAt(hl* b, int nIndex)
+    internal static unsafe T_THLC_BASE* GetAt(CArray<T_THLC_BASE>* b, int nIndex)
     {
-        T_THLC_BASE* t_THLC_BASE = GetAtChecked((hl*)b, nIndex);
+        T_THLC_BASE* t_THLC_BASE = GetAtChecked((CArray<T_THLC_BASE>*)b, nIndex);
         return t_THLC_BASE;
     }
 
-    internal static unsafe T_THLC_BASE* ElementAt(hl* b, int nIndex)
+    internal static unsafe T_THLC_BASE* ElementAt(CArray<T_THLC_BASE>* b, int nIndex)
     {
-        T_THLC_BASE* t_THLC_BASE = ElementAtChecked((hl*)b, nIndex);
+        T_THLC_BASE* t_THLC_BASE = ElementAtChecked((CArray<T_THLC_BASE>*)b, nIndex);
         return t_THLC_BASE;
     }
 
-    internal static unsafe int GetSize(hm* b)
+    internal static unsafe int GetSize(CArray<T_SPFC_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe void SetSize(hm* b, int nNewSize, int nGrowBy)
+    internal static unsafe void SetSize(CArray<T_SPFC_BASE>* b, int nNewSize, int nGrowBy)
     {
         if (nNewSize < 0)
         {
@@ -840,25 +840,25 @@ internal partial class Module1
         *(int*)((byte*)b + 12) = num9;
     }
 
-    internal static unsafe T_SPFC_BASE* GetAt(hm* b, int nIndex)
+    internal static unsafe T_SPFC_BASE* GetAt(CArray<T_SPFC_BASE>* b, int nIndex)
     {
-        T_SPFC_BASE* t_SPFC_BASE = dlb((hm*)b, nIndex);
+        T_SPFC_BASE* t_SPFC_BASE = dlb((CArray<T_SPFC_BASE>*)b, nIndex);
         return t_SPFC_BASE;
     }
 
-    internal static unsafe T_SPFC_BASE* ElementAt(hm* b, int nIndex)
+    internal static unsafe T_SPFC_BASE* ElementAt(CArray<T_SPFC_BASE>* b, int nIndex)
     {
-        T_SPFC_BASE* t_SPFC_BASE = dla((hm*)b, nIndex);
+        T_SPFC_BASE* t_SPFC_BASE = dla((CArray<T_SPFC_BASE>*)b, nIndex);
         return t_SPFC_BASE;
     }
 
-    internal static unsafe int GetSize(hn* b)
+    internal static unsafe int GetSize(CArray<T_SPLC_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe void SetSize(hn* b, int nNewSize, int nGrowBy)
+    internal static unsafe void SetSize(CArray<T_SPLC_BASE>* b, int nNewSize, int nGrowBy)
     {
         if (nNewSize < 0)
         {
@@ -971,43 +971,43 @@ internal partial class Module1
         *(int*)((byte*)b + 12) = num9;
     }
 
-    internal static unsafe T_SPLC_BASE* GetAt(hn* b, int nIndex)
+    internal static unsafe T_SPLC_BASE* GetAt(CArray<T_SPLC_BASE>* b, int nIndex)
     {
-        T_SPLC_BASE* t_SPLC_BASE = dld((hn*)b, nIndex);
+        T_SPLC_BASE* t_SPLC_BASE = dld((CArray<T_SPLC_BASE>*)b, nIndex);
         return t_SPLC_BASE;
     }
 
-    internal static unsafe T_SPLC_BASE* ElementAt(hn* b, int nIndex)
+    internal static unsafe T_SPLC_BASE* ElementAt(CArray<T_SPLC_BASE>* b, int nIndex)
     {
-        T_SPLC_BASE* t_SPLC_BASE = dlc((hn*)b, nIndex);
+        T_SPLC_BASE* t_SPLC_BASE = dlc((CArray<T_SPLC_BASE>*)b, nIndex);
         return t_SPLC_BASE;
     }
 
-    internal static unsafe int GetSize(bn* b)
+    internal static unsafe int GetSize(CArray<T_FTFC_BASE>* b)
     {
         int num = *(int*)((byte*)b + 8);
         return num;
     }
 
-    internal static unsafe T_FTFC_BASE* GetAt(bn* b, int nIndex)
+    internal static unsafe T_FTFC_BASE* GetAt(CArray<T_FTFC_BASE>* b, int nIndex)
     {
-        T_FTFC_BASE* t_FTFC_BASE = dlf((bn*)b, nIndex);
+        T_FTFC_BASE* t_FTFC_BASE = dlf((CArray<T_FTFC_BASE>*)b, nIndex);
         return t_FTFC_BASE;
     }
 
-    internal static unsafe T_FTFC_BASE* ElementAt(bn* b, int nIndex)
+    internal static unsafe T_FTFC_BASE* ElementAt(CArray<T_FTFC_BASE>* b, int nIndex)
     {
-        T_FTFC_BASE* t_FTFC_BASE = dle((bn*)b, nIndex);
+        T_FTFC_BASE* t_FTFC_BASE = dle((CArray<T_FTFC_BASE>*)b, nIndex);
         return t_FTFC_BASE;
     }
 
-    internal static unsafe T_THNL_D* GetAt(ho* b, int nIndex)
+    internal static unsafe T_THNL_D* GetAt(CArray<T_THNL_D>* b, int nIndex)
     {
-        T_THNL_D* t_THNL_D = dlg((ho*)b, nIndex);
+        T_THNL_D* t_THNL_D = dlg((CArray<T_THNL_D>*)b, nIndex);
         return t_THNL_D;
     }
 
-    internal static unsafe void Serialize(ho* b, CArchive* e)
+    internal static unsafe void Serialize(CArray<T_THNL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1017,18 +1017,18 @@ internal partial class Module1
         else
         {
             uint num = gjn(e);
-            dki((ho*)b, (int)num, -1);
+            dki((CArray<T_THNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_THNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
 
-    internal static unsafe T_THRD_D* GetAt(hp* b, int nIndex)
+    internal static unsafe T_THRD_D* GetAt(CArray<T_THRD_D>* b, int nIndex)
     {
-        T_THRD_D* t_THRD_D = dlh((hp*)b, nIndex);
+        T_THRD_D* t_THRD_D = dlh((CArray<T_THRD_D>*)b, nIndex);
         return t_THRD_D;
     }
 
-    internal static unsafe void Serialize(hp* b, CArchive* e)
+    internal static unsafe void Serialize(CArray<T_THRD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1038,7 +1038,7 @@ internal partial class Module1
         else
         {
             uint num = gjn(e);
-            dkn((hp*)b, (int)num, -1);
+            dkn((CArray<T_THRD_D>*)b, (int)num, -1);
         }
         dkz((CArchive*)e, (T_THRD_D*)*(int*)((byte*)b + 4), *(int*)((byte*)b + 8));
     }
@@ -1054,7 +1054,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_THFC_BASE* ElementAtChecked(br* b, int nIndex)
+    internal static unsafe T_THFC_BASE* ElementAtChecked(CArray<T_THFC_BASE>* b, int nIndex)
     {
         T_THFC_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -1069,7 +1069,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_THFC_BASE* GetAtChecked(br* b, int nIndex)
+    internal static unsafe T_THFC_BASE* GetAtChecked(CArray<T_THFC_BASE>* b, int nIndex)
     {
         T_THFC_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -1084,7 +1084,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_THLC_BASE* ElementAtChecked(hl* b, int nIndex)
+    internal static unsafe T_THLC_BASE* ElementAtChecked(CArray<T_THLC_BASE>* b, int nIndex)
     {
         T_THLC_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
@@ -1099,7 +1099,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe T_THLC_BASE* GetAtChecked(hl* b, int nIndex)
+    internal static unsafe T_THLC_BASE* GetAtChecked(CArray<T_THLC_BASE>* b, int nIndex)
     {
         T_THLC_BASE* result;
         if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))

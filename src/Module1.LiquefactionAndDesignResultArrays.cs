@@ -11,13 +11,13 @@ using global::Microsoft.VisualC;
 
 internal partial class Module1
 {
-    internal static unsafe T_CN1D_INCSTRENGTH_D* epx(mo* array, int nIndex)
+    internal static unsafe T_CN1D_INCSTRENGTH_D* epx(CArray<T_CN1D_INCSTRENGTH_D>* array, int nIndex)
     {
         T_CN1D_INCSTRENGTH_D* element = fgl(array, nIndex);
         return element;
     }
 
-    internal static unsafe void epz(mo* array, CArchive* ar)
+    internal static unsafe void epz(CArray<T_CN1D_INCSTRENGTH_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -33,19 +33,19 @@ internal partial class Module1
         fgm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe int eqb(mp* array)
+    internal static unsafe int eqb(CArray<T_CN1D_STAGDETAIL_D>* array)
     {
         int count = *(int*)((nint)array + 8);
         return count;
     }
 
-    internal static unsafe T_CN1D_STAGDETAIL_D* eqc(mp* array, int nIndex)
+    internal static unsafe T_CN1D_STAGDETAIL_D* eqc(CArray<T_CN1D_STAGDETAIL_D>* array, int nIndex)
     {
         T_CN1D_STAGDETAIL_D* element = fgo(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqe(mp* array, CArchive* ar)
+    internal static unsafe void eqe(CArray<T_CN1D_STAGDETAIL_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -61,19 +61,19 @@ internal partial class Module1
         fgp(ar, (T_CN1D_STAGDETAIL_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe int eqg(mq* array)
+    internal static unsafe int eqg(CArray<T_CN1D_RERPOT_RESULT>* array)
     {
         int count = *(int*)((nint)array + 8);
         return count;
     }
 
-    internal static unsafe T_CN1D_RERPOT_RESULT* eqh(mq* array, int nIndex)
+    internal static unsafe T_CN1D_RERPOT_RESULT* eqh(CArray<T_CN1D_RERPOT_RESULT>* array, int nIndex)
     {
         T_CN1D_RERPOT_RESULT* element = fgr(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqj(mq* array, CArchive* ar)
+    internal static unsafe void eqj(CArray<T_CN1D_RERPOT_RESULT>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -89,13 +89,13 @@ internal partial class Module1
         fgs(ar, (T_CN1D_RERPOT_RESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_CN1D_GRPRESULT* eql(mr* array, int nIndex)
+    internal static unsafe T_CN1D_GRPRESULT* eql(CArray<T_CN1D_GRPRESULT>* array, int nIndex)
     {
         T_CN1D_GRPRESULT* element = fgu(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqn(mr* array, CArchive* ar)
+    internal static unsafe void eqn(CArray<T_CN1D_GRPRESULT>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -111,13 +111,13 @@ internal partial class Module1
         fgv(ar, (T_CN1D_GRPRESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_VELO_D* eqp(ms* array, int nIndex)
+    internal static unsafe T_VELO_D* eqp(CArray<T_VELO_D>* array, int nIndex)
     {
         T_VELO_D* element = fgx(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqr(ms* array, CArchive* ar)
+    internal static unsafe void eqr(CArray<T_VELO_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -133,13 +133,13 @@ internal partial class Module1
         fgy(ar, (T_VELO_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_ACCL_D* eqt(mt* array, int nIndex)
+    internal static unsafe T_ACCL_D* eqt(CArray<T_ACCL_D>* array, int nIndex)
     {
         T_ACCL_D* element = fha(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqv(mt* array, CArchive* ar)
+    internal static unsafe void eqv(CArray<T_ACCL_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -155,13 +155,13 @@ internal partial class Module1
         fhb(ar, (T_ACCL_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_EGVC_D* eqx(mu* array, int nIndex)
+    internal static unsafe T_EGVC_D* eqx(CArray<T_EGVC_D>* array, int nIndex)
     {
         T_EGVC_D* element = fhd(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eqz(mu* array, CArchive* ar)
+    internal static unsafe void eqz(CArray<T_EGVC_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -177,13 +177,13 @@ internal partial class Module1
         fhe(ar, (T_EGVC_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_PLSTRN_PROP_D* erb(mv* array, int nIndex)
+    internal static unsafe T_PLSTRN_PROP_D* erb(CArray<T_PLSTRN_PROP_D>* array, int nIndex)
     {
         T_PLSTRN_PROP_D* element = fhg(array, nIndex);
         return element;
     }
 
-    internal static unsafe void erd(mv* array, CArchive* ar)
+    internal static unsafe void erd(CArray<T_PLSTRN_PROP_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -199,13 +199,13 @@ internal partial class Module1
         fhh(ar, (T_PLSTRN_PROP_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_PLSTRN_PROP_HO_D* erf(mw* array, int nIndex)
+    internal static unsafe T_PLSTRN_PROP_HO_D* erf(CArray<T_PLSTRN_PROP_HO_D>* array, int nIndex)
     {
         T_PLSTRN_PROP_HO_D* element = fhj(array, nIndex);
         return element;
     }
 
-    internal static unsafe void erh(mw* array, CArchive* ar)
+    internal static unsafe void erh(CArray<T_PLSTRN_PROP_HO_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -221,13 +221,13 @@ internal partial class Module1
         fhk(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_PLSTRN_SAFE_D* erj(mx* array, int nIndex)
+    internal static unsafe T_PLSTRN_SAFE_D* erj(CArray<T_PLSTRN_SAFE_D>* array, int nIndex)
     {
         T_PLSTRN_SAFE_D* element = fhm(array, nIndex);
         return element;
     }
 
-    internal static unsafe void erl(mx* array, CArchive* ar)
+    internal static unsafe void erl(CArray<T_PLSTRN_SAFE_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -243,13 +243,13 @@ internal partial class Module1
         fhn(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_PLSTRN_SAFE_HO_D* ern(my* array, int nIndex)
+    internal static unsafe T_PLSTRN_SAFE_HO_D* ern(CArray<T_PLSTRN_SAFE_HO_D>* array, int nIndex)
     {
         T_PLSTRN_SAFE_HO_D* element = fhp(array, nIndex);
         return element;
     }
 
-    internal static unsafe void erp(my* array, CArchive* ar)
+    internal static unsafe void erp(CArray<T_PLSTRN_SAFE_HO_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -265,13 +265,13 @@ internal partial class Module1
         fhq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_SNSF_D* err(mz* array, int nIndex)
+    internal static unsafe T_SNSF_D* err(CArray<T_SNSF_D>* array, int nIndex)
     {
         T_SNSF_D* element = fhs(array, nIndex);
         return element;
     }
 
-    internal static unsafe void ert(mz* array, CArchive* ar)
+    internal static unsafe void ert(CArray<T_SNSF_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -287,13 +287,13 @@ internal partial class Module1
         fht(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_UPF_EIGV_UNIT_D* erv(na* array, int nIndex)
+    internal static unsafe T_UPF_EIGV_UNIT_D* erv(CArray<T_UPF_EIGV_UNIT_D>* array, int nIndex)
     {
         T_UPF_EIGV_UNIT_D* element = fhv(array, nIndex);
         return element;
     }
 
-    internal static unsafe void erx(na* array, CArchive* ar)
+    internal static unsafe void erx(CArray<T_UPF_EIGV_UNIT_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -309,13 +309,13 @@ internal partial class Module1
         fba(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_BEAM_D* erz(nb* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_BEAM_D* erz(CArray<T_FLIP_STRN_BEAM_D>* array, int nIndex)
     {
         T_FLIP_STRN_BEAM_D* element = fhx(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esb(nb* array, CArchive* ar)
+    internal static unsafe void esb(CArray<T_FLIP_STRN_BEAM_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -331,13 +331,13 @@ internal partial class Module1
         fhy(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_PLAN_D* esd(nc* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_PLAN_D* esd(CArray<T_FLIP_STRN_PLAN_D>* array, int nIndex)
     {
         T_FLIP_STRN_PLAN_D* element = fia(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esf(nc* array, CArchive* ar)
+    internal static unsafe void esf(CArray<T_FLIP_STRN_PLAN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -353,13 +353,13 @@ internal partial class Module1
         fib(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_MSPR_CTGS_D* esh(nd* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_MSPR_CTGS_D* esh(CArray<T_FLIP_STRN_MSPR_CTGS_D>* array, int nIndex)
     {
         T_FLIP_STRN_MSPR_CTGS_D* element = fid(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esj(nd* array, CArchive* ar)
+    internal static unsafe void esj(CArray<T_FLIP_STRN_MSPR_CTGS_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -375,13 +375,13 @@ internal partial class Module1
         fie(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_JOIN_D* esl(ne* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_JOIN_D* esl(CArray<T_FLIP_STRN_JOIN_D>* array, int nIndex)
     {
         T_FLIP_STRN_JOIN_D* element = fig(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esn(ne* array, CArchive* ar)
+    internal static unsafe void esn(CArray<T_FLIP_STRN_JOIN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -397,13 +397,13 @@ internal partial class Module1
         fih(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_LSPR_D* esp(nf* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_LSPR_D* esp(CArray<T_FLIP_STRN_LSPR_D>* array, int nIndex)
     {
         T_FLIP_STRN_LSPR_D* element = fij(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esr(nf* array, CArchive* ar)
+    internal static unsafe void esr(CArray<T_FLIP_STRN_LSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -419,13 +419,13 @@ internal partial class Module1
         fik(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_NLSPR_D* est(ng* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_NLSPR_D* est(CArray<T_FLIP_STRN_NLSPR_D>* array, int nIndex)
     {
         T_FLIP_STRN_NLSPR_D* element = fim(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esv(ng* array, CArchive* ar)
+    internal static unsafe void esv(CArray<T_FLIP_STRN_NLSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -441,13 +441,13 @@ internal partial class Module1
         fin(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRN_PILE_D* esx(nh* array, int nIndex)
+    internal static unsafe T_FLIP_STRN_PILE_D* esx(CArray<T_FLIP_STRN_PILE_D>* array, int nIndex)
     {
         T_FLIP_STRN_PILE_D* element = fip(array, nIndex);
         return element;
     }
 
-    internal static unsafe void esz(nh* array, CArchive* ar)
+    internal static unsafe void esz(CArray<T_FLIP_STRN_PILE_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -463,13 +463,13 @@ internal partial class Module1
         fiq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_BEAM_D* etb(ni* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_BEAM_D* etb(CArray<T_FLIP_STRS_BEAM_D>* array, int nIndex)
     {
         T_FLIP_STRS_BEAM_D* element = fis(array, nIndex);
         return element;
     }
 
-    internal static unsafe void etd(ni* array, CArchive* ar)
+    internal static unsafe void etd(CArray<T_FLIP_STRS_BEAM_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -485,13 +485,13 @@ internal partial class Module1
         fit(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_PLAN_D* etf(nj* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_PLAN_D* etf(CArray<T_FLIP_STRS_PLAN_D>* array, int nIndex)
     {
         T_FLIP_STRS_PLAN_D* element = fiv(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eth(nj* array, CArchive* ar)
+    internal static unsafe void eth(CArray<T_FLIP_STRS_PLAN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -507,13 +507,13 @@ internal partial class Module1
         fiw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_MSPR_CTGS_D* etj(nk* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_MSPR_CTGS_D* etj(CArray<T_FLIP_STRS_MSPR_CTGS_D>* array, int nIndex)
     {
         T_FLIP_STRS_MSPR_CTGS_D* element = fiy(array, nIndex);
         return element;
     }
 
-    internal static unsafe void etl(nk* array, CArchive* ar)
+    internal static unsafe void etl(CArray<T_FLIP_STRS_MSPR_CTGS_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -529,13 +529,13 @@ internal partial class Module1
         fiz(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_JOIN_D* etn(nl* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_JOIN_D* etn(CArray<T_FLIP_STRS_JOIN_D>* array, int nIndex)
     {
         T_FLIP_STRS_JOIN_D* element = fjb(array, nIndex);
         return element;
     }
 
-    internal static unsafe void etp(nl* array, CArchive* ar)
+    internal static unsafe void etp(CArray<T_FLIP_STRS_JOIN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -551,13 +551,13 @@ internal partial class Module1
         fjc(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_LSPR_D* etr(nm* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_LSPR_D* etr(CArray<T_FLIP_STRS_LSPR_D>* array, int nIndex)
     {
         T_FLIP_STRS_LSPR_D* element = fje(array, nIndex);
         return element;
     }
 
-    internal static unsafe void ett(nm* array, CArchive* ar)
+    internal static unsafe void ett(CArray<T_FLIP_STRS_LSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -573,13 +573,13 @@ internal partial class Module1
         fjf(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_NLSPR_D* etv(nn* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_NLSPR_D* etv(CArray<T_FLIP_STRS_NLSPR_D>* array, int nIndex)
     {
         T_FLIP_STRS_NLSPR_D* element = fjh(array, nIndex);
         return element;
     }
 
-    internal static unsafe void etx(nn* array, CArchive* ar)
+    internal static unsafe void etx(CArray<T_FLIP_STRS_NLSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -595,13 +595,13 @@ internal partial class Module1
         fji(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_STRS_PILE_D* etz(no* array, int nIndex)
+    internal static unsafe T_FLIP_STRS_PILE_D* etz(CArray<T_FLIP_STRS_PILE_D>* array, int nIndex)
     {
         T_FLIP_STRS_PILE_D* element = fjk(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eub(no* array, CArchive* ar)
+    internal static unsafe void eub(CArray<T_FLIP_STRS_PILE_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -617,13 +617,13 @@ internal partial class Module1
         fjl(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_CTGS_D* eud(np* array, int nIndex)
+    internal static unsafe T_FLIP_CTGS_D* eud(CArray<T_FLIP_CTGS_D>* array, int nIndex)
     {
         T_FLIP_CTGS_D* element = fjn(array, nIndex);
         return element;
     }
 
-    internal static unsafe void euf(np* array, CArchive* ar)
+    internal static unsafe void euf(CArray<T_FLIP_CTGS_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -639,13 +639,13 @@ internal partial class Module1
         fjo(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FLIP_HPRES_D* euh(nq* array, int nIndex)
+    internal static unsafe T_FLIP_HPRES_D* euh(CArray<T_FLIP_HPRES_D>* array, int nIndex)
     {
         T_FLIP_HPRES_D* element = fjq(array, nIndex);
         return element;
     }
 
-    internal static unsafe void euj(nq* array, CArchive* ar)
+    internal static unsafe void euj(CArray<T_FLIP_HPRES_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -661,13 +661,13 @@ internal partial class Module1
         fjr(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRN_BEAM_D* eul(nr* array, int nIndex)
+    internal static unsafe T_LIQCA_STRN_BEAM_D* eul(CArray<T_LIQCA_STRN_BEAM_D>* array, int nIndex)
     {
         T_LIQCA_STRN_BEAM_D* element = fjt(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eun(nr* array, CArchive* ar)
+    internal static unsafe void eun(CArray<T_LIQCA_STRN_BEAM_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -683,13 +683,13 @@ internal partial class Module1
         fju(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRN_PLAN_D* eup(ns* array, int nIndex)
+    internal static unsafe T_LIQCA_STRN_PLAN_D* eup(CArray<T_LIQCA_STRN_PLAN_D>* array, int nIndex)
     {
         T_LIQCA_STRN_PLAN_D* element = fjw(array, nIndex);
         return element;
     }
 
-    internal static unsafe void eur(ns* array, CArchive* ar)
+    internal static unsafe void eur(CArray<T_LIQCA_STRN_PLAN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -705,13 +705,13 @@ internal partial class Module1
         fjx(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRN_JOIN_D* eut(nt* array, int nIndex)
+    internal static unsafe T_LIQCA_STRN_JOIN_D* eut(CArray<T_LIQCA_STRN_JOIN_D>* array, int nIndex)
     {
         T_LIQCA_STRN_JOIN_D* element = fjz(array, nIndex);
         return element;
     }
 
-    internal static unsafe void euv(nt* array, CArchive* ar)
+    internal static unsafe void euv(CArray<T_LIQCA_STRN_JOIN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -727,13 +727,13 @@ internal partial class Module1
         fka(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRN_JNSPR_D* eux(nu* array, int nIndex)
+    internal static unsafe T_LIQCA_STRN_JNSPR_D* eux(CArray<T_LIQCA_STRN_JNSPR_D>* array, int nIndex)
     {
         T_LIQCA_STRN_JNSPR_D* element = fkc(array, nIndex);
         return element;
     }
 
-    internal static unsafe void euz(nu* array, CArchive* ar)
+    internal static unsafe void euz(CArray<T_LIQCA_STRN_JNSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -749,13 +749,13 @@ internal partial class Module1
         fkd(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRS_BEAM_D* evb(nv* array, int nIndex)
+    internal static unsafe T_LIQCA_STRS_BEAM_D* evb(CArray<T_LIQCA_STRS_BEAM_D>* array, int nIndex)
     {
         T_LIQCA_STRS_BEAM_D* element = fkf(array, nIndex);
         return element;
     }
 
-    internal static unsafe void evd(nv* array, CArchive* ar)
+    internal static unsafe void evd(CArray<T_LIQCA_STRS_BEAM_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -771,13 +771,13 @@ internal partial class Module1
         fkg(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRS_PLAN_D* evf(nw* array, int nIndex)
+    internal static unsafe T_LIQCA_STRS_PLAN_D* evf(CArray<T_LIQCA_STRS_PLAN_D>* array, int nIndex)
     {
         T_LIQCA_STRS_PLAN_D* element = fki(array, nIndex);
         return element;
     }
 
-    internal static unsafe void evh(nw* array, CArchive* ar)
+    internal static unsafe void evh(CArray<T_LIQCA_STRS_PLAN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -793,13 +793,13 @@ internal partial class Module1
         fkj(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRS_JOIN_D* evj(nx* array, int nIndex)
+    internal static unsafe T_LIQCA_STRS_JOIN_D* evj(CArray<T_LIQCA_STRS_JOIN_D>* array, int nIndex)
     {
         T_LIQCA_STRS_JOIN_D* element = fkl(array, nIndex);
         return element;
     }
 
-    internal static unsafe void evl(nx* array, CArchive* ar)
+    internal static unsafe void evl(CArray<T_LIQCA_STRS_JOIN_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -815,13 +815,13 @@ internal partial class Module1
         fkm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_STRS_JNSPR_D* evn(ny* array, int nIndex)
+    internal static unsafe T_LIQCA_STRS_JNSPR_D* evn(CArray<T_LIQCA_STRS_JNSPR_D>* array, int nIndex)
     {
         T_LIQCA_STRS_JNSPR_D* element = fko(array, nIndex);
         return element;
     }
 
-    internal static unsafe void evp(ny* array, CArchive* ar)
+    internal static unsafe void evp(CArray<T_LIQCA_STRS_JNSPR_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -837,13 +837,13 @@ internal partial class Module1
         fkp(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_LIQCA_ETC_PLANE_D* evr(nz* array, int nIndex)
+    internal static unsafe T_LIQCA_ETC_PLANE_D* evr(CArray<T_LIQCA_ETC_PLANE_D>* array, int nIndex)
     {
         T_LIQCA_ETC_PLANE_D* element = fkr(array, nIndex);
         return element;
     }
 
-    internal static unsafe void evt(nz* array, CArchive* ar)
+    internal static unsafe void evt(CArray<T_LIQCA_ETC_PLANE_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -859,13 +859,13 @@ internal partial class Module1
         fks(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe int evv(oa* array)
+    internal static unsafe int evv(CArray<T_FPEL_D>* array)
     {
         int count = *(int*)((nint)array + 8);
         return count;
     }
 
-    internal static unsafe T_FPEL_D* evw(oa* array, int nIndex)
+    internal static unsafe T_FPEL_D* evw(CArray<T_FPEL_D>* array, int nIndex)
     {
         T_FPEL_D* element = default(T_FPEL_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -880,7 +880,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe void evy(oa* array, CArchive* ar)
+    internal static unsafe void evy(CArray<T_FPEL_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -896,13 +896,13 @@ internal partial class Module1
         fku(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe int ewa(ob* array)
+    internal static unsafe int ewa(CArray<T_FPND_D>* array)
     {
         int count = *(int*)((nint)array + 8);
         return count;
     }
 
-    internal static unsafe T_FPND_D* ewb(ob* array, int nIndex)
+    internal static unsafe T_FPND_D* ewb(CArray<T_FPND_D>* array, int nIndex)
     {
         T_FPND_D* element = default(T_FPND_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -917,7 +917,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe void ewd(ob* array, CArchive* ar)
+    internal static unsafe void ewd(CArray<T_FPND_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -933,7 +933,7 @@ internal partial class Module1
         fkw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_PYCURVE_RES_D* ewf(oc* array, int nIndex)
+    internal static unsafe T_PYCURVE_RES_D* ewf(CArray<T_PYCURVE_RES_D>* array, int nIndex)
     {
         T_PYCURVE_RES_D* element = default(T_PYCURVE_RES_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -948,7 +948,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe void ewh(oc* array, CArchive* ar)
+    internal static unsafe void ewh(CArray<T_PYCURVE_RES_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -964,7 +964,7 @@ internal partial class Module1
         fky(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FPSM_D* ewj(od* array, int nIndex)
+    internal static unsafe T_FPSM_D* ewj(CArray<T_FPSM_D>* array, int nIndex)
     {
         T_FPSM_D* element = default(T_FPSM_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -979,7 +979,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe void ewl(od* array, CArchive* ar)
+    internal static unsafe void ewl(CArray<T_FPSM_D>* array, CArchive* ar)
     {
         cjw((CObject*)array, ar);
         if (cjz(ar) != 0)
@@ -995,7 +995,7 @@ internal partial class Module1
         fla(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
     }
 
-    internal static unsafe T_FPDGN_RES_D* ewm(cp* array, int nIndex)
+    internal static unsafe T_FPDGN_RES_D* ewm(CArray<T_FPDGN_RES_D>* array, int nIndex)
     {
         T_FPDGN_RES_D* element = default(T_FPDGN_RES_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1010,7 +1010,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe T_SAPDGN_RES_D* ewn(cq* array, int nIndex)
+    internal static unsafe T_SAPDGN_RES_D* ewn(CArray<T_SAPDGN_RES_D>* array, int nIndex)
     {
         T_SAPDGN_RES_D* element = default(T_SAPDGN_RES_D*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1163,7 +1163,7 @@ internal partial class Module1
         return count;
     }
 
-    internal static unsafe T_UNIT_INDEX* fam(cb* array, int nIndex)
+    internal static unsafe T_UNIT_INDEX* fam(CArray<T_UNIT_INDEX>* array, int nIndex)
     {
         T_UNIT_INDEX* element = default(T_UNIT_INDEX*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1254,7 +1254,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe T_CONS_TIME_SETTLE_RES* fao(cc* array, int nIndex)
+    internal static unsafe T_CONS_TIME_SETTLE_RES* fao(CArray<T_CONS_TIME_SETTLE_RES>* array, int nIndex)
     {
         T_CONS_TIME_SETTLE_RES* element = default(T_CONS_TIME_SETTLE_RES*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1269,7 +1269,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe T_CONS_TIME_SETTLE_RES* fap(cc* array, int nIndex)
+    internal static unsafe T_CONS_TIME_SETTLE_RES* fap(CArray<T_CONS_TIME_SETTLE_RES>* array, int nIndex)
     {
         T_CONS_TIME_SETTLE_RES* element = default(T_CONS_TIME_SETTLE_RES*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1284,7 +1284,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe T_CONS_WEAKLAYER_RES* faq(cd* array, int nIndex)
+    internal static unsafe T_CONS_WEAKLAYER_RES* faq(CArray<T_CONS_WEAKLAYER_RES>* array, int nIndex)
     {
         T_CONS_WEAKLAYER_RES* element = default(T_CONS_WEAKLAYER_RES*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))
@@ -1299,7 +1299,7 @@ internal partial class Module1
         return element;
     }
 
-    internal static unsafe T_CONS_WEAKLAYER_RES* far(cd* array, int nIndex)
+    internal static unsafe T_CONS_WEAKLAYER_RES* far(CArray<T_CONS_WEAKLAYER_RES>* array, int nIndex)
     {
         T_CONS_WEAKLAYER_RES* element = default(T_CONS_WEAKLAYER_RES*);
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 8))

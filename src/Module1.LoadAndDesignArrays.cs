@@ -40,7 +40,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe T_SPT_BASE* dnh(hs* b, int nIndex)
+    internal static unsafe T_SPT_BASE* dnh(CArray<T_SPT_BASE>* b, int nIndex)
     {
             T_SPT_BASE* e = null;
 
@@ -52,7 +52,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_SPT_BASE* dni(hs* b, int nIndex)
+    internal static unsafe T_SPT_BASE* dni(CArray<T_SPT_BASE>* b, int nIndex)
     {
             T_SPT_BASE* e = null;
 
@@ -64,7 +64,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_PMT_BASE* dnj(ht* b, int nIndex)
+    internal static unsafe T_PMT_BASE* dnj(CArray<T_PMT_BASE>* b, int nIndex)
     {
             T_PMT_BASE* e = null;
 
@@ -76,7 +76,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_PMT_BASE* dnk(ht* b, int nIndex)
+    internal static unsafe T_PMT_BASE* dnk(CArray<T_PMT_BASE>* b, int nIndex)
     {
             T_PMT_BASE* e = null;
 
@@ -88,7 +88,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_CPT_BASE* dnl(hu* b, int nIndex)
+    internal static unsafe T_CPT_BASE* dnl(CArray<T_CPT_BASE>* b, int nIndex)
     {
             T_CPT_BASE* e = null;
 
@@ -100,7 +100,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_CPT_BASE* dnm(hu* b, int nIndex)
+    internal static unsafe T_CPT_BASE* dnm(CArray<T_CPT_BASE>* b, int nIndex)
     {
             T_CPT_BASE* e = null;
 
@@ -112,7 +112,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FVT_BASE* dnn(hv* b, int nIndex)
+    internal static unsafe T_FVT_BASE* dnn(CArray<T_FVT_BASE>* b, int nIndex)
     {
             T_FVT_BASE* e = null;
 
@@ -124,7 +124,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FVT_BASE* dno(hv* b, int nIndex)
+    internal static unsafe T_FVT_BASE* dno(CArray<T_FVT_BASE>* b, int nIndex)
     {
             T_FVT_BASE* e = null;
 
@@ -136,7 +136,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_GMAT* dnp(cl* b, int nIndex)
+    internal static unsafe T_FBCK_GMAT* dnp(CArray<T_FBCK_GMAT>* b, int nIndex)
     {
             T_FBCK_GMAT* e = null;
 
@@ -148,7 +148,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_GMAT* dnq(cl* b, int nIndex)
+    internal static unsafe T_FBCK_GMAT* dnq(CArray<T_FBCK_GMAT>* b, int nIndex)
     {
             T_FBCK_GMAT* e = null;
 
@@ -160,7 +160,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_FDNI* dnr(cm* b, int nIndex)
+    internal static unsafe T_FBCK_FDNI* dnr(CArray<T_FBCK_FDNI>* b, int nIndex)
     {
             T_FBCK_FDNI* e = null;
 
@@ -172,7 +172,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_FDNI* dns(cm* b, int nIndex)
+    internal static unsafe T_FBCK_FDNI* dns(CArray<T_FBCK_FDNI>* b, int nIndex)
     {
             T_FBCK_FDNI* e = null;
 
@@ -184,7 +184,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_VBC* dnt(cn* b, int nIndex)
+    internal static unsafe T_FBCK_VBC* dnt(CArray<T_FBCK_VBC>* b, int nIndex)
     {
             T_FBCK_VBC* e = null;
 
@@ -196,7 +196,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FBCK_VBC* dnu(cn* b, int nIndex)
+    internal static unsafe T_FBCK_VBC* dnu(CArray<T_FBCK_VBC>* b, int nIndex)
     {
             T_FBCK_VBC* e = null;
 
@@ -208,7 +208,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_COLUMN* dnv(cr* b, int nIndex)
+    internal static unsafe T_FSCK_COLUMN* dnv(CArray<T_FSCK_COLUMN>* b, int nIndex)
     {
             T_FSCK_COLUMN* e = null;
 
@@ -220,7 +220,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_COLUMN* dnw(cr* b, int nIndex)
+    internal static unsafe T_FSCK_COLUMN* dnw(CArray<T_FSCK_COLUMN>* b, int nIndex)
     {
             T_FSCK_COLUMN* e = null;
 
@@ -232,7 +232,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_PILE* dnx(cs* b, int nIndex)
+    internal static unsafe T_FSCK_PILE* dnx(CArray<T_FSCK_PILE>* b, int nIndex)
     {
             T_FSCK_PILE* e = null;
 
@@ -244,7 +244,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_PILE* dny(cs* b, int nIndex)
+    internal static unsafe T_FSCK_PILE* dny(CArray<T_FSCK_PILE>* b, int nIndex)
     {
             T_FSCK_PILE* e = null;
 
@@ -256,7 +256,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_PLATE* dnz(ct* b, int nIndex)
+    internal static unsafe T_FSCK_PLATE* dnz(CArray<T_FSCK_PLATE>* b, int nIndex)
     {
             T_FSCK_PLATE* e = null;
 
@@ -268,7 +268,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FSCK_PLATE* doa(ct* b, int nIndex)
+    internal static unsafe T_FSCK_PLATE* doa(CArray<T_FSCK_PLATE>* b, int nIndex)
     {
             T_FSCK_PLATE* e = null;
 
@@ -280,7 +280,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe sbyte* dob(ci* b, int nIndex)
+    internal static unsafe sbyte* dob(CArray<sbyte>* b, int nIndex)
     {
             sbyte* e = null;
 
@@ -292,7 +292,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_FDLD_D* doc(hw* b, int nIndex)
+    internal static unsafe T_FDLD_D* doc(CArray<T_FDLD_D>* b, int nIndex)
     {
             T_FDLD_D* e = null;
 
@@ -304,7 +304,7 @@ internal partial class Module1
         return e;
     
     }
-    internal static unsafe T_LAYR_D* dog(hx* b, int nIndex) 
+    internal static unsafe T_LAYR_D* dog(CArray<T_LAYR_D>* b, int nIndex) 
     {
         T_LAYR_D* e = null;
 
@@ -313,7 +313,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void doi(hx* b, CArchive* e) 
+    internal static unsafe void doi(CArray<T_LAYR_D>* b, CArchive* e) 
     {
         cjw((CObject*)b, e);
 
@@ -380,7 +380,7 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe T_LAYR_D* dom(hx* b, int nIndex)
+    internal static unsafe T_LAYR_D* dom(CArray<T_LAYR_D>* b, int nIndex)
     {
             T_LAYR_D* e = null;
 
@@ -400,16 +400,16 @@ internal partial class Module1
             ((double*)(((sbyte*)b + 12)))[i] = 0;
         }
     }
-    internal static unsafe int dos(bm* b)
+    internal static unsafe int dos(CArray<T_LCOM_BASE>* b)
     {
         int e = ((int*)b)[2];
         return e;
     }
-    internal static unsafe void dot(bm* b)
+    internal static unsafe void dot(CArray<T_LCOM_BASE>* b)
     {
         cng(b, 0, -1);
     }
-    internal static unsafe T_LCOM_BASE* dou(bm* b, int nIndex)
+    internal static unsafe T_LCOM_BASE* dou(CArray<T_LCOM_BASE>* b, int nIndex)
     {
             T_LCOM_BASE* e = null;
 
@@ -418,11 +418,11 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dox(hy* b)
+    internal static unsafe void dox(CArray<T_CMBL_D>* b)
     {
         dow(b, 0, -1);
     }
-    internal static unsafe T_CMBL_D* doy(hy* b, int nIndex)
+    internal static unsafe T_CMBL_D* doy(CArray<T_CMBL_D>* b, int nIndex)
     {
             T_CMBL_D* e = null;
 
@@ -431,7 +431,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dpa(hy* b, CArchive* e)
+    internal static unsafe void dpa(CArray<T_CMBL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -450,7 +450,7 @@ internal partial class Module1
         dwe(e, (T_CMBL_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe T_LSET_D* dpd(hz* b, int nIndex) 
+    internal static unsafe T_LSET_D* dpd(CArray<T_LSET_D>* b, int nIndex) 
     {
         T_LSET_D* e = null;
 
@@ -459,7 +459,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dpf(hz* b, CArchive* e) 
+    internal static unsafe void dpf(CArray<T_LSET_D>* b, CArchive* e) 
     {
         cjw((CObject*)b, e);
 
@@ -478,19 +478,19 @@ internal partial class Module1
         dvj(e, (T_LSET_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dph(ia* b) 
+    internal static unsafe int dph(CArray<T_PNLD_D>* b) 
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dpj(ia* b, T_PNLD_D* newElement)
+    internal static unsafe int dpj(CArray<T_PNLD_D>* b, T_PNLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwi(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_PNLD_D* dpk(ia* b, int nIndex)
+    internal static unsafe T_PNLD_D* dpk(CArray<T_PNLD_D>* b, int nIndex)
     {
             T_PNLD_D* e = null;
 
@@ -499,7 +499,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dpm(ia* b, CArchive* e)
+    internal static unsafe void dpm(CArray<T_PNLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -518,12 +518,12 @@ internal partial class Module1
         dvk(e, (T_PNLD_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dpo(ib* b)
+    internal static unsafe int dpo(CArray<T_PRES_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe T_PRES_D* dpq(ib* b, int nIndex)
+    internal static unsafe T_PRES_D* dpq(CArray<T_PRES_D>* b, int nIndex)
     {
             T_PRES_D* e = null;
 
@@ -532,7 +532,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dps(ib* b, CArchive* e) 
+    internal static unsafe void dps(CArray<T_PRES_D>* b, CArchive* e) 
     {
         cjw((CObject*)b, e);
 
@@ -551,19 +551,19 @@ internal partial class Module1
         dvl(e, (T_PRES_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dpu(ic* b)
+    internal static unsafe int dpu(CArray<T_SELF_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dpw(ic* b, T_SELF_D* newElement)
+    internal static unsafe int dpw(CArray<T_SELF_D>* b, T_SELF_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwl(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_SELF_D* dpx(ic* b, int nIndex)
+    internal static unsafe T_SELF_D* dpx(CArray<T_SELF_D>* b, int nIndex)
     {
             T_SELF_D* e = null;
 
@@ -572,7 +572,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dpz(ic* b, CArchive* e)
+    internal static unsafe void dpz(CArray<T_SELF_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -591,12 +591,12 @@ internal partial class Module1
         dvn(e, (T_SELF_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dqb(ie* b)
+    internal static unsafe int dqb(CArray<T_LBLD_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe T_LBLD_D* dqd(ie* b, int nIndex)
+    internal static unsafe T_LBLD_D* dqd(CArray<T_LBLD_D>* b, int nIndex)
     {
             T_LBLD_D* e = null;
 
@@ -605,7 +605,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dqf(ie* b, CArchive* e)
+    internal static unsafe void dqf(CArray<T_LBLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -624,19 +624,19 @@ internal partial class Module1
         dvo(e, (T_LBLD_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dqh(ig* b)
+    internal static unsafe int dqh(CArray<T_PDIS_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dqj(ig* b, T_PDIS_D* newElement)
+    internal static unsafe int dqj(CArray<T_PDIS_D>* b, T_PDIS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwo(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_PDIS_D* dqk(ig* b, int nIndex)
+    internal static unsafe T_PDIS_D* dqk(CArray<T_PDIS_D>* b, int nIndex)
     {
             T_PDIS_D* e = null;
 
@@ -645,7 +645,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dqm(ig* b, CArchive* e)
+    internal static unsafe void dqm(CArray<T_PDIS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -664,19 +664,19 @@ internal partial class Module1
         dvp(e, (T_PDIS_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dqo(ih* b)
+    internal static unsafe int dqo(CArray<T_PRST_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dqq(ih* b, T_PRST_D* newElement)
+    internal static unsafe int dqq(CArray<T_PRST_D>* b, T_PRST_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwq(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_PRST_D* dqr(ih* b, int nIndex)
+    internal static unsafe T_PRST_D* dqr(CArray<T_PRST_D>* b, int nIndex)
     {
             T_PRST_D* e = null;
 
@@ -685,7 +685,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dqt(ih* b, CArchive* e)
+    internal static unsafe void dqt(CArray<T_PRST_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -704,19 +704,19 @@ internal partial class Module1
         dvq(e, (T_PRST_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dqv(ii* b)
+    internal static unsafe int dqv(CArray<T_INST_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dqx(ii* b, T_INST_D* newElement)
+    internal static unsafe int dqx(CArray<T_INST_D>* b, T_INST_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dws(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_INST_D* dqy(ii* b, int nIndex)
+    internal static unsafe T_INST_D* dqy(CArray<T_INST_D>* b, int nIndex)
     {
             T_INST_D* e = null;
 
@@ -725,7 +725,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dra(ii* b, CArchive* e)
+    internal static unsafe void dra(CArray<T_INST_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -744,19 +744,19 @@ internal partial class Module1
         dvr(e, (T_INST_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int drc(ij* b)
+    internal static unsafe int drc(CArray<T_NDTP_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dre(ij* b, T_NDTP_D* newElement)
+    internal static unsafe int dre(CArray<T_NDTP_D>* b, T_NDTP_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwu(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_NDTP_D* drf(ij* b, int nIndex)
+    internal static unsafe T_NDTP_D* drf(CArray<T_NDTP_D>* b, int nIndex)
     {
             T_NDTP_D* e = null;
 
@@ -765,7 +765,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void drh(ij* b, CArchive* e)
+    internal static unsafe void drh(CArray<T_NDTP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -784,19 +784,19 @@ internal partial class Module1
         dvs(e, (T_NDTP_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int drj(ik* b)
+    internal static unsafe int drj(CArray<T_ELTP_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int drl(ik* b, T_ELTP_D* newElement)
+    internal static unsafe int drl(CArray<T_ELTP_D>* b, T_ELTP_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dww(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_ELTP_D* drm(ik* b, int nIndex)
+    internal static unsafe T_ELTP_D* drm(CArray<T_ELTP_D>* b, int nIndex)
     {
             T_ELTP_D* e = null;
 
@@ -805,7 +805,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dro(ik* b, CArchive* e)
+    internal static unsafe void dro(CArray<T_ELTP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -824,19 +824,19 @@ internal partial class Module1
         dvt(e, (T_ELTP_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int drq(il* b)
+    internal static unsafe int drq(CArray<T_TPGR_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int drs(il* b, T_TPGR_D* newElement)
+    internal static unsafe int drs(CArray<T_TPGR_D>* b, T_TPGR_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwy(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_TPGR_D* drt(il* b, int nIndex)
+    internal static unsafe T_TPGR_D* drt(CArray<T_TPGR_D>* b, int nIndex)
     {
             T_TPGR_D* e = null;
 
@@ -845,7 +845,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void drv(il* b, CArchive* e)
+    internal static unsafe void drv(CArray<T_TPGR_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -864,19 +864,19 @@ internal partial class Module1
         dvu(e, (T_TPGR_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int drx(im* b)
+    internal static unsafe int drx(CArray<T_SEIS_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int drz(im* b, T_SEIS_D* newElement)
+    internal static unsafe int drz(CArray<T_SEIS_D>* b, T_SEIS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxa(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_SEIS_D* dsa(im* b, int nIndex)
+    internal static unsafe T_SEIS_D* dsa(CArray<T_SEIS_D>* b, int nIndex)
     {
             T_SEIS_D* e = null;
 
@@ -885,7 +885,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dsc(im* b, CArchive* e)
+    internal static unsafe void dsc(CArray<T_SEIS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -904,19 +904,19 @@ internal partial class Module1
         dvv(e, (T_SEIS_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dse(io* b)
+    internal static unsafe int dse(CArray<T_CVLD_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dsg(io* b, T_CVLD_D* newElement)
+    internal static unsafe int dsg(CArray<T_CVLD_D>* b, T_CVLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxc(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_CVLD_D* dsh(io* b, int nIndex)
+    internal static unsafe T_CVLD_D* dsh(CArray<T_CVLD_D>* b, int nIndex)
     {
             T_CVLD_D* e = null;
 
@@ -925,7 +925,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dsj(io* b, CArchive* e)
+    internal static unsafe void dsj(CArray<T_CVLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -944,19 +944,19 @@ internal partial class Module1
         dvw(e, (T_CVLD_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dsl(ip* b)
+    internal static unsafe int dsl(CArray<T_CSLD_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dsn(ip* b, T_CSLD_D* newElement)
+    internal static unsafe int dsn(CArray<T_CSLD_D>* b, T_CSLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxe(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_CSLD_D* dso(ip* b, int nIndex)
+    internal static unsafe T_CSLD_D* dso(CArray<T_CSLD_D>* b, int nIndex)
     {
             T_CSLD_D* e = null;
 
@@ -965,7 +965,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dsq(ip* b, CArchive* e)
+    internal static unsafe void dsq(CArray<T_CSLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -984,19 +984,19 @@ internal partial class Module1
         dvx(e, (T_CSLD_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dss(iq* b)
+    internal static unsafe int dss(CArray<T_NMAS_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dsu(iq* b, T_NMAS_D* newElement)
+    internal static unsafe int dsu(CArray<T_NMAS_D>* b, T_NMAS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxg(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_NMAS_D* dsv(iq* b, int nIndex)
+    internal static unsafe T_NMAS_D* dsv(CArray<T_NMAS_D>* b, int nIndex)
     {
             T_NMAS_D* e = null;
 
@@ -1005,7 +1005,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dsx(iq* b, CArchive* e)
+    internal static unsafe void dsx(CArray<T_NMAS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1024,12 +1024,12 @@ internal partial class Module1
         dvy(e, (T_NMAS_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dsz(ir* b)
+    internal static unsafe int dsz(CArray<T_FPRS_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe T_FPRS_D* dtb(ir* b, int nIndex)
+    internal static unsafe T_FPRS_D* dtb(CArray<T_FPRS_D>* b, int nIndex)
     {
             T_FPRS_D* e = null;
 
@@ -1038,7 +1038,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dte(ir* b, CArchive* e)
+    internal static unsafe void dte(CArray<T_FPRS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1057,19 +1057,19 @@ internal partial class Module1
         dvm(e, (T_FPRS_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dtg(it* b)
+    internal static unsafe int dtg(CArray<T_LINS_D>* b)
     {
         int l_iWeight = ((int*)b)[2];
         return l_iWeight;
     }
-    internal static unsafe int dti(it* b, T_LINS_D* newElement)
+    internal static unsafe int dti(CArray<T_LINS_D>* b, T_LINS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxj(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_LINS_D* dtj(it* b, int nIndex)
+    internal static unsafe T_LINS_D* dtj(CArray<T_LINS_D>* b, int nIndex)
     {
             T_LINS_D* e = null;
 
@@ -1078,7 +1078,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dtl(it* b, CArchive* e)
+    internal static unsafe void dtl(CArray<T_LINS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1097,14 +1097,14 @@ internal partial class Module1
         dvz(e, (T_LINS_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe int dto(iu* b, T_FNDFL_D* newElement)
+    internal static unsafe int dto(CArray<T_FNDFL_D>* b, T_FNDFL_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxl(b, nIndex, newElement);
         int l_iWeight = nIndex;
         return l_iWeight;
     }
-    internal static unsafe T_FNDFL_D* dtp(iu* b, int nIndex)
+    internal static unsafe T_FNDFL_D* dtp(CArray<T_FNDFL_D>* b, int nIndex)
     {
             T_FNDFL_D* e = null;
 
@@ -1113,7 +1113,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dtr(iu* b, CArchive* e)
+    internal static unsafe void dtr(CArray<T_FNDFL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1132,7 +1132,7 @@ internal partial class Module1
         dwa(e, (T_FNDFL_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe T_FSFFL_D* dtu(iv* b, int nIndex)
+    internal static unsafe T_FSFFL_D* dtu(CArray<T_FSFFL_D>* b, int nIndex)
     {
             T_FSFFL_D* e = null;
 
@@ -1141,7 +1141,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dtw(iv* b, CArchive* e)
+    internal static unsafe void dtw(CArray<T_FSFFL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1160,7 +1160,7 @@ internal partial class Module1
         dwb(e, (T_FSFFL_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe T_SOLD_D* dtz(iw* b, int nIndex)
+    internal static unsafe T_SOLD_D* dtz(CArray<T_SOLD_D>* b, int nIndex)
     {
             T_SOLD_D* e = null;
 
@@ -1169,7 +1169,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void dub(iw* b, CArchive* e)
+    internal static unsafe void dub(CArray<T_SOLD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1188,7 +1188,7 @@ internal partial class Module1
         dwc(e, (T_SOLD_D*)((int*)b)[1], ((int*)b)[2]);
 
     }
-    internal static unsafe T_SLOD_D* duf(ix* b, int nIndex)
+    internal static unsafe T_SLOD_D* duf(CArray<T_SLOD_D>* b, int nIndex)
     {
             T_SLOD_D* e = null;
 
@@ -1197,7 +1197,7 @@ internal partial class Module1
         return e;
 
     }
-    internal static unsafe void duh(ix* b, CArchive* e)
+    internal static unsafe void duh(CArray<T_SLOD_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
 
@@ -1232,7 +1232,7 @@ internal partial class Module1
         void* g = (void*)b;
         return g;
     }
-    internal static unsafe T_LCOM_BASE* dvi(bm* b, int nIndex)
+    internal static unsafe T_LCOM_BASE* dvi(CArray<T_LCOM_BASE>* b, int nIndex)
     {
             T_LCOM_BASE* e = null;
 

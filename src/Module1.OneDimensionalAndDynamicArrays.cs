@@ -55,7 +55,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe T_CN1D_RERPOT_RESULT* fgr(mq* b, int nIndex)
+	internal static unsafe T_CN1D_RERPOT_RESULT* fgr(CArray<T_CN1D_RERPOT_RESULT>* b, int nIndex)
 	{
 		T_CN1D_RERPOT_RESULT* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
@@ -119,7 +119,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe T_CN1D_GRPRESULT* fgu(mr* b, int nIndex)
+	internal static unsafe T_CN1D_GRPRESULT* fgu(CArray<T_CN1D_GRPRESULT>* b, int nIndex)
 	{
 		T_CN1D_GRPRESULT* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
@@ -183,7 +183,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fgw(ms* b, int nNewSize, int nGrowBy)
+	internal static unsafe void fgw(CArray<T_VELO_D>* b, int nNewSize, int nGrowBy)
 	{
 		if (nNewSize < 0)
 		{
@@ -285,7 +285,7 @@ internal partial class Module1
 		*(int*)((long)((ulong)b) + 12L) = num4;
 	}
 
-	internal static unsafe T_VELO_D* fgx(ms* b, int nIndex)
+	internal static unsafe T_VELO_D* fgx(CArray<T_VELO_D>* b, int nIndex)
 	{
 		T_VELO_D* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
@@ -349,7 +349,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fgz(mt* b, int nNewSize, int nGrowBy)
+	internal static unsafe void fgz(CArray<T_ACCL_D>* b, int nNewSize, int nGrowBy)
 	{
 		if (nNewSize < 0)
 		{
@@ -451,7 +451,7 @@ internal partial class Module1
 		*(int*)((long)((ulong)b) + 12L) = num4;
 	}
 
-	internal static unsafe T_ACCL_D* fha(mt* b, int nIndex)
+	internal static unsafe T_ACCL_D* fha(CArray<T_ACCL_D>* b, int nIndex)
 	{
 		T_ACCL_D* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
@@ -515,7 +515,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhc(mu* b, int nNewSize, int nGrowBy)
+	internal static unsafe void fhc(CArray<T_EGVC_D>* b, int nNewSize, int nGrowBy)
 	{
 		if (nNewSize < 0)
 		{
@@ -617,7 +617,7 @@ internal partial class Module1
 		*(int*)((long)((ulong)b) + 12L) = num4;
 	}
 
-	internal static unsafe T_EGVC_D* fhd(mu* b, int nIndex)
+	internal static unsafe T_EGVC_D* fhd(CArray<T_EGVC_D>* b, int nIndex)
 	{
 		T_EGVC_D* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
@@ -681,7 +681,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhf(mv* b, int nNewSize, int nGrowBy)
+	internal static unsafe void fhf(CArray<T_PLSTRN_PROP_D>* b, int nNewSize, int nGrowBy)
 	{
 		if (nNewSize < 0)
 		{
@@ -783,7 +783,7 @@ internal partial class Module1
 		*(int*)((long)((ulong)b) + 12L) = num4;
 	}
 
-	internal static unsafe T_PLSTRN_PROP_D* fhg(mv* b, int nIndex)
+	internal static unsafe T_PLSTRN_PROP_D* fhg(CArray<T_PLSTRN_PROP_D>* b, int nIndex)
 	{
 		T_PLSTRN_PROP_D* result = null;
 		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))

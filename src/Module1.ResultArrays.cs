@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 internal unsafe partial class Module1
 {
-    internal static void ehj(cb* b, CArchive* e)
+    internal static void ehj(CArray<T_UNIT_INDEX>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -26,162 +26,162 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int ehk(cc* b)
+    internal static int ehk(CArray<T_CONS_TIME_SETTLE_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void ehl(cc* b)
+    internal static void ehl(CArray<T_CONS_TIME_SETTLE_RES>* b)
     {
         crc(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_TIME_SETTLE_RES* ehm(cc* b, int nIndex)
+    internal static T_CONS_TIME_SETTLE_RES* ehm(CArray<T_CONS_TIME_SETTLE_RES>* b, int nIndex)
     {
         T_CONS_TIME_SETTLE_RES* rv;
         rv = fap(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_TIME_SETTLE_RES* ldu(cc* b, int nIndex)
+    internal static T_CONS_TIME_SETTLE_RES* ldu(CArray<T_CONS_TIME_SETTLE_RES>* b, int nIndex)
     {
         T_CONS_TIME_SETTLE_RES* rv;
         rv = fao(b, (nIndex));
         return rv;
     }
 
-    internal static int ehn(cd* b)
+    internal static int ehn(CArray<T_CONS_WEAKLAYER_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void eho(cd* b)
+    internal static void eho(CArray<T_CONS_WEAKLAYER_RES>* b)
     {
         crd(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_WEAKLAYER_RES* ehp(cd* b, int nIndex)
+    internal static T_CONS_WEAKLAYER_RES* ehp(CArray<T_CONS_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_WEAKLAYER_RES* rv;
         rv = far(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_WEAKLAYER_RES* ldv(cd* b, int nIndex)
+    internal static T_CONS_WEAKLAYER_RES* ldv(CArray<T_CONS_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_WEAKLAYER_RES* rv;
         rv = faq(b, (nIndex));
         return rv;
     }
 
-    internal static int ehq(ce* b)
+    internal static int ehq(CArray<T_CONS_STAGE_EMBANK_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void ehr(ce* b)
+    internal static void ehr(CArray<T_CONS_STAGE_EMBANK_RES>* b)
     {
         cre(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_STAGE_EMBANK_RES* ehs(ce* b, int nIndex)
+    internal static T_CONS_STAGE_EMBANK_RES* ehs(CArray<T_CONS_STAGE_EMBANK_RES>* b, int nIndex)
     {
         T_CONS_STAGE_EMBANK_RES* rv;
         rv = fat(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_STAGE_EMBANK_RES* ldw(ce* b, int nIndex)
+    internal static T_CONS_STAGE_EMBANK_RES* ldw(CArray<T_CONS_STAGE_EMBANK_RES>* b, int nIndex)
     {
         T_CONS_STAGE_EMBANK_RES* rv;
         rv = fas(b, (nIndex));
         return rv;
     }
 
-    internal static int eht(cf* b)
+    internal static int eht(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void ehu(cf* b)
+    internal static void ehu(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b)
     {
         crf(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ehv(cf* b, int nIndex)
+    internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ehv(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_WEAKLAYER_RES* rv;
         rv = fav(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ldx(cf* b, int nIndex)
+    internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ldx(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_WEAKLAYER_RES* rv;
         rv = fau(b, (nIndex));
         return rv;
     }
 
-    internal static int ehw(cg* b)
+    internal static int ehw(CArray<T_CONS_STRE_STAGE_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void ehx(cg* b)
+    internal static void ehx(CArray<T_CONS_STRE_STAGE_RES>* b)
     {
         crg(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_STRE_STAGE_RES* ehy(cg* b, int nIndex)
+    internal static T_CONS_STRE_STAGE_RES* ehy(CArray<T_CONS_STRE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_RES* rv;
         rv = fax(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_STRE_STAGE_RES* ldy(cg* b, int nIndex)
+    internal static T_CONS_STRE_STAGE_RES* ldy(CArray<T_CONS_STRE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_RES* rv;
         rv = faw(b, (nIndex));
         return rv;
     }
 
-    internal static int ehz(ch* b)
+    internal static int ehz(CArray<T_CONS_SLOPE_STAGE_RES>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void eia(ch* b)
+    internal static void eia(CArray<T_CONS_SLOPE_STAGE_RES>* b)
     {
         crh(b, (0), (-1));
         return;
     }
 
-    internal static T_CONS_SLOPE_STAGE_RES* eib(ch* b, int nIndex)
+    internal static T_CONS_SLOPE_STAGE_RES* eib(CArray<T_CONS_SLOPE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_SLOPE_STAGE_RES* rv;
         rv = faz(b, (nIndex));
         return rv;
     }
 
-    internal static T_CONS_SLOPE_STAGE_RES* ldz(ch* b, int nIndex)
+    internal static T_CONS_SLOPE_STAGE_RES* ldz(CArray<T_CONS_SLOPE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_SLOPE_STAGE_RES* rv;
         rv = fay(b, (nIndex));
@@ -235,14 +235,14 @@ internal unsafe partial class Module1
         return rv;
     }
 
-    internal static T_POST_VECT_ALL_D* ein(kv* b, int nIndex)
+    internal static T_POST_VECT_ALL_D* ein(CArray<T_POST_VECT_ALL_D>* b, int nIndex)
     {
         T_POST_VECT_ALL_D* rv;
         rv = fbi(b, (nIndex));
         return rv;
     }
 
-    internal static void eip(kv* b, CArchive* e)
+    internal static void eip(CArray<T_POST_VECT_ALL_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -263,14 +263,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_REAC_D* eir(kw* b, int nIndex)
+    internal static T_REAC_D* eir(CArray<T_REAC_D>* b, int nIndex)
     {
         T_REAC_D* rv;
         rv = fbl(b, (nIndex));
         return rv;
     }
 
-    internal static void eit(kw* b, CArchive* e)
+    internal static void eit(CArray<T_REAC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -291,14 +291,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_DISP_D* eiv(kx* b, int nIndex)
+    internal static T_DISP_D* eiv(CArray<T_DISP_D>* b, int nIndex)
     {
         T_DISP_D* rv;
         rv = fbo(b, (nIndex));
         return rv;
     }
 
-    internal static void eix(kx* b, CArchive* e)
+    internal static void eix(CArray<T_DISP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -319,14 +319,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PSPR_FORC_D* eiz(ky* b, int nIndex)
+    internal static T_PSPR_FORC_D* eiz(CArray<T_PSPR_FORC_D>* b, int nIndex)
     {
         T_PSPR_FORC_D* rv;
         rv = fbr(b, (nIndex));
         return rv;
     }
 
-    internal static void ejb(ky* b, CArchive* e)
+    internal static void ejb(CArray<T_PSPR_FORC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -347,14 +347,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PSPR_DISP_D* ejd(kz* b, int nIndex)
+    internal static T_PSPR_DISP_D* ejd(CArray<T_PSPR_DISP_D>* b, int nIndex)
     {
         T_PSPR_DISP_D* rv;
         rv = fbu(b, (nIndex));
         return rv;
     }
 
-    internal static void ejf(kz* b, CArchive* e)
+    internal static void ejf(CArray<T_PSPR_DISP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -375,14 +375,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_SSPR_FORC_D* ejh(la* b, int nIndex)
+    internal static T_SSPR_FORC_D* ejh(CArray<T_SSPR_FORC_D>* b, int nIndex)
     {
         T_SSPR_FORC_D* rv;
         rv = fbx(b, (nIndex));
         return rv;
     }
 
-    internal static void ejj(la* b, CArchive* e)
+    internal static void ejj(CArray<T_SSPR_FORC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -403,14 +403,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_SSPR_DISP_D* ejl(lb* b, int nIndex)
+    internal static T_SSPR_DISP_D* ejl(CArray<T_SSPR_DISP_D>* b, int nIndex)
     {
         T_SSPR_DISP_D* rv;
         rv = fca(b, (nIndex));
         return rv;
     }
 
-    internal static void ejn(lb* b, CArchive* e)
+    internal static void ejn(CArray<T_SSPR_DISP_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -431,14 +431,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_TRSS_D* ejp(lc* b, int nIndex)
+    internal static T_TRSS_D* ejp(CArray<T_TRSS_D>* b, int nIndex)
     {
         T_TRSS_D* rv;
         rv = fcd(b, (nIndex));
         return rv;
     }
 
-    internal static void ejr(lc* b, CArchive* e)
+    internal static void ejr(CArray<T_TRSS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -459,14 +459,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_ETRS_D* ejt(ld* b, int nIndex)
+    internal static T_ETRS_D* ejt(CArray<T_ETRS_D>* b, int nIndex)
     {
         T_ETRS_D* rv;
         rv = fcg(b, (nIndex));
         return rv;
     }
 
-    internal static void ejv(ld* b, CArchive* e)
+    internal static void ejv(CArray<T_ETRS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -487,14 +487,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_GG1D_D* ejx(le* b, int nIndex)
+    internal static T_GG1D_D* ejx(CArray<T_GG1D_D>* b, int nIndex)
     {
         T_GG1D_D* rv;
         rv = fcj(b, (nIndex));
         return rv;
     }
 
-    internal static void ejz(le* b, CArchive* e)
+    internal static void ejz(CArray<T_GG1D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -515,14 +515,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_EG1D_D* ekb(lf* b, int nIndex)
+    internal static T_EG1D_D* ekb(CArray<T_EG1D_D>* b, int nIndex)
     {
         T_EG1D_D* rv;
         rv = fcm(b, (nIndex));
         return rv;
     }
 
-    internal static void ekd(lf* b, CArchive* e)
+    internal static void ekd(CArray<T_EG1D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -543,14 +543,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_BEAM_FORC_D* ekf(lg* b, int nIndex)
+    internal static T_BEAM_FORC_D* ekf(CArray<T_BEAM_FORC_D>* b, int nIndex)
     {
         T_BEAM_FORC_D* rv;
         rv = fcp(b, (nIndex));
         return rv;
     }
 
-    internal static void ekh(lg* b, CArchive* e)
+    internal static void ekh(CArray<T_BEAM_FORC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -571,14 +571,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_BEAM_STRS_D* ekj(lh* b, int nIndex)
+    internal static T_BEAM_STRS_D* ekj(CArray<T_BEAM_STRS_D>* b, int nIndex)
     {
         T_BEAM_STRS_D* rv;
         rv = fcs(b, (nIndex));
         return rv;
     }
 
-    internal static void ekl(lh* b, CArchive* e)
+    internal static void ekl(CArray<T_BEAM_STRS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -599,14 +599,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_LINK_FORC_D* ekn(li* b, int nIndex)
+    internal static T_LINK_FORC_D* ekn(CArray<T_LINK_FORC_D>* b, int nIndex)
     {
         T_LINK_FORC_D* rv;
         rv = fcv(b, (nIndex));
         return rv;
     }
 
-    internal static void ekp(li* b, CArchive* e)
+    internal static void ekp(CArray<T_LINK_FORC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -627,14 +627,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_LINK_ELGN_D* ekr(lj* b, int nIndex)
+    internal static T_LINK_ELGN_D* ekr(CArray<T_LINK_ELGN_D>* b, int nIndex)
     {
         T_LINK_ELGN_D* rv;
         rv = fcy(b, (nIndex));
         return rv;
     }
 
-    internal static void ekt(lj* b, CArchive* e)
+    internal static void ekt(CArray<T_LINK_ELGN_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -655,14 +655,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_STRS_D* ekv(lk* b, int nIndex)
+    internal static T_PLSTRN_STRS_D* ekv(CArray<T_PLSTRN_STRS_D>* b, int nIndex)
     {
         T_PLSTRN_STRS_D* rv;
         rv = fdb(b, (nIndex));
         return rv;
     }
 
-    internal static void ekx(lk* b, CArchive* e)
+    internal static void ekx(CArray<T_PLSTRN_STRS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -683,14 +683,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_STRS_HO_D* ekz(ll* b, int nIndex)
+    internal static T_PLSTRN_STRS_HO_D* ekz(CArray<T_PLSTRN_STRS_HO_D>* b, int nIndex)
     {
         T_PLSTRN_STRS_HO_D* rv;
         rv = fde(b, (nIndex));
         return rv;
     }
 
-    internal static void elb(ll* b, CArchive* e)
+    internal static void elb(CArray<T_PLSTRN_STRS_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -711,14 +711,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_STRN_D* eld(lm* b, int nIndex)
+    internal static T_PLSTRN_STRN_D* eld(CArray<T_PLSTRN_STRN_D>* b, int nIndex)
     {
         T_PLSTRN_STRN_D* rv;
         rv = fdh(b, (nIndex));
         return rv;
     }
 
-    internal static void elf(lm* b, CArchive* e)
+    internal static void elf(CArray<T_PLSTRN_STRN_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -739,14 +739,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_STRN_HO_D* elh(ln* b, int nIndex)
+    internal static T_PLSTRN_STRN_HO_D* elh(CArray<T_PLSTRN_STRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_STRN_HO_D* rv;
         rv = fdk(b, (nIndex));
         return rv;
     }
 
-    internal static void elj(ln* b, CArchive* e)
+    internal static void elj(CArray<T_PLSTRN_STRN_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -767,14 +767,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_PSTRN_D* ell(lo* b, int nIndex)
+    internal static T_PLSTRN_PSTRN_D* ell(CArray<T_PLSTRN_PSTRN_D>* b, int nIndex)
     {
         T_PLSTRN_PSTRN_D* rv;
         rv = fdn(b, (nIndex));
         return rv;
     }
 
-    internal static void eln(lo* b, CArchive* e)
+    internal static void eln(CArray<T_PLSTRN_PSTRN_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -795,14 +795,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_PSTRN_HO_D* elp(lp* b, int nIndex)
+    internal static T_PLSTRN_PSTRN_HO_D* elp(CArray<T_PLSTRN_PSTRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_PSTRN_HO_D* rv;
         rv = fdq(b, (nIndex));
         return rv;
     }
 
-    internal static void elr(lp* b, CArchive* e)
+    internal static void elr(CArray<T_PLSTRN_PSTRN_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -823,14 +823,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_FORC_D* elt(lq* b, int nIndex)
+    internal static T_PLSTRN_FORC_D* elt(CArray<T_PLSTRN_FORC_D>* b, int nIndex)
     {
         T_PLSTRN_FORC_D* rv;
         rv = fdt(b, (nIndex));
         return rv;
     }
 
-    internal static void elv(lq* b, CArchive* e)
+    internal static void elv(CArray<T_PLSTRN_FORC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -851,14 +851,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_FORC_HO_D* elx(lr* b, int nIndex)
+    internal static T_PLSTRN_FORC_HO_D* elx(CArray<T_PLSTRN_FORC_HO_D>* b, int nIndex)
     {
         T_PLSTRN_FORC_HO_D* rv;
         rv = fdw(b, (nIndex));
         return rv;
     }
 
-    internal static void elz(lr* b, CArchive* e)
+    internal static void elz(CArray<T_PLSTRN_FORC_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -879,14 +879,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_VPSTRN_D* emb(ls* b, int nIndex)
+    internal static T_PLSTRN_VPSTRN_D* emb(CArray<T_PLSTRN_VPSTRN_D>* b, int nIndex)
     {
         T_PLSTRN_VPSTRN_D* rv;
         rv = fdz(b, (nIndex));
         return rv;
     }
 
-    internal static void emd(ls* b, CArchive* e)
+    internal static void emd(CArray<T_PLSTRN_VPSTRN_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -907,14 +907,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_VPSTRN_HO_D* emf(lt* b, int nIndex)
+    internal static T_PLSTRN_VPSTRN_HO_D* emf(CArray<T_PLSTRN_VPSTRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_VPSTRN_HO_D* rv;
         rv = fec(b, (nIndex));
         return rv;
     }
 
-    internal static void emh(lt* b, CArchive* e)
+    internal static void emh(CArray<T_PLSTRN_VPSTRN_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -935,14 +935,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_LIQF_D* emj(lu* b, int nIndex)
+    internal static T_PLSTRN_LIQF_D* emj(CArray<T_PLSTRN_LIQF_D>* b, int nIndex)
     {
         T_PLSTRN_LIQF_D* rv;
         rv = fef(b, (nIndex));
         return rv;
     }
 
-    internal static void eml(lu* b, CArchive* e)
+    internal static void eml(CArray<T_PLSTRN_LIQF_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -963,14 +963,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_INTF0D_D* emn(lv* b, int nIndex)
+    internal static T_INTF0D_D* emn(CArray<T_INTF0D_D>* b, int nIndex)
     {
         T_INTF0D_D* rv;
         rv = fei(b, (nIndex));
         return rv;
     }
 
-    internal static void emp(lv* b, CArchive* e)
+    internal static void emp(CArray<T_INTF0D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -991,14 +991,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_INTF1D_D* emr(lw* b, int nIndex)
+    internal static T_INTF1D_D* emr(CArray<T_INTF1D_D>* b, int nIndex)
     {
         T_INTF1D_D* rv;
         rv = fel(b, (nIndex));
         return rv;
     }
 
-    internal static void emt(lw* b, CArchive* e)
+    internal static void emt(CArray<T_INTF1D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1019,14 +1019,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_INTF1D_HO_D* emv(lx* b, int nIndex)
+    internal static T_INTF1D_HO_D* emv(CArray<T_INTF1D_HO_D>* b, int nIndex)
     {
         T_INTF1D_HO_D* rv;
         rv = feo(b, (nIndex));
         return rv;
     }
 
-    internal static void emx(lx* b, CArchive* e)
+    internal static void emx(CArray<T_INTF1D_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1047,14 +1047,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_EINTF0D_D* emz(ly* b, int nIndex)
+    internal static T_EINTF0D_D* emz(CArray<T_EINTF0D_D>* b, int nIndex)
     {
         T_EINTF0D_D* rv;
         rv = fer(b, (nIndex));
         return rv;
     }
 
-    internal static void enb(ly* b, CArchive* e)
+    internal static void enb(CArray<T_EINTF0D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1075,14 +1075,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_EINTF1D_D* end(lz* b, int nIndex)
+    internal static T_EINTF1D_D* end(CArray<T_EINTF1D_D>* b, int nIndex)
     {
         T_EINTF1D_D* rv;
         rv = feu(b, (nIndex));
         return rv;
     }
 
-    internal static void enf(lz* b, CArchive* e)
+    internal static void enf(CArray<T_EINTF1D_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1103,14 +1103,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_EINTF1D_HO_D* enh(ma* b, int nIndex)
+    internal static T_EINTF1D_HO_D* enh(CArray<T_EINTF1D_HO_D>* b, int nIndex)
     {
         T_EINTF1D_HO_D* rv;
         rv = fex(b, (nIndex));
         return rv;
     }
 
-    internal static void enj(ma* b, CArchive* e)
+    internal static void enj(CArray<T_EINTF1D_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1131,14 +1131,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_NODE_SEPG_D* enl(mb* b, int nIndex)
+    internal static T_NODE_SEPG_D* enl(CArray<T_NODE_SEPG_D>* b, int nIndex)
     {
         T_NODE_SEPG_D* rv;
         rv = ffa(b, (nIndex));
         return rv;
     }
 
-    internal static void enn(mb* b, CArchive* e)
+    internal static void enn(CArray<T_NODE_SEPG_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1159,14 +1159,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_SEPG_D* enp(mc* b, int nIndex)
+    internal static T_PLSTRN_SEPG_D* enp(CArray<T_PLSTRN_SEPG_D>* b, int nIndex)
     {
         T_PLSTRN_SEPG_D* rv;
         rv = ffd(b, (nIndex));
         return rv;
     }
 
-    internal static void enr(mc* b, CArchive* e)
+    internal static void enr(CArray<T_PLSTRN_SEPG_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1187,14 +1187,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_PLSTRN_SEPG_HO_D* ent(md* b, int nIndex)
+    internal static T_PLSTRN_SEPG_HO_D* ent(CArray<T_PLSTRN_SEPG_HO_D>* b, int nIndex)
     {
         T_PLSTRN_SEPG_HO_D* rv;
         rv = ffg(b, (nIndex));
         return rv;
     }
 
-    internal static void env(md* b, CArchive* e)
+    internal static void env(CArray<T_PLSTRN_SEPG_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1215,14 +1215,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_INTF1D_SEPG_D* enx(me* b, int nIndex)
+    internal static T_INTF1D_SEPG_D* enx(CArray<T_INTF1D_SEPG_D>* b, int nIndex)
     {
         T_INTF1D_SEPG_D* rv;
         rv = ffj(b, (nIndex));
         return rv;
     }
 
-    internal static void enz(me* b, CArchive* e)
+    internal static void enz(CArray<T_INTF1D_SEPG_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1243,14 +1243,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_INTF1D_SEPG_HO_D* eob(mf* b, int nIndex)
+    internal static T_INTF1D_SEPG_HO_D* eob(CArray<T_INTF1D_SEPG_HO_D>* b, int nIndex)
     {
         T_INTF1D_SEPG_HO_D* rv;
         rv = ffm(b, (nIndex));
         return rv;
     }
 
-    internal static void eod(mf* b, CArchive* e)
+    internal static void eod(CArray<T_INTF1D_SEPG_HO_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1271,14 +1271,14 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static T_ELNK_SEPG_D* eof(mg* b, int nIndex)
+    internal static T_ELNK_SEPG_D* eof(CArray<T_ELNK_SEPG_D>* b, int nIndex)
     {
         T_ELNK_SEPG_D* rv;
         rv = ffp(b, (nIndex));
         return rv;
     }
 
-    internal static void eoh(mg* b, CArchive* e)
+    internal static void eoh(CArray<T_ELNK_SEPG_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1299,27 +1299,27 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int eoj(mh* b)
+    internal static int eoj(CArray<T_PSTSE_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static int eok(mh* b)
+    internal static int eok(CArray<T_PSTSE_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void eol(mh* b)
+    internal static void eol(CArray<T_PSTSE_D>* b)
     {
         ffr(b, (0), (-1));
         return;
     }
 
-    internal static T_PSTSE_D* eom(mh* b, int nIndex)
+    internal static T_PSTSE_D* eom(CArray<T_PSTSE_D>* b, int nIndex)
     {
         T_PSTSE_D* rv;
         if ((nIndex >= 0) && (nIndex < (((int*)b)[2]))) {
@@ -1333,7 +1333,7 @@ internal unsafe partial class Module1
         return rv;
     }
 
-    internal static void eoo(mh* b, CArchive* e)
+    internal static void eoo(CArray<T_PSTSE_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1354,27 +1354,27 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int eoq(mi* b)
+    internal static int eoq(CArray<T_PSTPR_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static int eor(mi* b)
+    internal static int eor(CArray<T_PSTPR_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static void eos(mi* b)
+    internal static void eos(CArray<T_PSTPR_D>* b)
     {
         fft(b, (0), (-1));
         return;
     }
 
-    internal static T_PSTPR_D* eot(mi* b, int nIndex)
+    internal static T_PSTPR_D* eot(CArray<T_PSTPR_D>* b, int nIndex)
     {
         T_PSTPR_D* rv;
         if ((nIndex >= 0) && (nIndex < (((int*)b)[2]))) {
@@ -1388,7 +1388,7 @@ internal unsafe partial class Module1
         return rv;
     }
 
-    internal static void eov(mi* b, CArchive* e)
+    internal static void eov(CArray<T_PSTPR_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1409,21 +1409,21 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int eox(mj* b)
+    internal static int eox(CArray<T_CN1D_RESULT_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static T_CN1D_RESULT_D* eoy(mj* b, int nIndex)
+    internal static T_CN1D_RESULT_D* eoy(CArray<T_CN1D_RESULT_D>* b, int nIndex)
     {
         T_CN1D_RESULT_D* rv;
         rv = ffw(b, (nIndex));
         return rv;
     }
 
-    internal static void epa(mj* b, CArchive* e)
+    internal static void epa(CArray<T_CN1D_RESULT_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1444,21 +1444,21 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int epc(mk* b)
+    internal static int epc(CArray<T_CN1D_RESULT_SETTLE_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static T_CN1D_RESULT_SETTLE_D* epd(mk* b, int nIndex)
+    internal static T_CN1D_RESULT_SETTLE_D* epd(CArray<T_CN1D_RESULT_SETTLE_D>* b, int nIndex)
     {
         T_CN1D_RESULT_SETTLE_D* rv;
         rv = ffz(b, (nIndex));
         return rv;
     }
 
-    internal static void epf(mk* b, CArchive* e)
+    internal static void epf(CArray<T_CN1D_RESULT_SETTLE_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1479,21 +1479,21 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int eph(ml* b)
+    internal static int eph(CArray<T_CN1D_STAG_LSETTLE_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static T_CN1D_STAG_LSETTLE_D* epi(ml* b, int nIndex)
+    internal static T_CN1D_STAG_LSETTLE_D* epi(CArray<T_CN1D_STAG_LSETTLE_D>* b, int nIndex)
     {
         T_CN1D_STAG_LSETTLE_D* rv;
         rv = fgc(b, (nIndex));
         return rv;
     }
 
-    internal static void epk(ml* b, CArchive* e)
+    internal static void epk(CArray<T_CN1D_STAG_LSETTLE_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1514,21 +1514,21 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int epm(mm* b)
+    internal static int epm(CArray<T_CN1D_STAG_LCOMPAC_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static T_CN1D_STAG_LCOMPAC_D* epn(mm* b, int nIndex)
+    internal static T_CN1D_STAG_LCOMPAC_D* epn(CArray<T_CN1D_STAG_LCOMPAC_D>* b, int nIndex)
     {
         T_CN1D_STAG_LCOMPAC_D* rv;
         rv = fgf(b, (nIndex));
         return rv;
     }
 
-    internal static void epp(mm* b, CArchive* e)
+    internal static void epp(CArray<T_CN1D_STAG_LCOMPAC_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1549,21 +1549,21 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int epr(mn* b)
+    internal static int epr(CArray<T_CN1D_INCSTRESS_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);
         return rv;
     }
 
-    internal static T_CN1D_INCSTRESS_D* eps(mn* b, int nIndex)
+    internal static T_CN1D_INCSTRESS_D* eps(CArray<T_CN1D_INCSTRESS_D>* b, int nIndex)
     {
         T_CN1D_INCSTRESS_D* rv;
         rv = fgi(b, (nIndex));
         return rv;
     }
 
-    internal static void epu(mn* b, CArchive* e)
+    internal static void epu(CArray<T_CN1D_INCSTRESS_D>* b, CArchive* e)
     {
         cjw((CObject*)b, e);
         if (cjz(e) != 0)
@@ -1584,7 +1584,7 @@ internal unsafe partial class Module1
         return;
     }
 
-    internal static int epw(mo* b)
+    internal static int epw(CArray<T_CN1D_INCSTRENGTH_D>* b)
     {
         int rv;
         rv = (((int*)b)[2]);

@@ -252,8 +252,8 @@ public static unsafe partial class HostApi
     internal static void C_LogoutCClassBndr() { }
 
     // the strings of an array of CStrings
-    internal static int gcCArray_size(ck* a) { return a->m_nSize; }
-    internal static ATL.CStringT* gcCArray_GetT(ck* a, int nIndex) { return a->GetAt(nIndex); }
+    internal static int gcCArray_size(CArray<ATL.CStringT>* a) { return a->m_nSize; }
+    internal static ATL.CStringT* gcCArray_GetT(CArray<ATL.CStringT>* a, int nIndex) { return a->GetAt(nIndex); }
 }
 
 public static unsafe class aATL2CsCvt

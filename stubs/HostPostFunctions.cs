@@ -354,14 +354,14 @@ public static unsafe partial class HostApi
 // their foundation and carry their native record, their type in Type
 public static unsafe partial class HostApi
 {
-    private static void Fill(ax* a, IEnumerable<uint> keys)
+    private static void Fill(CArray<int>* a, IEnumerable<uint> keys)
     {
         uint[] k = keys.ToArray();
         a->SetSize(k.Length, -1);
         for (int i = 0; i < k.Length; i++) *a->GetAt(i) = (int)k[i];
     }
 
-    internal static void CPostCtrlUPF_GetMeshKeyList(CPostCtrlUPF* p, uint POsifK, ax* a)
+    internal static void CPostCtrlUPF_GetMeshKeyList(CPostCtrlUPF* p, uint POsifK, CArray<int>* a)
     {
         HostRecord r = HostDocument.Active["Posif"].Find(POsifK);
         Fill(a, r == null ? new uint[0] : r.Used("Mesh"));
@@ -372,20 +372,20 @@ public static unsafe partial class HostApi
         return HostDocument.Active["P1dcs"].Rows.Values.Where(r => r.Refs.ContainsKey("Posif") && r.Refs["Posif"] == POsifK).Select(r => r.Key).FirstOrDefault();
     }
 
-    internal static void CPostCtrlUPF_GetPKeyList(CPostCtrlUPF* p, uint P1dcsK, string kind, ax* a)
+    internal static void CPostCtrlUPF_GetPKeyList(CPostCtrlUPF* p, uint P1dcsK, string kind, CArray<int>* a)
     {
         HostRecord r = HostDocument.Active["P1dcs"].Find(P1dcsK);
         Fill(a, r == null ? new uint[0] : r.Used(kind));
     }
 
-    internal static void CClassElem_GetElemKeyListByMesh(CClassElem* c, uint MeshK, ax* aElemK, ax* aType)
+    internal static void CClassElem_GetElemKeyListByMesh(CClassElem* c, uint MeshK, CArray<int>* aElemK, CArray<int>* aType)
     {
         HostRecord[] e = HostDocument.Of(c).Rows.Values.Where(r => r.Refs.ContainsKey("Mesh") && r.Refs["Mesh"] == MeshK).ToArray();
         Fill(aElemK, e.Select(r => r.Key));
         Fill(aType, e.Select(r => (uint)r.Type));
     }
 
-    internal static void CClassElem_GetNodeKeyList(CClassElem* c, uint ElemK, ax* a)
+    internal static void CClassElem_GetNodeKeyList(CClassElem* c, uint ElemK, CArray<int>* a)
     {
         HostRecord r = HostDocument.Of(c).Find(ElemK);
         Fill(a, r == null ? new uint[0] : r.Used("Node"));
@@ -397,7 +397,7 @@ public static unsafe partial class HostApi
         return r != null && r.Options.ContainsKey("Reac") && r.Options["Reac"] != 0 ? 1 : 0;
     }
 
-    internal static void CDBDoc_GetFPileDgnResult(CDBDoc* pDoc, uint FdniK, int nType, cp* a)
+    internal static void CDBDoc_GetFPileDgnResult(CDBDoc* pDoc, uint FdniK, int nType, CArray<T_FPDGN_RES_D>* a)
     {
         HostRecord[] res = HostDocument.Active["Fpdg"].Rows.Values.Where(r => r.Refs.ContainsKey("Fdni") && r.Refs["Fdni"] == FdniK && r.Type == nType).ToArray();
         a->SetSize(res.Length, -1);

@@ -18,7 +18,7 @@ public unsafe struct T_ABLD_D
 {
     public ATL.CStringT strName;
     public int nKeyType;
-    public ao aKeyList;
+    public CArray<int> aKeyList;
     public fixed int bChkDisp[2];
     public fixed int bChkStress[2];
     public fixed int NodeK[2];
@@ -29,7 +29,7 @@ public struct T_ACAS_D
 {
     public ATL.CStringT name, desc;
     public int analysis_type, one_solve_on_every_loadcase;
-    public ax array_of_layer, array_of_mesh_key, array_of_fdni_key, array_of_load_case_key, array_of_bndc_key, array_of_temperature_load_key, array_of_spring_load_key, array_of_nodal_load_key, array_of_elemental_load_key, array_of_eo_key;
+    public CArray<int> array_of_layer, array_of_mesh_key, array_of_fdni_key, array_of_load_case_key, array_of_bndc_key, array_of_temperature_load_key, array_of_spring_load_key, array_of_nodal_load_key, array_of_elemental_load_key, array_of_eo_key;
 }
 [StructLayout(LayoutKind.Sequential, Size = 168)] public struct T_ACCL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 744)] public struct T_ACTL_D { }
@@ -79,13 +79,13 @@ public unsafe struct T_CMBL_D
 public struct T_CN1D_GRPRESULT
 {
     public ATL.CStringT strName;
-    public bh aX, aY;
+    public CArray<double> aX, aY;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 84)]
 public struct T_CN1D_RERPOT_RESULT
 {
     public ATL.CStringT sLegend;
-    public bh aX;
+    public CArray<double> aX;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 88)]
 public struct T_CN1D_STAGDETAIL_D
@@ -105,8 +105,8 @@ public struct T_CONS_WEAKLAYER_RES
 {
     public int nGmatKey, nDproKey;
     public double dH, dP0;
-    public cc arCons;
-    public bh arStageDeltaP;
+    public CArray<T_CONS_TIME_SETTLE_RES> arCons;
+    public CArray<double> arStageDeltaP;
     public double dde, ddw, dn, dFn, dFs, dFw, dF;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 44)]
@@ -119,8 +119,8 @@ public struct T_CPAC_CHART_RESULT
 public struct T_CPBL_D
 {
     public int BsetK, nFailureSurfaceType;
-    public ax FailureCurvObjects;
-    public cu FailurePointObjects;
+    public CArray<int> FailureCurvObjects;
+    public CArray<T_VTEX_D> FailurePointObjects;
 }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_CPT_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 68)] public struct T_CSLD_D { }
@@ -129,14 +129,14 @@ public struct T_CPBL_D
 public struct T_DCON_CPAC
 {
     public int bCheck, CpacK;
-    public ax aCheckDate;
+    public CArray<int> aCheckDate;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 28)]
 public struct T_DCON_PARAM_BASE
 {
     public int bCheck;
     public ATL.CStringT strRefGroupName;
-    public ao aStlpK;
+    public CArray<int> aStlpK;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 8)]
 public struct T_DGRP_D
@@ -163,7 +163,7 @@ public unsafe struct T_DTNL_D
 {
     public ATL.CStringT strName;
     public int DgrpK, nKeyType;
-    public ao aKeyList;
+    public CArray<int> aKeyList;
     public int nType;
     public fixed int bChkDisp[2];
     public fixed int bChkStress[2];
@@ -245,8 +245,8 @@ public unsafe struct T_FSCR_D
     public int nNum_Range, bPassagePoint;
     public double dPassPointX, dPassPointZ;
     public int bBaseLayer, BaseLayerK, nGridType;
-    public cu GridData;
-    public cv RadiusData;
+    public CArray<T_VTEX_D> GridData;
+    public CArray<RadiusTableD> RadiusData;
 }
 [StructLayout(LayoutKind.Sequential, Size = 36)] public struct T_FSFFL_D { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct T_FSLY_BASE { }
@@ -254,11 +254,11 @@ public unsafe struct T_FSCR_D
 public struct T_FSPL_D
 {
     public ATL.CStringT Name;
-    public bh XValues, ZValues;
+    public CArray<double> XValues, ZValues;
     public int BsetK, nCenterPointType, bUnlimitCircle;
     public double dCenterPointX, dCenterPointZ;
     public int nFailureSurfaceType;
-    public ax FailureCurvObjects;
+    public CArray<int> FailureCurvObjects;
 }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_FTFC_BASE { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct T_FVT_BASE { }
@@ -401,7 +401,7 @@ public struct T_SBND_D
     public int RightSbdlK;
     public double dRightOffset;
     public bool bIsFilled;
-    public ax InsideKList;
+    public CArray<int> InsideKList;
 }
 [StructLayout(LayoutKind.Sequential, Size = 20)] public struct T_SEIS_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 20)]
@@ -432,9 +432,9 @@ public struct T_SPPT_D
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 224)]
 public struct T_STGM_D
 {
-    public ax active_layer, deactive_layer;
+    public CArray<int> active_layer, deactive_layer;
     public T_STGM_COMP_D array_of_active_mesh_and_option;
-    public ax array_of_deactive_mesh_key, active_bndc, deactive_bndc, active_load_case, deactive_load_case, active_nodal_load, active_elemental_load, option_mesh;
+    public CArray<int> array_of_deactive_mesh_key, active_bndc, deactive_bndc, active_load_case, deactive_load_case, active_nodal_load, active_elemental_load, option_mesh;
     public int sort;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4, Size = 12)]
@@ -479,7 +479,7 @@ public struct T_VBUD_D
 public struct T_WBND_D
 {
     public int BsetK;
-    public ax aCurvK;
+    public CArray<int> aCurvK;
 }
 
 // the soil values a bearing-capacity method needs: 23 flags, as many as Module1.dlk clears
@@ -503,7 +503,7 @@ public struct T_CN1D_INCSTRENGTH_D
     public ATL.CStringT strName;
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproType;
-    public bh aIncC, aIncPhi;
+    public CArray<double> aIncC, aIncPhi;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_INCSTRESS_D
@@ -512,7 +512,7 @@ public struct T_CN1D_INCSTRESS_D
     public int nLayrColor;
     public ATL.CStringT sGmatName, sDproType;
     public double dP0;
-    public bh aIncP;
+    public CArray<double> aIncP;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_RESULT_D
@@ -521,7 +521,7 @@ public struct T_CN1D_RESULT_D
     public int time;
     public double totSettle, totCsol, totResSettle;
     public CStringArray aLayrName;
-    public bh aLayrSettle, aLayrCsol;
+    public CArray<double> aLayrSettle, aLayrCsol;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_RESULT_SETTLE_D
@@ -681,7 +681,7 @@ public struct T_LIQC_WDAT { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_POST_VECT_ALL_D
 {
-    public bh aValue;
+    public CArray<double> aValue;
 }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_DISP_D { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] public struct T_PSPR_FORC_D { }
@@ -895,7 +895,7 @@ public struct T_CPAC_D
 {
     public ATL.CStringT strName;
     public int WeakGmatK, EmbankGmatK;
-    public bh aWeakThick, aEmbankThick;
+    public CArray<double> aWeakThick, aEmbankThick;
     public int nTotalDate, bWaterLevel;
     public double dClayN, dWaterLevel;
     public int bBuriedLayer;
@@ -966,7 +966,7 @@ public struct T_DISP_OPT
 public struct T_EOUT_D
 {
     public ATL.CStringT Name, Desc;
-    public ax aElemK;
+    public CArray<int> aElemK;
     public int nOutResult, nElemType, nXResultType, nXResultComponent, nZResultType, nZResultComponent, ThgoK, n730;
 }
 [StructLayout(LayoutKind.Sequential, Size = 56)] public struct T_EPFC_D { }
@@ -978,7 +978,7 @@ public struct T_EOUT_D
 public struct T_NOUT_D
 {
     public ATL.CStringT Name, Desc;
-    public ax aNodeK;
+    public CArray<int> aNodeK;
     public int nOutResult, nResultType, nResultComponent, ThgoK;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -997,7 +997,7 @@ public struct T_PAFT_D
     public ATL.CStringT name;
     public T_PAFT_FACT permanent, variable;
     public double soil_undrained_coh, soil_undrained_angle, soil_drained_coh, soil_median_horiz_stress, sliding_resistance, geosynthetic_reinforce;
-    public ax array_of_geosynthetic, array_of_soil_shear;
+    public CArray<int> array_of_geosynthetic, array_of_soil_shear;
     public T_PAFT_COMP_D array_of_LSET;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -1120,7 +1120,7 @@ public struct T_SPFC_D
     public double dScaleFactor, dGravity;
     public int nScaleMethod;
     public double dMaxValue, dDampingRatio;
-    public hm aData;
+    public CArray<T_SPFC_BASE> aData;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_SPLC_D
@@ -1132,7 +1132,7 @@ public struct T_SPLC_D
     public double dDampAll;
     public int nInterpolateType;
     public T_SPLC_DAMP MassDamping;
-    public hn ModalDamping;
+    public CArray<T_SPLC_BASE> ModalDamping;
 }
 [StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_SPLC_DAMP { }
 [StructLayout(LayoutKind.Sequential, Size = 68)] public struct T_SSFT_D { }
@@ -1159,7 +1159,7 @@ public struct T_THFC_D
     public ATL.CStringT strName, strDesc;
     public int nThlcFuncType, nThlcDataType;
     public double dScaleFactor, dGravity, dSinuA, dSinuC, dSinuFrequency, dSinuDampingFactor, dSinuPhaseAngle;
-    public br aData;
+    public CArray<T_THFC_BASE> aData;
     public int nScaleMethod;
     public double dMaxValue;
 }
@@ -1174,7 +1174,7 @@ public struct T_THLC_D
     public int nOutputStep, nDampingType;
     public double dDampAll;
     public T_THLC_DAMP MassDamping;
-    public hl ModalDamping;
+    public CArray<T_THLC_BASE> ModalDamping;
 }
 [StructLayout(LayoutKind.Sequential, Size = 80)] public struct T_THLC_DAMP { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_THSF_D { }
@@ -1188,7 +1188,7 @@ public struct T_ULFC_D
 {
     public ATL.CStringT strName;
     public int nFuncType;
-    public bh aXValue, aYValue;
+    public CArray<double> aXValue, aYValue;
 }
 [StructLayout(LayoutKind.Sequential, Size = 200)] public struct T_USPF_D { }
 [StructLayout(LayoutKind.Sequential, Size = 40)] public struct T_USPF_PM { }
@@ -1236,7 +1236,7 @@ public struct T_EARTHQ_D
 {
     public ATL.CStringT Name, Documentation;
     public double dScaleFactor, dGravity;
-    public gf Xys;
+    public CArray<T_EARTHQ_BASE> Xys;
     public int nScaleMethod;
     public double dMaxValue;
 }
@@ -1695,14 +1695,14 @@ public struct T_SPRO_PILE
 public struct T_SRFC_D
 {
     public ATL.CStringT Name, Documentation;
-    public bh Angles, Values;
+    public CArray<double> Angles, Values;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_STFF_D
 {
     public ATL.CStringT strName;
     public int nType;
-    public ao aElemK, aMeshK;
+    public CArray<int> aElemK, aMeshK;
 }
 [StructLayout(LayoutKind.Sequential, Size = 92)] public struct T_USAP_D { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -1715,7 +1715,7 @@ public struct T_VBUD_OPT_D
 public struct T_WLFC_D
 {
     public ATL.CStringT Name;
-    public ax InclusionCurvs;
+    public CArray<int> InclusionCurvs;
     public double dInterval;
     public int bInclude;
 }
@@ -1735,8 +1735,8 @@ namespace gdbAdapter
 public struct ON_CURV_DIAG
 {
     public CArray<ON_CURV_POINT> uCurveCCS;
-    public CArray<ao> uCurveP0;
-    public bh uCurveValue;
+    public CArray<CArray<int>> uCurveP0;
+    public CArray<double> uCurveValue;
 }
 // a point (x, y, z) of an on-curve diagram
 [StructLayout(LayoutKind.Sequential, Size = 24)] public struct ON_CURV_POINT { }
@@ -1760,29 +1760,29 @@ public struct T_CAOP_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CAOP_SUB_D
 {
-    public bh arChkConsolR, arChkTime;
-    public hf arGraph;
+    public CArray<double> arChkConsolR, arChkTime;
+    public CArray<T_CAOP_GRAPH_D> arGraph;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CN1D_RESULT_ANAL_D
 {
     public double dFactor;
-    public bh aH, aResSettlement;
+    public CArray<double> aH, aResSettlement;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CONS_POSI_RES
 {
     public double dSettle_End;
-    public cc arSettle;
-    public cd arWeakLayer;
-    public ce arStageEmbank;
+    public CArray<T_CONS_TIME_SETTLE_RES> arSettle;
+    public CArray<T_CONS_WEAKLAYER_RES> arWeakLayer;
+    public CArray<T_CONS_STAGE_EMBANK_RES> arStageEmbank;
 }
 [StructLayout(LayoutKind.Sequential, Size = 44)] public struct T_CONS_SLOPE_RES { }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_CONS_STRE_RES
 {
     public T_CONS_STRE_STAGE_RES Strn0;
-    public cg arStrn;
+    public CArray<T_CONS_STRE_STAGE_RES> arStrn;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_COPT_D
@@ -1792,7 +1792,7 @@ public struct T_COPT_D
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public unsafe struct T_DCON_D
 {
-    public hh aCpacList;
+    public CArray<T_DCON_CPAC> aCpacList;
     public T_DCON_PARAM Plac, Dpac, Rept;
     public fixed int bReptOutput[5];
 }
@@ -1800,9 +1800,9 @@ public unsafe struct T_DCON_D
 public struct T_DCON_PARAM
 {
     public int refAcasK;
-    public bh aCheckCompac;
-    public ax aCheckDate;
-    public hg aBase;
+    public CArray<double> aCheckCompac;
+    public CArray<int> aCheckDate;
+    public CArray<T_DCON_PARAM_BASE> aBase;
 }
 [StructLayout(LayoutKind.Sequential, Size = 352)] public struct T_FBCK_D { }
 [StructLayout(LayoutKind.Sequential, Size = 28)] public struct T_FBCK_RAIL { }
@@ -1868,8 +1868,8 @@ public struct T_PGRPH_D
 public struct T_PPTST_D
 {
     public int PXpntK, PStagK;
-    public ao arActiveK_Height, arActiveK_PointLoad, arActiveK_LineLoad, arActiveK_StripLoad, arActiveK_RectLoad;
-    public bh arValue_Height, arValue_PointLoad, arValue_LineLoad, arValue_StripLoad, arValue_RectLoad;
+    public CArray<int> arActiveK_Height, arActiveK_PointLoad, arActiveK_LineLoad, arActiveK_StripLoad, arActiveK_RectLoad;
+    public CArray<double> arValue_Height, arValue_PointLoad, arValue_LineLoad, arValue_StripLoad, arValue_RectLoad;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_PSFST_D
@@ -2022,7 +2022,7 @@ public struct DGN_CALC_FDN_BEARING_FUNC_ITEM
     public int nKey, nType;
     public ATL.CStringT strName;
     public int FuncID;
-    public ax arFuncKey;
+    public CArray<int> arFuncKey;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct DGN_CALC_FDN_BEARING_FUNC_ARR
@@ -2047,7 +2047,7 @@ public struct T_FTFC_D
     public ATL.CStringT strName, strDesc;
     public int nFuncType, nScaleMethod;
     public double dScaleFactor, dMaxValue, dSinA3, dSinF, dSinPhi, dSinL, dSinMinT, dSinMaxT;
-    public bn aTime;
+    public CArray<T_FTFC_BASE> aTime;
 }
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct T_FTGA_D

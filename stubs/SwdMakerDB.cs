@@ -28,9 +28,9 @@ namespace ImportFromSwdMakerDB
         {
             public ATL.CStringT strFilePathName;
             public int nType, nImageWidth, nImageHeight, nZoomType;
-            public ax aObjK;
+            public CArray<int> aObjK;
             public int bSupportDisplay, bSpringDisplay, bELinkDisplay;
-            public ax aStlpK;
+            public CArray<int> aStlpK;
             public int PLsifK, bSafetyFactorDisplay, nUPFOutputComp;
         }
     }

@@ -30,10 +30,10 @@ namespace gdbAdapter
             strName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strName));
             nKeyType = (uint)pData->nKeyType;
 
-            int i, n = DBEngine2.cmm((ao*)&pData->aKeyList);
+            int i, n = DBEngine2.cmm((CArray<int>*)&pData->aKeyList);
             aKeyList.Clear();
             for (i = 0; i < n; i++) {
-                aKeyList.Add((uint)*DBEngine2.lcg((ao*)&pData->aKeyList, i));
+                aKeyList.Add((uint)*DBEngine2.lcg((CArray<int>*)&pData->aKeyList, i));
             }
 
             for (i = 0; i < 2; i++) {

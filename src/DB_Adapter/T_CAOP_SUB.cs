@@ -21,25 +21,25 @@ namespace gdbAdapter
         {
             if (pData == null) return;
 
-            DBEngine2.cmy((bh*)&pData->arChkConsolR);
+            DBEngine2.cmy((CArray<double>*)&pData->arChkConsolR);
             for (int i = 0; i < arChkConsolR.Count; i++)
             {
-                DBEngine2.cyo((bh*)&pData->arChkConsolR, arChkConsolR[i]);
+                DBEngine2.cyo((CArray<double>*)&pData->arChkConsolR, arChkConsolR[i]);
             }
 
-            DBEngine2.cmy((bh*)&pData->arChkTime);
+            DBEngine2.cmy((CArray<double>*)&pData->arChkTime);
             for (int i = 0; i < arChkTime.Count; i++)
             {
-                DBEngine2.cyo((bh*)&pData->arChkTime, arChkTime[i]);
+                DBEngine2.cyo((CArray<double>*)&pData->arChkTime, arChkTime[i]);
             }
 
-            DBEngine2.dhx((hf*)&pData->arGraph);
-            DBEngine2.dhw((hf*)&pData->arGraph,
+            DBEngine2.dhx((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph);
+            DBEngine2.dhw((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph,
                           arGraph.Count,
                           -1);
             for (int i = 0; i < arGraph.Count; i++)
             {
-                arGraph[i].Convert2DB(DBEngine2.dhy((hf*)&pData->arGraph, i));
+                arGraph[i].Convert2DB(DBEngine2.dhy((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph, i));
             }
         }
 
@@ -48,23 +48,23 @@ namespace gdbAdapter
             if (pData == null) return;
 
             arChkConsolR.Clear();
-            for (int i = 0; i < DBEngine2.csr((bh*)&pData->arChkConsolR); i++)
+            for (int i = 0; i < DBEngine2.csr((CArray<double>*)&pData->arChkConsolR); i++)
             {
-                arChkConsolR.Add(*DBEngine2.lcp((bh*)&pData->arChkConsolR, i));
+                arChkConsolR.Add(*DBEngine2.lcp((CArray<double>*)&pData->arChkConsolR, i));
             }
 
             arChkTime.Clear();
-            for (int i = 0; i < DBEngine2.csr((bh*)&pData->arChkTime); i++)
+            for (int i = 0; i < DBEngine2.csr((CArray<double>*)&pData->arChkTime); i++)
             {
-                arChkTime.Add(*DBEngine2.lcp((bh*)&pData->arChkTime, i));
+                arChkTime.Add(*DBEngine2.lcp((CArray<double>*)&pData->arChkTime, i));
             }
 
             T_CAOP_GRAPH_CS g;
             arGraph.Clear();
-            for (int i = 0; i < DBEngine2.dhv((hf*)&pData->arGraph); i++)
+            for (int i = 0; i < DBEngine2.dhv((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph); i++)
             {
                 g = new T_CAOP_GRAPH_CS();
-                g.Convert2CS(DBEngine2.lcy((hf*)&pData->arGraph, i));
+                g.Convert2CS(DBEngine2.lcy((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph, i));
                 arGraph.Add(g);
             }
         }

@@ -56,10 +56,10 @@ namespace gdbAdapter
 			T_CONS_SLOPE_STAGE_CS pStage = null;
 			arStage.Clear();
 			int j = 0;
-			for (j = 0; j < Module1.ch_size((ch*)pData); j++)
+			for (j = 0; j < Module1.ch_size((CArray<T_CONS_SLOPE_STAGE_RES>*)pData); j++)
 			{
 				pStage = new T_CONS_SLOPE_STAGE_CS();
-				pStage.Convert2CS(Module1.ch_at((ch*)pData, j));
+				pStage.Convert2CS(Module1.ch_at((CArray<T_CONS_SLOPE_STAGE_RES>*)pData, j));
 				arStage.Add(pStage);
 			}
 			EndStage.Convert2CS((T_CONS_SLOPE_STAGE_RES*)((byte*)pData + 20));
@@ -70,12 +70,12 @@ namespace gdbAdapter
 		//
 		public unsafe void Convert2DB(T_CONS_SLOPE_RES* pData)
 		{
-			Module1.ch_clear((ch*)pData);
-			Module1.ch_resize((ch*)pData, (int)arStage.Count, -1);
+			Module1.ch_clear((CArray<T_CONS_SLOPE_STAGE_RES>*)pData);
+			Module1.ch_resize((CArray<T_CONS_SLOPE_STAGE_RES>*)pData, (int)arStage.Count, -1);
 			int j = 0;
 			for (j = 0; j < arStage.Count; j++)
 			{
-				arStage[j].Convert2DB(Module1.ch_at((ch*)pData, j));
+				arStage[j].Convert2DB(Module1.ch_at((CArray<T_CONS_SLOPE_STAGE_RES>*)pData, j));
 			}
 			EndStage.Convert2DB((T_CONS_SLOPE_STAGE_RES*)((byte*)pData + 20));
 		}

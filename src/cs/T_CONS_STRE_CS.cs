@@ -26,10 +26,10 @@ namespace gdbAdapter
 
       arStrn.Clear();
       int j = 0;
-      for (j = 0; j < Module1.cg_size((cg*)&(pData->arStrn)); j++)
+      for (j = 0; j < Module1.cg_size((CArray<T_CONS_STRE_STAGE_RES>*)&(pData->arStrn)); j++)
       {
         pStage = new T_CONS_STRE_STAGE_CS();
-        pStage.Convert2CS(Module1.cg_at((cg*)&(pData->arStrn), j));
+        pStage.Convert2CS(Module1.cg_at((CArray<T_CONS_STRE_STAGE_RES>*)&(pData->arStrn), j));
         arStrn.Add(pStage);
       }
     }
@@ -41,12 +41,12 @@ namespace gdbAdapter
     {
       Strn0.Convert2DB((T_CONS_STRE_STAGE_RES*)(pData));
 
-      Module1.cg_clear((cg*)&(pData->arStrn));
-      Module1.cg_resize((cg*)&(pData->arStrn), (int)arStrn.Count, -1);
+      Module1.cg_clear((CArray<T_CONS_STRE_STAGE_RES>*)&(pData->arStrn));
+      Module1.cg_resize((CArray<T_CONS_STRE_STAGE_RES>*)&(pData->arStrn), (int)arStrn.Count, -1);
       int j = 0;
       for (j = 0; j < arStrn.Count; j++)
       {
-        arStrn[j].Convert2DB(Module1.cg_at((cg*)&(pData->arStrn), j));
+        arStrn[j].Convert2DB(Module1.cg_at((CArray<T_CONS_STRE_STAGE_RES>*)&(pData->arStrn), j));
       }
     }
   }

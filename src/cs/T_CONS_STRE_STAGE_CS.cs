@@ -22,10 +22,10 @@ namespace gdbAdapter
 
       arWeakLayer.Clear();
       int j = 0;
-      for (j = 0; j < Module1.cf_size((cf*)pData); j++)
+      for (j = 0; j < Module1.cf_size((CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>*)pData); j++)
       {
         weakLayer = new T_CONS_STRE_STAGE_WEAKLAYER_CS();
-        weakLayer.Convert2CS(Module1.cf_at((cf*)pData, j));
+        weakLayer.Convert2CS(Module1.cf_at((CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>*)pData, j));
         arWeakLayer.Add(weakLayer);
       }
     }
@@ -35,12 +35,12 @@ namespace gdbAdapter
     //
     public unsafe void Convert2DB(T_CONS_STRE_STAGE_RES* pData)
     {
-      Module1.cf_clear((cf*)pData);
-      Module1.cf_resize((cf*)pData, (int)arWeakLayer.Count, -1);
+      Module1.cf_clear((CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>*)pData);
+      Module1.cf_resize((CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>*)pData, (int)arWeakLayer.Count, -1);
       int j = 0;
       for (j = 0; j < arWeakLayer.Count; j++)
       {
-        arWeakLayer[j].Convert2DB(Module1.cf_at((cf*)pData, j));
+        arWeakLayer[j].Convert2DB(Module1.cf_at((CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>*)pData, j));
       }
     }
   }

@@ -42,18 +42,18 @@ namespace gdbAdapter
 
       arSettle.Clear();
       int i = 0;
-      for (i = 0; i < Module1.cc_size((cc*)&(pData->arCons)); i++)
+      for (i = 0; i < Module1.cc_size((CArray<T_CONS_TIME_SETTLE_RES>*)&(pData->arCons)); i++)
       {
         pTimeSettle = new T_CONS_TIME_SETTLE_CS();
-        pTimeSettle.Convert2CS(Module1.cc_at((cc*)&(pData->arCons), i));
+        pTimeSettle.Convert2CS(Module1.cc_at((CArray<T_CONS_TIME_SETTLE_RES>*)&(pData->arCons), i));
         arSettle.Add(pTimeSettle);
       }
 
       arStageDeltaP.Clear();
       int j = 0;
-      for (j = 0; j < Module1.bh_size((bh*)&(pData->arStageDeltaP)); j++)
+      for (j = 0; j < Module1.bh_size((CArray<double>*)&(pData->arStageDeltaP)); j++)
       {
-        arStageDeltaP.Add(*Module1.bh_at((bh*)&(pData->arStageDeltaP), j));
+        arStageDeltaP.Add(*Module1.bh_at((CArray<double>*)&(pData->arStageDeltaP), j));
       }
 
       dde = pData->dde;
@@ -75,21 +75,21 @@ namespace gdbAdapter
       pData->dH = dH;
       pData->dP0 = dP0;
 
-      Module1.cc_clear((cc*)&(pData->arCons));
-      Module1.cc_resize((cc*)&(pData->arCons), (int)arSettle.Count, -1);
+      Module1.cc_clear((CArray<T_CONS_TIME_SETTLE_RES>*)&(pData->arCons));
+      Module1.cc_resize((CArray<T_CONS_TIME_SETTLE_RES>*)&(pData->arCons), (int)arSettle.Count, -1);
       int i = 0;
       for (i = 0; i < arSettle.Count; i++)
       {
-        arSettle[i].Convert2DB(Module1.cc_at((cc*)&(pData->arCons), i));
+        arSettle[i].Convert2DB(Module1.cc_at((CArray<T_CONS_TIME_SETTLE_RES>*)&(pData->arCons), i));
       }
 
-      Module1.bh_clear((bh*)&(pData->arStageDeltaP));
-      Module1.bh_resize((bh*)&(pData->arStageDeltaP), (int)arStageDeltaP.Count, -1);
+      Module1.bh_clear((CArray<double>*)&(pData->arStageDeltaP));
+      Module1.bh_resize((CArray<double>*)&(pData->arStageDeltaP), (int)arStageDeltaP.Count, -1);
 
       int j = 0;
       for (j = 0; j < arStageDeltaP.Count; j++)
       {
-        *Module1.bh_at((bh*)&(pData->arStageDeltaP), j) = arStageDeltaP[j];
+        *Module1.bh_at((CArray<double>*)&(pData->arStageDeltaP), j) = arStageDeltaP[j];
       }
 
       pData->dde = dde;

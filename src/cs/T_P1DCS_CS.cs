@@ -37,9 +37,9 @@ namespace gdbAdapter
 			aPSurfK.Clear();
 			aPStagK.Clear();
 
-			ao* pXpntKeys = (ao*)((byte*)pData + 8);
-			ao* pSurfKeys = (ao*)((byte*)pData + 28);
-			ao* pStagKeys = (ao*)((byte*)pData + 48);
+			CArray<int>* pXpntKeys = (CArray<int>*)((byte*)pData + 8);
+			CArray<int>* pSurfKeys = (CArray<int>*)((byte*)pData + 28);
+			CArray<int>* pStagKeys = (CArray<int>*)((byte*)pData + 48);
 
 			for (int i = 0; i < Module1.ao_size(pXpntKeys); i++)
 			{

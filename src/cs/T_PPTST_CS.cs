@@ -40,16 +40,16 @@ namespace gdbAdapter
 			int i = 0;
 			for(i = 0; i < IndexCount; i++)
 			{
-				arActiveK[i] = new uint[Module1.ao_size((ao*)&(pData->arActiveK_Height) + i)];
-				arValue[i] = new double[Module1.bh_size((bh*)&(pData->arValue_Height) + i)];
+				arActiveK[i] = new uint[Module1.ao_size((CArray<int>*)&(pData->arActiveK_Height) + i)];
+				arValue[i] = new double[Module1.bh_size((CArray<double>*)&(pData->arValue_Height) + i)];
 
 				for(int j = 0; j < arActiveK[i].Length; j++)
 				{
-					arActiveK[i][j] = (uint)(*Module1.ao_at((ao*)&(pData->arActiveK_Height) + i, j));
+					arActiveK[i][j] = (uint)(*Module1.ao_at((CArray<int>*)&(pData->arActiveK_Height) + i, j));
 				}
 				for(int k = 0; k < arValue[i].Length; k++)
 				{
-					arValue[i][k] = *Module1.bh_at((bh*)&(pData->arValue_Height) + i, k);
+					arValue[i][k] = *Module1.bh_at((CArray<double>*)&(pData->arValue_Height) + i, k);
 				}
 			}
 		}

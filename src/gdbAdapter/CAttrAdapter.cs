@@ -414,7 +414,7 @@ public uint GetSproKOnCurv(uint CurvK) {
 }
 
 	#region 数据格式转换
-	public void ConvertCArray2List(ck *aFrom,List<String> aTo)
+	public void ConvertCArray2List(CArray<ATL.CStringT> *aFrom,List<String> aTo)
 	{
 		int i;
         string strT = null;

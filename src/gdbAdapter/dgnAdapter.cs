@@ -17,7 +17,7 @@ namespace gdbAdapter
         unsafe CClassCaop* m_pCaopC;
         unsafe CClassDcon* m_pDconC;
 
-        public unsafe void ConvertCArray2List(ck* aFrom, List<string> aTo)
+        public unsafe void ConvertCArray2List(CArray<ATL.CStringT>* aFrom, List<string> aTo)
         {
             aTo.Clear();
             for (int i=0; i<NativeDb.GetCount(aFrom); i++)

@@ -54,10 +54,10 @@ namespace gdbAdapter
 		{
 			*(int*)pData = nDataType;
 			*(int*)((long)pData + (long)4) = bUser_pyCurve;
-			Module1.cnt((bu*)((long)pData + (long)8),aLayer.Count,-1);
+			Module1.cnt((CArray<T_FSLY_BASE>*)((long)pData + (long)8),aLayer.Count,-1);
 			for(int i=0;i<aLayer.Count;i++)
 			{
-				aLayer[i].Convert2DB(Module1.dlo((bu*)((long)pData + (long)8),i));
+				aLayer[i].Convert2DB(Module1.dlo((CArray<T_FSLY_BASE>*)((long)pData + (long)8),i));
 			}
 		}
 		public unsafe void Convert2CS(T_FSLY_D* pData)
@@ -67,10 +67,10 @@ namespace gdbAdapter
 			nDataType = *(int*)pData;
 			bUser_pyCurve = *(int*)((long)pData + (long)4);
 			aLayer.Clear();
-            for (i = 0; i < Module1.dln((bu*)((long)pData + (long)8)); ++i)
+            for (i = 0; i < Module1.dln((CArray<T_FSLY_BASE>*)((long)pData + (long)8)); ++i)
 			{
 				pfsly = new T_FSLY_BASE_CS();
-				pfsly.Convert2CS(Module1.ldh((bu*)((long)pData + (long)8),i));
+				pfsly.Convert2CS(Module1.ldh((CArray<T_FSLY_BASE>*)((long)pData + (long)8),i));
 				aLayer.Add(pfsly);
 			}
 		}
@@ -100,10 +100,10 @@ namespace gdbAdapter
 			strName = Module1.cpn(Module1.gij(pData));
 			aP.Clear();
 			aY.Clear();
-			for(int i=0;i<Module1.dlp((hr*)((long)pData + (long)4));++i)
+			for(int i=0;i<Module1.dlp((CArray<T_PYFC_BASE>*)((long)pData + (long)4));++i)
 			{
-				aP.Add(*(double*)Module1.ldi((hr*)((long)pData + (long)4),i));
-				aY.Add(*(double*)((long)Module1.ldi((hr*)((long)pData + (long)4),i) + (long)8));
+				aP.Add(*(double*)Module1.ldi((CArray<T_PYFC_BASE>*)((long)pData + (long)4),i));
+				aY.Add(*(double*)((long)Module1.ldi((CArray<T_PYFC_BASE>*)((long)pData + (long)4),i) + (long)8));
 			}
 		}
 	}
@@ -134,10 +134,10 @@ namespace gdbAdapter
 			*(double*)((long)pData + (long)8) = dEquallySpace;
 			*(int*)((long)pData + (long)16) = bSideSpace;
 			*(double*)((long)pData + (long)20) = dSideSpace;
-			Module1.cmx((bh*)((long)pData + (long)28),aSpace.Count,-1);
+			Module1.cmx((CArray<double>*)((long)pData + (long)28),aSpace.Count,-1);
 			for(int i=0;i<aSpace.Count;++i)
 			{
-				*Module1.css((bh*)((long)pData + (long)28),i) = aSpace[i];
+				*Module1.css((CArray<double>*)((long)pData + (long)28),i) = aSpace[i];
 			}
 		}
 		public unsafe void Convert2CS(T_FDNI_GRID* pData)
@@ -149,9 +149,9 @@ namespace gdbAdapter
 			bSideSpace = *(int*)((long)pData + (long)16);
 			dSideSpace = *(double*)((long)pData + (long)20);
 			aSpace.Clear();
-            for (i = 0; i < Module1.csr((bh*)((long)pData + (long)28)); ++i)
+            for (i = 0; i < Module1.csr((CArray<double>*)((long)pData + (long)28)); ++i)
 			{
-				aSpace.Add(*Module1.lcp((bh*)((long)pData + (long)28),i));
+				aSpace.Add(*Module1.lcp((CArray<double>*)((long)pData + (long)28),i));
 			}
 		}
 	}
@@ -276,10 +276,10 @@ namespace gdbAdapter
 			YGrid.Convert2CS((T_FDNI_GRID*)((long)pData + (long)100));
 			nCoordType = *(int*)((long)pData + (long)148);
 			aPile.Clear();
-            for (i = 0; i < Module1.dls((bw*)((long)pData + (long)152)); ++i)
+            for (i = 0; i < Module1.dls((CArray<T_FDNI_PILE>*)((long)pData + (long)152)); ++i)
 			{
 				fdnipile = new T_FDNI_PILE_CS();
-				fdnipile.Convert2CS(Module1.ldj((bw*)((long)pData + (long)152),i));
+				fdnipile.Convert2CS(Module1.ldj((CArray<T_FDNI_PILE>*)((long)pData + (long)152),i));
 				aPile.Add(fdnipile);
 			}
 			nType = *(int*)((long)pData + (long)172);
@@ -530,31 +530,31 @@ namespace gdbAdapter
 			*(int*)((long)pData + (long)8) = bCPT ? 1:0;
 			*(int*)((long)pData + (long)72) = bFVT ? 1:0;
 			*(int*)((long)pData + (long)76) = bPBT ? 1:0;
-			Module1.dlv((hs*)((long)pData + (long)12),aSPT.Count,-1);
+			Module1.dlv((CArray<T_SPT_BASE>*)((long)pData + (long)12),aSPT.Count,-1);
 			for(int k=0;k<aSPT.Count;k++)
 			{
-				*(double*)Module1.dlw((hs*)((long)pData + (long)12),k) = aSPT[k].dDepth;
-				*(double*)((long)Module1.dlw((hs*)((long)pData + (long)12),k) + (long)8) = aSPT[k].dNValue;
+				*(double*)Module1.dlw((CArray<T_SPT_BASE>*)((long)pData + (long)12),k) = aSPT[k].dDepth;
+				*(double*)((long)Module1.dlw((CArray<T_SPT_BASE>*)((long)pData + (long)12),k) + (long)8) = aSPT[k].dNValue;
 			}
-			Module1.dly((ht*)((long)pData + (long)32),aPMT.Count,-1);
+			Module1.dly((CArray<T_PMT_BASE>*)((long)pData + (long)32),aPMT.Count,-1);
 			for(int l=0;l<aPMT.Count;l++)
 			{
-				*(double*)Module1.dlz((ht*)((long)pData + (long)32),l) = aPMT[l].dDepth;
-				*(double*)((long)Module1.dlz((ht*)((long)pData + (long)32),l) + (long)8) = aPMT[l].dPoh;
-				*(double*)((long)Module1.dlz((ht*)((long)pData + (long)32),l) + (long)16) = aPMT[l].dPL;
+				*(double*)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) = aPMT[l].dDepth;
+				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) + (long)8) = aPMT[l].dPoh;
+				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) + (long)16) = aPMT[l].dPL;
 			}
-			Module1.dmb((hu*)((long)pData + (long)52),aCPT.Count,-1);
+			Module1.dmb((CArray<T_CPT_BASE>*)((long)pData + (long)52),aCPT.Count,-1);
 			for(int m=0;m<aCPT.Count;m++)
 			{
-				*(double*)Module1.dmc((hu*)((long)pData + (long)52),m) = aCPT[m].dDepth;
-				*(double*)((long)Module1.dmc((hu*)((long)pData + (long)52),m) + (long)8) = aCPT[m].dQc;
-				*(double*)((long)Module1.dmc((hu*)((long)pData + (long)52),m) + (long)16) = aCPT[m].dFc;
+				*(double*)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) = aCPT[m].dDepth;
+				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) + (long)8) = aCPT[m].dQc;
+				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) + (long)16) = aCPT[m].dFc;
 			}
-			Module1.dme((hv*)((long)pData + (long)80),aFVT.Count,-1);
+			Module1.dme((CArray<T_FVT_BASE>*)((long)pData + (long)80),aFVT.Count,-1);
 			for(int n=0;n<aFVT.Count;n++)
 			{
-				*(double*)Module1.dmf((hv*)((long)pData + (long)80),n) = aFVT[n].dDepth;
-				*(double*)((long)Module1.dmf((hv*)((long)pData + (long)80),n) + (long)8) = aFVT[n].dTu;
+				*(double*)Module1.dmf((CArray<T_FVT_BASE>*)((long)pData + (long)80),n) = aFVT[n].dDepth;
+				*(double*)((long)Module1.dmf((CArray<T_FVT_BASE>*)((long)pData + (long)80),n) + (long)8) = aFVT[n].dTu;
 			}
 			*(double*)((long)pData + (long)100) = PBT.dQu;
 			*(double*)((long)pData + (long)108) = PBT.dS;
@@ -578,37 +578,37 @@ namespace gdbAdapter
 			bTemp = (*(int*)((long)pData + (long)76) != 0);
 			bPBT = bTemp;
 			aSPT.Clear();
-            for (int i = 0; i < Module1.dlu((hs*)((long)pData + (long)12)); ++i)
+            for (int i = 0; i < Module1.dlu((CArray<T_SPT_BASE>*)((long)pData + (long)12)); ++i)
 			{
 				spt = new T_SPT_BASE_CS();
-				spt.dDepth = *(double*)Module1.ldk((hs*)((long)pData + (long)12),i);
-				spt.dNValue = *(double*)((long)Module1.ldk((hs*)((long)pData + (long)12),i) + (long)8);
+				spt.dDepth = *(double*)Module1.ldk((CArray<T_SPT_BASE>*)((long)pData + (long)12),i);
+				spt.dNValue = *(double*)((long)Module1.ldk((CArray<T_SPT_BASE>*)((long)pData + (long)12),i) + (long)8);
 				aSPT.Add(spt);
 			}
 			aPMT.Clear();
-            for (int j = 0; j < Module1.dlx((ht*)((long)pData + (long)32)); ++j)
+            for (int j = 0; j < Module1.dlx((CArray<T_PMT_BASE>*)((long)pData + (long)32)); ++j)
 			{
 				pmt = new T_PMT_BASE_CS();
-				pmt.dDepth = *(double*)Module1.ldl((ht*)((long)pData + (long)32),j);
-				pmt.dPoh = *(double*)((long)Module1.ldl((ht*)((long)pData + (long)32),j) + (long)8);
-				pmt.dPL = *(double*)((long)Module1.ldl((ht*)((long)pData + (long)32),j) + (long)16);
+				pmt.dDepth = *(double*)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j);
+				pmt.dPoh = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j) + (long)8);
+				pmt.dPL = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j) + (long)16);
 				aPMT.Add(pmt);
 			}
 			aCPT.Clear();
-            for (int k = 0; k < Module1.dma((hu*)((long)pData + (long)52)); ++k)
+            for (int k = 0; k < Module1.dma((CArray<T_CPT_BASE>*)((long)pData + (long)52)); ++k)
 			{
 				cpt = new T_CPT_BASE_CS();
-				cpt.dDepth = *(double*)Module1.ldm((hu*)((long)pData + (long)52),k);
-				cpt.dQc = *(double*)((long)Module1.ldm((hu*)((long)pData + (long)52),k) + (long)8);
-				cpt.dFc = *(double*)((long)Module1.ldm((hu*)((long)pData + (long)52),k) + (long)16);
+				cpt.dDepth = *(double*)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k);
+				cpt.dQc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k) + (long)8);
+				cpt.dFc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k) + (long)16);
 				aCPT.Add(cpt);
 			}
 			aFVT.Clear();
-            for (int l = 0; l < Module1.dmd((hv*)((long)pData + (long)80)); ++l)
+            for (int l = 0; l < Module1.dmd((CArray<T_FVT_BASE>*)((long)pData + (long)80)); ++l)
 			{
 				fvt = new T_FVT_BASE_CS();
-				fvt.dDepth = *(double*)Module1.ldn((hv*)((long)pData + (long)80),l);
-				fvt.dTu = *(double*)((long)Module1.ldn((hv*)((long)pData + (long)80),l) + (long)8);
+				fvt.dDepth = *(double*)Module1.ldn((CArray<T_FVT_BASE>*)((long)pData + (long)80),l);
+				fvt.dTu = *(double*)((long)Module1.ldn((CArray<T_FVT_BASE>*)((long)pData + (long)80),l) + (long)8);
 				aFVT.Add(fvt);
 			}
 			PBT.dQu = *(double*)((long)pData + (long)100);

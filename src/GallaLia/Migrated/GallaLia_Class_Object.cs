@@ -53,7 +53,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			}
 
 			// 读取自定义类型
-			internal static unsafe T_SPFC_BASE* dla(hm* pData, int nIndex)
+			internal static unsafe T_SPFC_BASE* dla(CArray<T_SPFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -66,7 +66,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			}
 
 			// 读取自定义类型
-			internal static unsafe T_SPFC_BASE* dlb(hm* pData, int nIndex)
+			internal static unsafe T_SPFC_BASE* dlb(CArray<T_SPFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -81,7 +81,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_SPLC_BASE* dlc(hn* pData, int nIndex)
+			internal static unsafe T_SPLC_BASE* dlc(CArray<T_SPLC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -96,7 +96,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_SPLC_BASE* dld(hn* pData, int nIndex)
+			internal static unsafe T_SPLC_BASE* dld(CArray<T_SPLC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -111,7 +111,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FTFC_BASE* dle(bn* pData, int nIndex)
+			internal static unsafe T_FTFC_BASE* dle(CArray<T_FTFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -126,7 +126,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FTFC_BASE* dlf(bn* pData, int nIndex)
+			internal static unsafe T_FTFC_BASE* dlf(CArray<T_FTFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -141,7 +141,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_THNL_D* dlg(ho* pData, int nIndex)
+			internal static unsafe T_THNL_D* dlg(CArray<T_THNL_D>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -156,7 +156,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_THRD_D* dlh(hp* pData, int nIndex)
+			internal static unsafe T_THRD_D* dlh(CArray<T_THRD_D>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nUpperBound)
 				{
@@ -177,7 +177,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				int* pFields = (int*) pElem;
 				for (int i = 0; i < 23; i++)	pFields[i] = 0;
 			}
-			internal static unsafe int dln(bu* pStoreList)
+			internal static unsafe int dln(CArray<T_FSLY_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -185,15 +185,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FSLY_BASE* dlo(bu* pData, int nIndex)
+			internal static unsafe T_FSLY_BASE* dlo(CArray<T_FSLY_BASE>* pData, int nIndex)
 			{
 				return dnb(pData, nIndex);
 			}
-			internal static unsafe T_FSLY_BASE* ldh(bu* pData, int nIndex)
+			internal static unsafe T_FSLY_BASE* ldh(CArray<T_FSLY_BASE>* pData, int nIndex)
 			{
 				return dna(pData, nIndex);
 			}
-			internal static unsafe int dlp(hr* pStoreList)
+			internal static unsafe int dlp(CArray<T_PYFC_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -201,15 +201,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_PYFC_BASE* dlr(hr* pData, int nIndex)
+			internal static unsafe T_PYFC_BASE* dlr(CArray<T_PYFC_BASE>* pData, int nIndex)
 			{
 				return dnd(pData, nIndex);
 			}
-			internal static unsafe T_PYFC_BASE* ldi(hr* pData, int nIndex)
+			internal static unsafe T_PYFC_BASE* ldi(CArray<T_PYFC_BASE>* pData, int nIndex)
 			{
 				return dnc(pData, nIndex);
 			}
-			internal static unsafe int dls(bw* pStoreList)
+			internal static unsafe int dls(CArray<T_FDNI_PILE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -217,15 +217,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FDNI_PILE* dlt(bw* pData, int nIndex)
+			internal static unsafe T_FDNI_PILE* dlt(CArray<T_FDNI_PILE>* pData, int nIndex)
 			{
 				return dnf(pData, nIndex);
 			}
-			internal static unsafe T_FDNI_PILE* ldj(bw* pData, int nIndex)
+			internal static unsafe T_FDNI_PILE* ldj(CArray<T_FDNI_PILE>* pData, int nIndex)
 			{
 				return dne(pData, nIndex);
 			}
-			internal static unsafe int dlu(hs* pStoreList)
+			internal static unsafe int dlu(CArray<T_SPT_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -233,7 +233,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// void Module1::dlv(hs pStoreList, int nNewSize, int nGrowBy)
 			//==============================================================
-			internal static unsafe void dlv(hs* pStoreList, int nNewSize, int nGrowBy)
+			internal static unsafe void dlv(CArray<T_SPT_BASE>* pStoreList, int nNewSize, int nGrowBy)
 			{
 				if (nNewSize < 0)	AfxThrowInvalidArgException();
 				if (nGrowBy >= 0)	(pStoreList->nGrowBy) = nGrowBy;
@@ -320,15 +320,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				}
 			}
 			// 读取自定义类型
-			internal static unsafe T_SPT_BASE* dlw(hs* pStoreList, int nIndex)
+			internal static unsafe T_SPT_BASE* dlw(CArray<T_SPT_BASE>* pStoreList, int nIndex)
 			{
 				return dni(pStoreList, nIndex);
 			}
-			internal static unsafe T_SPT_BASE* ldk(hs* pStoreList, int nIndex)
+			internal static unsafe T_SPT_BASE* ldk(CArray<T_SPT_BASE>* pStoreList, int nIndex)
 			{
 				return dnh(pStoreList, nIndex);
 			}
-			internal static unsafe int dlx(ht* pStoreList)
+			internal static unsafe int dlx(CArray<T_PMT_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -336,7 +336,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// void Module1::dly(ht pStoreList, int nNewSize, int nGrowBy)
 			//==============================================================
-			internal static unsafe void dly(ht* pStoreList, int nNewSize, int nGrowBy)
+			internal static unsafe void dly(CArray<T_PMT_BASE>* pStoreList, int nNewSize, int nGrowBy)
 			{
 				if (nNewSize < 0)	AfxThrowInvalidArgException();
 				if (nGrowBy >= 0)	(pStoreList->nGrowBy) = nGrowBy;
@@ -423,15 +423,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				}
 			}
 			// 读取自定义类型
-			internal static unsafe T_PMT_BASE* dlz(ht* pStoreList, int nIndex)
+			internal static unsafe T_PMT_BASE* dlz(CArray<T_PMT_BASE>* pStoreList, int nIndex)
 			{
 				return dnk(pStoreList, nIndex);
 			}
-			internal static unsafe T_PMT_BASE* ldl(ht* pStoreList, int nIndex)
+			internal static unsafe T_PMT_BASE* ldl(CArray<T_PMT_BASE>* pStoreList, int nIndex)
 			{
 				return dnj(pStoreList, nIndex);
 			}
-			internal static unsafe int dma(hu* pStoreList)
+			internal static unsafe int dma(CArray<T_CPT_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -439,7 +439,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// void Module1::dmb(hu pStoreList, int nNewSize, int nGrowBy)
 			//==============================================================
-			internal static unsafe void dmb(hu* pStoreList, int nNewSize, int nGrowBy)
+			internal static unsafe void dmb(CArray<T_CPT_BASE>* pStoreList, int nNewSize, int nGrowBy)
 			{
 				if (nNewSize < 0)	AfxThrowInvalidArgException();
 				if (nGrowBy >= 0)	(pStoreList->nGrowBy) = nGrowBy;
@@ -526,15 +526,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				}
 			}
 			// 读取自定义类型
-			internal static unsafe T_CPT_BASE* dmc(hu* pStoreList, int nIndex)
+			internal static unsafe T_CPT_BASE* dmc(CArray<T_CPT_BASE>* pStoreList, int nIndex)
 			{
 				return dnm(pStoreList, nIndex);
 			}
-			internal static unsafe T_CPT_BASE* ldm(hu* pStoreList, int nIndex)
+			internal static unsafe T_CPT_BASE* ldm(CArray<T_CPT_BASE>* pStoreList, int nIndex)
 			{
 				return dnl(pStoreList, nIndex);
 			}
-			internal static unsafe int dmd(hv* pStoreList)
+			internal static unsafe int dmd(CArray<T_FVT_BASE>* pStoreList)
 			{
 				return pStoreList->nCount;
 			}
@@ -542,7 +542,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// void Module1::dme(hv pStoreList, int nNewSize, int nGrowBy)
 			//==============================================================
-			internal static unsafe void dme(hv* pStoreList, int nNewSize, int nGrowBy)
+			internal static unsafe void dme(CArray<T_FVT_BASE>* pStoreList, int nNewSize, int nGrowBy)
 			{
 				if (nNewSize < 0)	AfxThrowInvalidArgException();
 				if (nGrowBy >= 0)	(pStoreList->nGrowBy) = nGrowBy;
@@ -629,15 +629,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				}
 			}
 			// 读取自定义类型
-			internal static unsafe T_FVT_BASE* dmf(hv* pStoreList, int nIndex)
+			internal static unsafe T_FVT_BASE* dmf(CArray<T_FVT_BASE>* pStoreList, int nIndex)
 			{
 				return dno(pStoreList, nIndex);
 			}
-			internal static unsafe T_FVT_BASE* ldn(hv* pStoreList, int nIndex)
+			internal static unsafe T_FVT_BASE* ldn(CArray<T_FVT_BASE>* pStoreList, int nIndex)
 			{
 				return dnn(pStoreList, nIndex);
 			}
-			internal static unsafe int dmg(cl* pData)
+			internal static unsafe int dmg(CArray<T_FBCK_GMAT>* pData)
 			{
 				return pData->nCount;
 			}
@@ -645,15 +645,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FBCK_GMAT* dmh(cl* pData, int nIndex)
+			internal static unsafe T_FBCK_GMAT* dmh(CArray<T_FBCK_GMAT>* pData, int nIndex)
 			{
 				return dnq(pData, nIndex);
 			}
-			internal static unsafe T_FBCK_GMAT* ldo(cl* pData, int nIndex)
+			internal static unsafe T_FBCK_GMAT* ldo(CArray<T_FBCK_GMAT>* pData, int nIndex)
 			{
 				return dnp(pData, nIndex);
 			}
-			internal static unsafe int dmi(cm* pData)
+			internal static unsafe int dmi(CArray<T_FBCK_FDNI>* pData)
 			{
 				return pData->nCount;
 			}
@@ -661,15 +661,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FBCK_FDNI* dmj(cm* pData, int nIndex)
+			internal static unsafe T_FBCK_FDNI* dmj(CArray<T_FBCK_FDNI>* pData, int nIndex)
 			{
 				return dns(pData, nIndex);
 			}
-			internal static unsafe T_FBCK_FDNI* ldp(cm* pData, int nIndex)
+			internal static unsafe T_FBCK_FDNI* ldp(CArray<T_FBCK_FDNI>* pData, int nIndex)
 			{
 				return dnr(pData, nIndex);
 			}
-			internal static unsafe int dmk(cn* pData)
+			internal static unsafe int dmk(CArray<T_FBCK_VBC>* pData)
 			{
 				return pData->nCount;
 			}
@@ -677,11 +677,11 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FBCK_VBC* dml(cn* pData, int nIndex)
+			internal static unsafe T_FBCK_VBC* dml(CArray<T_FBCK_VBC>* pData, int nIndex)
 			{
 				return dnu(pData, nIndex);
 			}
-			internal static unsafe T_FBCK_VBC* ldq(cn* pData, int nIndex)
+			internal static unsafe T_FBCK_VBC* ldq(CArray<T_FBCK_VBC>* pData, int nIndex)
 			{
 				return dnt(pData, nIndex);
 			}
@@ -689,15 +689,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// T_FSCK_COLUMN * Module1::dmm(cr pData, int nIndex)
 			//==============================================================
-			internal static unsafe T_FSCK_COLUMN* dmm(cr* pData, int nIndex)
+			internal static unsafe T_FSCK_COLUMN* dmm(CArray<T_FSCK_COLUMN>* pData, int nIndex)
 			{
 				return dnw(pData, nIndex);
 			}
-			internal static unsafe T_FSCK_COLUMN* ldr(cr* pData, int nIndex)
+			internal static unsafe T_FSCK_COLUMN* ldr(CArray<T_FSCK_COLUMN>* pData, int nIndex)
 			{
 				return dnv(pData, nIndex);
 			}
-			internal static unsafe int dmn(cs* pData)
+			internal static unsafe int dmn(CArray<T_FSCK_PILE>* pData)
 			{
 				return pData->nCount;
 			}
@@ -705,15 +705,15 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FSCK_PILE* dmo(cs* pData, int nIndex)
+			internal static unsafe T_FSCK_PILE* dmo(CArray<T_FSCK_PILE>* pData, int nIndex)
 			{
 				return dny(pData, nIndex);
 			}
-			internal static unsafe T_FSCK_PILE* lds(cs* pData, int nIndex)
+			internal static unsafe T_FSCK_PILE* lds(CArray<T_FSCK_PILE>* pData, int nIndex)
 			{
 				return dnx(pData, nIndex);
 			}
-			internal static unsafe int dmp(ct* pData)
+			internal static unsafe int dmp(CArray<T_FSCK_PLATE>* pData)
 			{
 				return pData->nCount;
 			}
@@ -721,21 +721,21 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FSCK_PLATE* dmq(ct* pData, int nIndex)
+			internal static unsafe T_FSCK_PLATE* dmq(CArray<T_FSCK_PLATE>* pData, int nIndex)
 			{
 				return doa(pData, nIndex);
 			}
-			internal static unsafe T_FSCK_PLATE* ldt(ct* pData, int nIndex)
+			internal static unsafe T_FSCK_PLATE* ldt(CArray<T_FSCK_PLATE>* pData, int nIndex)
 			{
 				return dnz(pData, nIndex);
 			}
-			internal static unsafe int dmr(ci* pData)
+			internal static unsafe int dmr(CArray<sbyte>* pData)
 			{
 				return pData->nCount;
 			}
 
 			// 返回下标位置的指针
-			internal static unsafe sbyte* dms(ci* pData, int nIndex)
+			internal static unsafe sbyte* dms(CArray<sbyte>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -747,19 +747,19 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			}
 
 			// 读取指定下标位置的值
-			internal static unsafe sbyte* dmt(ci* pData, int nIndex)
+			internal static unsafe sbyte* dmt(CArray<sbyte>* pData, int nIndex)
 			{
 				return dob(pData, nIndex);
 			}
 
 			// 读取自定义类型
-			internal static unsafe T_FDLD_D* dmw(hw* pStoreList, int nIndex)
+			internal static unsafe T_FDLD_D* dmw(CArray<T_FDLD_D>* pStoreList, int nIndex)
 			{
 				return doc(pStoreList, nIndex);
 			}
 
 			// 读写自定义类型数组
-			internal static unsafe void dmy(hw* pStoreList, CArchive* ar)
+			internal static unsafe void dmy(CArray<T_FDLD_D>* pStoreList, CArchive* ar)
 			{
 				cjw((CObject*) pStoreList, ar);
 				if (cjz(ar) != 0)
@@ -776,7 +776,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				dng(ar, pStoreList->pBase, pStoreList->nCount);
 			}
 
-			internal static unsafe T_FSLY_BASE* dna(bu* pData, int nIndex)
+			internal static unsafe T_FSLY_BASE* dna(CArray<T_FSLY_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -791,7 +791,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// T_FSLY_BASE * Module1::dnb(bu pData, int nIndex)
 			//==============================================================
-			internal static unsafe T_FSLY_BASE* dnb(bu* pData, int nIndex)
+			internal static unsafe T_FSLY_BASE* dnb(CArray<T_FSLY_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -806,7 +806,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_PYFC_BASE* dnc(hr* pData, int nIndex)
+			internal static unsafe T_PYFC_BASE* dnc(CArray<T_PYFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -821,7 +821,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_PYFC_BASE* dnd(hr* pData, int nIndex)
+			internal static unsafe T_PYFC_BASE* dnd(CArray<T_PYFC_BASE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -836,7 +836,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FDNI_PILE* dne(bw* pData, int nIndex)
+			internal static unsafe T_FDNI_PILE* dne(CArray<T_FDNI_PILE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{
@@ -851,7 +851,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			//==============================================================
 			// 读取自定义类型
 			//==============================================================
-			internal static unsafe T_FDNI_PILE* dnf(bw* pData, int nIndex)
+			internal static unsafe T_FDNI_PILE* dnf(CArray<T_FDNI_PILE>* pData, int nIndex)
 			{
 				if (nIndex >= 0 && nIndex < pData->nCount)
 				{

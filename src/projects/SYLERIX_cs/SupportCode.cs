@@ -84,7 +84,7 @@ public class ON_CURV_DIAG_CS
         this.lstHasVal.Clear();
         this.lstHasVal.Capacity = (Int32)ccsCount;
         for (Int32 i = 0; i < ccsCount; i++)
-            this.lstHasVal.Add(Module1.cmm((ao*)Module1.fmp(&pData->uCurveP0, i)) > 0 ? true : false);
+            this.lstHasVal.Add(Module1.cmm((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0 ? true : false);
 
         this.lstPointX.Capacity = ccsCount;
         this.lstPointX.Clear();

@@ -43,7 +43,7 @@ namespace gdbAdapter
             m_pPostAttrCtrl = null;
         }
 
-        static List<uint> ToList(ax* a)
+        static List<uint> ToList(CArray<int>* a)
         {
             List<uint> aKey = new List<uint>();
             for (int i = 0; i < a->m_nSize; i++)
@@ -58,7 +58,7 @@ namespace gdbAdapter
             aMeshK.Clear();
             if (!isConnect() && !Connect())
                 return 0;
-            ax a = default(ax);
+            CArray<int> a = default(CArray<int>);
             HostApi.CPostCtrlUPF_GetMeshKeyList(m_pPostCtrl, POsifK, &a);
             aMeshK.AddRange(ToList(&a));
             return aMeshK.Count;
@@ -74,7 +74,7 @@ namespace gdbAdapter
             GetElemKByMeshK(POsifK, aMeshK, null, aElemK);
             foreach (uint ElemK in aElemK)
             {
-                ax a = default(ax);
+                CArray<int> a = default(CArray<int>);
                 HostApi.CClassElem_GetNodeKeyList(m_pElemC, ElemK, &a);
                 foreach (uint NodeK in ToList(&a))
                     if (!aNodeK.Contains(NodeK) && (!isReacNode || HostApi.CClassNode_IsReacNode(m_pNodeC, NodeK) != 0))
@@ -91,7 +91,7 @@ namespace gdbAdapter
                 return 0;
             foreach (uint MeshK in aMeshK)
             {
-                ax aKey = default(ax), aType = default(ax);
+                CArray<int> aKey = default(CArray<int>), aType = default(CArray<int>);
                 HostApi.CClassElem_GetElemKeyListByMesh(m_pElemC, MeshK, &aKey, &aType);
                 List<uint> aK = ToList(&aKey), aT = ToList(&aType);
                 for (int i = 0; i < aK.Count; i++)
@@ -115,7 +115,7 @@ namespace gdbAdapter
             aKey = new uint[0];
             if (!isConnect() && !Connect())
                 return 0;
-            ax a = default(ax);
+            CArray<int> a = default(CArray<int>);
             HostApi.CPostCtrlUPF_GetPKeyList(m_pPostCtrl, P1dcsK, kind, &a);
             aKey = ToList(&a).ToArray();
             return aKey.Length;
@@ -134,7 +134,7 @@ namespace gdbAdapter
             aResultD.Clear();
             if (!isConnect() && !Connect())
                 return 0;
-            cp aRes = default(cp);
+            CArray<T_FPDGN_RES_D> aRes = default(CArray<T_FPDGN_RES_D>);
             HostApi.CDBDoc_GetFPileDgnResult(m_pDoc, FdniK, nType, &aRes);
             for (int i = 0; i < aRes.m_nSize; i++)
             {

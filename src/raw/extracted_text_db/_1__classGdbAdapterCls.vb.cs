@@ -634,21 +634,21 @@ namespace gdbAdapter
                 index++;
             }
             int num2 = 0;
-            while (num2 < Module1.csr((bh*)((byte*)pData + 0x18)))
+            while (num2 < Module1.csr((CArray<double>*)((byte*)pData + 0x18)))
             {
-                this.aSettleY.Add(*Module1.lcp((bh*)((byte*)pData + 0x18), num2));
+                this.aSettleY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x18), num2));
                 num2++;
             }
             int num3 = 0;
-            while (num3 < Module1.csr((bh*)((byte*)pData + 0x2c)))
+            while (num3 < Module1.csr((CArray<double>*)((byte*)pData + 0x2c)))
             {
-                this.aResSettleY.Add(*Module1.lcp((bh*)((byte*)pData + 0x2c), num3));
+                this.aResSettleY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x2c), num3));
                 num3++;
             }
             int num4 = 0;
-            while (num4 < Module1.csr((bh*)((byte*)pData + 0x40)))
+            while (num4 < Module1.csr((CArray<double>*)((byte*)pData + 0x40)))
             {
-                this.aValueY.Add(*Module1.lcp((bh*)((byte*)pData + 0x40), num4));
+                this.aValueY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x40), num4));
                 num4++;
             }
             this.aX.TrimExcess();
@@ -691,7 +691,7 @@ namespace gdbAdapter
             int num2 = 0;
             while (num2 < Module1.csr(&(pData->aY)))
             {
-                this.aY.Add(*Module1.lcp((bh*)(&(pData->aY)), num2));
+                this.aY.Add(*Module1.lcp((CArray<double>*)(&(pData->aY)), num2));
                 num2++;
             }
             this.aX.TrimExcess();

@@ -25,14 +25,14 @@ namespace gdbAdapter
             strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
             nType = (uint)pData->nType;
             aElemK.Clear();
-            for (int i = 0; i < Module1.cmm((ao*)(&pData->aElemK)); ++i)
+            for (int i = 0; i < Module1.cmm((CArray<int>*)(&pData->aElemK)); ++i)
             {
-                aElemK.Add((uint)*Module1.lcg((ao*)(&pData->aElemK), i));
+                aElemK.Add((uint)*Module1.lcg((CArray<int>*)(&pData->aElemK), i));
             }
             aMeshK.Clear();
-            for (int i = 0; i < Module1.cmm((ao*)(&pData->aMeshK)); ++i)
+            for (int i = 0; i < Module1.cmm((CArray<int>*)(&pData->aMeshK)); ++i)
             {
-                aMeshK.Add((uint)*Module1.lcg((ao*)(&pData->aMeshK), i));
+                aMeshK.Add((uint)*Module1.lcg((CArray<int>*)(&pData->aMeshK), i));
             }
         }
 
