@@ -6,14 +6,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_PRES_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 48806446U ? remaining : 48806446U;
-                gjm(ar, (void*)element, chunk * 44U);
+                ar->Write((void*)element, chunk * 44U);
                 remaining -= chunk;
                 element = (T_PRES_D*)((byte*)element + chunk * 44U);
             }
@@ -25,7 +25,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 48806446U ? remaining : 48806446U;
-                cka(ar, (void*)element, chunk * 44U);
+                ar->Read((void*)element, chunk * 44U);
                 remaining -= chunk;
                 element = (T_PRES_D*)((byte*)element + chunk * 44U);
             }
@@ -38,14 +38,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_FPRS_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                gjm(ar, (void*)element, chunk * 60U);
+                ar->Write((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_FPRS_D*)((byte*)element + chunk * 60U);
             }
@@ -57,7 +57,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                cka(ar, (void*)element, chunk * 60U);
+                ar->Read((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_FPRS_D*)((byte*)element + chunk * 60U);
             }
@@ -70,14 +70,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_SELF_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 107374182U ? remaining : 107374182U;
-                gjm(ar, (void*)element, chunk * 20U);
+                ar->Write((void*)element, chunk * 20U);
                 remaining -= chunk;
                 element = (T_SELF_D*)((byte*)element + chunk * 20U);
             }
@@ -89,7 +89,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 107374182U ? remaining : 107374182U;
-                cka(ar, (void*)element, chunk * 20U);
+                ar->Read((void*)element, chunk * 20U);
                 remaining -= chunk;
                 element = (T_SELF_D*)((byte*)element + chunk * 20U);
             }
@@ -102,14 +102,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_LBLD_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                gjm(ar, (void*)element, chunk * 60U);
+                ar->Write((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_LBLD_D*)((byte*)element + chunk * 60U);
             }
@@ -121,7 +121,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                cka(ar, (void*)element, chunk * 60U);
+                ar->Read((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_LBLD_D*)((byte*)element + chunk * 60U);
             }
@@ -134,14 +134,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_PDIS_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 44739242U ? remaining : 44739242U;
-                gjm(ar, (void*)element, chunk * 48U);
+                ar->Write((void*)element, chunk * 48U);
                 remaining -= chunk;
                 element = (T_PDIS_D*)((byte*)element + chunk * 48U);
             }
@@ -153,7 +153,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 44739242U ? remaining : 44739242U;
-                cka(ar, (void*)element, chunk * 48U);
+                ar->Read((void*)element, chunk * 48U);
                 remaining -= chunk;
                 element = (T_PDIS_D*)((byte*)element + chunk * 48U);
             }
@@ -166,14 +166,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_PRST_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 38347922U ? remaining : 38347922U;
-                gjm(ar, (void*)element, chunk * 56U);
+                ar->Write((void*)element, chunk * 56U);
                 remaining -= chunk;
                 element = (T_PRST_D*)((byte*)element + chunk * 56U);
             }
@@ -185,7 +185,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 38347922U ? remaining : 38347922U;
-                cka(ar, (void*)element, chunk * 56U);
+                ar->Read((void*)element, chunk * 56U);
                 remaining -= chunk;
                 element = (T_PRST_D*)((byte*)element + chunk * 56U);
             }
@@ -198,14 +198,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_INST_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                gjm(ar, (void*)element, chunk * 60U);
+                ar->Write((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_INST_D*)((byte*)element + chunk * 60U);
             }
@@ -217,7 +217,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 35791394U ? remaining : 35791394U;
-                cka(ar, (void*)element, chunk * 60U);
+                ar->Read((void*)element, chunk * 60U);
                 remaining -= chunk;
                 element = (T_INST_D*)((byte*)element + chunk * 60U);
             }
@@ -230,14 +230,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_NDTP_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                gjm(ar, (void*)element, chunk * 24U);
+                ar->Write((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_NDTP_D*)((byte*)element + chunk * 24U);
             }
@@ -249,7 +249,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                cka(ar, (void*)element, chunk * 24U);
+                ar->Read((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_NDTP_D*)((byte*)element + chunk * 24U);
             }
@@ -262,14 +262,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_ELTP_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                gjm(ar, (void*)element, chunk * 24U);
+                ar->Write((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_ELTP_D*)((byte*)element + chunk * 24U);
             }
@@ -281,7 +281,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                cka(ar, (void*)element, chunk * 24U);
+                ar->Read((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_ELTP_D*)((byte*)element + chunk * 24U);
             }
@@ -294,14 +294,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_TPGR_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 41297762U ? remaining : 41297762U;
-                gjm(ar, (void*)element, chunk * 52U);
+                ar->Write((void*)element, chunk * 52U);
                 remaining -= chunk;
                 element = (T_TPGR_D*)((byte*)element + chunk * 52U);
             }
@@ -313,7 +313,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 41297762U ? remaining : 41297762U;
-                cka(ar, (void*)element, chunk * 52U);
+                ar->Read((void*)element, chunk * 52U);
                 remaining -= chunk;
                 element = (T_TPGR_D*)((byte*)element + chunk * 52U);
             }
@@ -326,14 +326,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_SEIS_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 107374182U ? remaining : 107374182U;
-                gjm(ar, (void*)element, chunk * 20U);
+                ar->Write((void*)element, chunk * 20U);
                 remaining -= chunk;
                 element = (T_SEIS_D*)((byte*)element + chunk * 20U);
             }
@@ -345,7 +345,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 107374182U ? remaining : 107374182U;
-                cka(ar, (void*)element, chunk * 20U);
+                ar->Read((void*)element, chunk * 20U);
                 remaining -= chunk;
                 element = (T_SEIS_D*)((byte*)element + chunk * 20U);
             }
@@ -358,14 +358,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_CVLD_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 25565281U ? remaining : 25565281U;
-                gjm(ar, (void*)element, chunk * 84U);
+                ar->Write((void*)element, chunk * 84U);
                 remaining -= chunk;
                 element = (T_CVLD_D*)((byte*)element + chunk * 84U);
             }
@@ -377,7 +377,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 25565281U ? remaining : 25565281U;
-                cka(ar, (void*)element, chunk * 84U);
+                ar->Read((void*)element, chunk * 84U);
                 remaining -= chunk;
                 element = (T_CVLD_D*)((byte*)element + chunk * 84U);
             }
@@ -390,14 +390,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_CSLD_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 31580641U ? remaining : 31580641U;
-                gjm(ar, (void*)element, chunk * 68U);
+                ar->Write((void*)element, chunk * 68U);
                 remaining -= chunk;
                 element = (T_CSLD_D*)((byte*)element + chunk * 68U);
             }
@@ -409,7 +409,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 31580641U ? remaining : 31580641U;
-                cka(ar, (void*)element, chunk * 68U);
+                ar->Read((void*)element, chunk * 68U);
                 remaining -= chunk;
                 element = (T_CSLD_D*)((byte*)element + chunk * 68U);
             }
@@ -422,14 +422,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_NMAS_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 53687091U ? remaining : 53687091U;
-                gjm(ar, (void*)element, chunk * 40U);
+                ar->Write((void*)element, chunk * 40U);
                 remaining -= chunk;
                 element = (T_NMAS_D*)((byte*)element + chunk * 40U);
             }
@@ -441,7 +441,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 53687091U ? remaining : 53687091U;
-                cka(ar, (void*)element, chunk * 40U);
+                ar->Read((void*)element, chunk * 40U);
                 remaining -= chunk;
                 element = (T_NMAS_D*)((byte*)element + chunk * 40U);
             }
@@ -454,14 +454,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_LINS_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 22369621U ? remaining : 22369621U;
-                gjm(ar, (void*)element, chunk * 96U);
+                ar->Write((void*)element, chunk * 96U);
                 remaining -= chunk;
                 element = (T_LINS_D*)((byte*)element + chunk * 96U);
             }
@@ -473,7 +473,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 22369621U ? remaining : 22369621U;
-                cka(ar, (void*)element, chunk * 96U);
+                ar->Read((void*)element, chunk * 96U);
                 remaining -= chunk;
                 element = (T_LINS_D*)((byte*)element + chunk * 96U);
             }
@@ -486,14 +486,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_FNDFL_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                gjm(ar, (void*)element, chunk * 24U);
+                ar->Write((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_FNDFL_D*)((byte*)element + chunk * 24U);
             }
@@ -505,7 +505,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 89478485U ? remaining : 89478485U;
-                cka(ar, (void*)element, chunk * 24U);
+                ar->Read((void*)element, chunk * 24U);
                 remaining -= chunk;
                 element = (T_FNDFL_D*)((byte*)element + chunk * 24U);
             }
@@ -518,14 +518,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_FSFFL_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 59652323U ? remaining : 59652323U;
-                gjm(ar, (void*)element, chunk * 36U);
+                ar->Write((void*)element, chunk * 36U);
                 remaining -= chunk;
                 element = (T_FSFFL_D*)((byte*)element + chunk * 36U);
             }
@@ -537,7 +537,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 59652323U ? remaining : 59652323U;
-                cka(ar, (void*)element, chunk * 36U);
+                ar->Read((void*)element, chunk * 36U);
                 remaining -= chunk;
                 element = (T_FSFFL_D*)((byte*)element + chunk * 36U);
             }
@@ -550,14 +550,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_SOLD_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 67108863U ? remaining : 67108863U;
-                gjm(ar, (void*)element, chunk * 32U);
+                ar->Write((void*)element, chunk * 32U);
                 remaining -= chunk;
                 element = (T_SOLD_D*)((byte*)element + chunk * 32U);
             }
@@ -569,7 +569,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 67108863U ? remaining : 67108863U;
-                cka(ar, (void*)element, chunk * 32U);
+                ar->Read((void*)element, chunk * 32U);
                 remaining -= chunk;
                 element = (T_SOLD_D*)((byte*)element + chunk * 32U);
             }
@@ -596,14 +596,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_CMBL_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 8801162U ? remaining : 8801162U;
-                gjm(ar, (void*)element, chunk * 244U);
+                ar->Write((void*)element, chunk * 244U);
                 remaining -= chunk;
                 element = (T_CMBL_D*)((byte*)element + chunk * 244U);
             }
@@ -615,7 +615,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 8801162U ? remaining : 8801162U;
-                cka(ar, (void*)element, chunk * 244U);
+                ar->Read((void*)element, chunk * 244U);
                 remaining -= chunk;
                 element = (T_CMBL_D*)((byte*)element + chunk * 244U);
             }
@@ -628,14 +628,14 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint remaining = (uint)nCount;
             T_SLOD_D* element = pElements;
             while (remaining > 0)
             {
                 uint chunk = remaining < 12485370U ? remaining : 12485370U;
-                gjm(ar, (void*)element, chunk * 172U);
+                ar->Write((void*)element, chunk * 172U);
                 remaining -= chunk;
                 element = (T_SLOD_D*)((byte*)element + chunk * 172U);
             }
@@ -647,7 +647,7 @@ internal partial class Module1
             while (remaining > 0)
             {
                 uint chunk = remaining < 12485370U ? remaining : 12485370U;
-                cka(ar, (void*)element, chunk * 172U);
+                ar->Read((void*)element, chunk * 172U);
                 remaining -= chunk;
                 element = (T_SLOD_D*)((byte*)element + chunk * 172U);
             }

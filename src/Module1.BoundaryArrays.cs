@@ -26,7 +26,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -34,7 +34,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 178956970u) ? storeRemaining : 178956970u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 12u);
+                ar->Write(storePtr, storeChunk * 12u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_CHMT_D*)((nint)storePtr + (int)(storeChunk * 12u));
             }
@@ -47,7 +47,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 178956970u) ? loadRemaining : 178956970u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 12u);
+                ar->Read(loadPtr, loadChunk * 12u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_CHMT_D*)((nint)loadPtr + (int)(loadChunk * 12u));
             }
@@ -76,7 +76,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -84,7 +84,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 178956970u) ? storeRemaining : 178956970u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 12u);
+                ar->Write(storePtr, storeChunk * 12u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_CHDP_D*)((nint)storePtr + (int)(storeChunk * 12u));
             }
@@ -97,7 +97,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 178956970u) ? loadRemaining : 178956970u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 12u);
+                ar->Read(loadPtr, loadChunk * 12u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_CHDP_D*)((nint)loadPtr + (int)(loadChunk * 12u));
             }
@@ -126,7 +126,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -134,7 +134,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 22369621u) ? storeRemaining : 22369621u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 96u);
+                ar->Write(storePtr, storeChunk * 96u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_FSPL_D*)((nint)storePtr + (int)(storeChunk * 96u));
             }
@@ -147,7 +147,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 22369621u) ? loadRemaining : 22369621u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 96u);
+                ar->Read(loadPtr, loadChunk * 96u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_FSPL_D*)((nint)loadPtr + (int)(loadChunk * 96u));
             }
@@ -231,7 +231,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -239,7 +239,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 10129639u) ? storeRemaining : 10129639u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 212u);
+                ar->Write(storePtr, storeChunk * 212u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_FSCR_D*)((nint)storePtr + (int)(storeChunk * 212u));
             }
@@ -252,7 +252,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 10129639u) ? loadRemaining : 10129639u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 212u);
+                ar->Read(loadPtr, loadChunk * 212u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_FSCR_D*)((nint)loadPtr + (int)(loadChunk * 212u));
             }
@@ -281,7 +281,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -289,7 +289,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 178956970u) ? storeRemaining : 178956970u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 12u);
+                ar->Write(storePtr, storeChunk * 12u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_STLP_D*)((nint)storePtr + (int)(storeChunk * 12u));
             }
@@ -302,7 +302,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 178956970u) ? loadRemaining : 178956970u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 12u);
+                ar->Read(loadPtr, loadChunk * 12u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_STLP_D*)((nint)loadPtr + (int)(loadChunk * 12u));
             }
@@ -331,7 +331,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -339,7 +339,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 44739242u) ? storeRemaining : 44739242u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 48u);
+                ar->Write(storePtr, storeChunk * 48u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_CPBL_D*)((nint)storePtr + (int)(storeChunk * 48u));
             }
@@ -352,7 +352,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 44739242u) ? loadRemaining : 44739242u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 48u);
+                ar->Read(loadPtr, loadChunk * 48u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_CPBL_D*)((nint)loadPtr + (int)(loadChunk * 48u));
             }
@@ -381,7 +381,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -389,7 +389,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 53687091u) ? storeRemaining : 53687091u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 40u);
+                ar->Write(storePtr, storeChunk * 40u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_LCCS_D*)((nint)storePtr + (int)(storeChunk * 40u));
             }
@@ -402,7 +402,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 53687091u) ? loadRemaining : 53687091u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 40u);
+                ar->Read(loadPtr, loadChunk * 40u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_LCCS_D*)((nint)loadPtr + (int)(loadChunk * 40u));
             }
@@ -431,7 +431,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -439,7 +439,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 67108863u) ? storeRemaining : 67108863u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 32u);
+                ar->Write(storePtr, storeChunk * 32u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_TSCR_D*)((nint)storePtr + (int)(storeChunk * 32u));
             }
@@ -452,7 +452,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 67108863u) ? loadRemaining : 67108863u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 32u);
+                ar->Read(loadPtr, loadChunk * 32u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_TSCR_D*)((nint)loadPtr + (int)(loadChunk * 32u));
             }
@@ -481,7 +481,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -489,7 +489,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 89478485u) ? storeRemaining : 89478485u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 24u);
+                ar->Write(storePtr, storeChunk * 24u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_WBND_D*)((nint)storePtr + (int)(storeChunk * 24u));
             }
@@ -502,7 +502,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 89478485u) ? loadRemaining : 89478485u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 24u);
+                ar->Read(loadPtr, loadChunk * 24u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_WBND_D*)((nint)loadPtr + (int)(loadChunk * 24u));
             }
@@ -531,7 +531,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -539,7 +539,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 134217727u) ? storeRemaining : 134217727u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 16u);
+                ar->Write(storePtr, storeChunk * 16u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_TRSM_D*)((nint)storePtr + (int)(storeChunk * 16u));
             }
@@ -552,7 +552,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 134217727u) ? loadRemaining : 134217727u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 16u);
+                ar->Read(loadPtr, loadChunk * 16u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_TRSM_D*)((nint)loadPtr + (int)(loadChunk * 16u));
             }
@@ -581,7 +581,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -589,7 +589,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 178956970u) ? storeRemaining : 178956970u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 12u);
+                ar->Write(storePtr, storeChunk * 12u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_BEUN_D*)((nint)storePtr + (int)(storeChunk * 12u));
             }
@@ -602,7 +602,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 178956970u) ? loadRemaining : 178956970u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 12u);
+                ar->Read(loadPtr, loadChunk * 12u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_BEUN_D*)((nint)loadPtr + (int)(loadChunk * 12u));
             }
@@ -631,7 +631,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -639,7 +639,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 48806446u) ? storeRemaining : 48806446u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 44u);
+                ar->Write(storePtr, storeChunk * 44u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_VBUD_D*)((nint)storePtr + (int)(storeChunk * 44u));
             }
@@ -652,7 +652,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 48806446u) ? loadRemaining : 48806446u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 44u);
+                ar->Read(loadPtr, loadChunk * 44u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_VBUD_D*)((nint)loadPtr + (int)(loadChunk * 44u));
             }
@@ -681,7 +681,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -689,7 +689,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 89478485u) ? storeRemaining : 89478485u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 24u);
+                ar->Write(storePtr, storeChunk * 24u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_DRNL_D*)((nint)storePtr + (int)(storeChunk * 24u));
             }
@@ -702,7 +702,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 89478485u) ? loadRemaining : 89478485u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 24u);
+                ar->Read(loadPtr, loadChunk * 24u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_DRNL_D*)((nint)loadPtr + (int)(loadChunk * 24u));
             }
@@ -731,7 +731,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -739,7 +739,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 178956970u) ? storeRemaining : 178956970u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 12u);
+                ar->Write(storePtr, storeChunk * 12u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_REBN_D*)((nint)storePtr + (int)(storeChunk * 12u));
             }
@@ -752,7 +752,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 178956970u) ? loadRemaining : 178956970u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 12u);
+                ar->Read(loadPtr, loadChunk * 12u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_REBN_D*)((nint)loadPtr + (int)(loadChunk * 12u));
             }
@@ -781,7 +781,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -789,7 +789,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 134217727u) ? storeRemaining : 134217727u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 16u);
+                ar->Write(storePtr, storeChunk * 16u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_IFBN_D*)((nint)storePtr + (int)(storeChunk * 16u));
             }
@@ -802,7 +802,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 134217727u) ? loadRemaining : 134217727u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 16u);
+                ar->Read(loadPtr, loadChunk * 16u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_IFBN_D*)((nint)loadPtr + (int)(loadChunk * 16u));
             }
@@ -859,7 +859,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             storeRemaining = (uint)nCount;
             storePtr = pElements;
@@ -867,7 +867,7 @@ internal partial class Module1
             {
                 uint storeLimit = ((storeRemaining < 42949672u) ? storeRemaining : 42949672u);
                 storeChunk = storeLimit;
-                gjm(ar, storePtr, storeChunk * 50u);
+                ar->Write(storePtr, storeChunk * 50u);
                 storeRemaining -= storeChunk;
                 storePtr = (T_SBND_D*)((nint)storePtr + (int)(storeChunk * 50u));
             }
@@ -880,7 +880,7 @@ internal partial class Module1
             {
                 uint loadLimit = ((loadRemaining < 42949672u) ? loadRemaining : 42949672u);
                 loadChunk = loadLimit;
-                cka(ar, loadPtr, loadChunk * 50u);
+                ar->Read(loadPtr, loadChunk * 50u);
                 loadRemaining -= loadChunk;
                 loadPtr = (T_SBND_D*)((nint)loadPtr + (int)(loadChunk * 50u));
             }

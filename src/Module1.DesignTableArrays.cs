@@ -66,14 +66,14 @@ internal partial class Module1
 
     internal static unsafe void Serialize(CArray<T_DGRP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)(*(int*)((byte*)b + 8)));
+            e->WriteCount((uint)(*(int*)((byte*)b + 8)));
         }
         else
         {
-            uint num = gjn(e);
+            uint num = e->ReadCount();
             dii((CArray<T_DGRP_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DGRP_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
@@ -87,14 +87,14 @@ internal partial class Module1
 
     internal static unsafe void Serialize(CArray<T_DTNL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)(*(int*)((byte*)b + 8)));
+            e->WriteCount((uint)(*(int*)((byte*)b + 8)));
         }
         else
         {
-            uint num = gjn(e);
+            uint num = e->ReadCount();
             din((CArray<T_DTNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DTNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
@@ -108,14 +108,14 @@ internal partial class Module1
 
     internal static unsafe void Serialize(CArray<T_ABLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)(*(int*)((byte*)b + 8)));
+            e->WriteCount((uint)(*(int*)((byte*)b + 8)));
         }
         else
         {
-            uint num = gjn(e);
+            uint num = e->ReadCount();
             dis((CArray<T_ABLD_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_ABLD_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
@@ -206,7 +206,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint num2 = (uint)nCount;
             T_DGRP_D* ptr = pElements;
@@ -222,7 +222,7 @@ internal partial class Module1
                     num3 = 268435455U;
                 }
                 uint num4 = num3;
-                gjm((CArchive*)ar, ptr, num4 * 8U);
+                ar->Write(ptr, num4 * 8U);
                 num2 -= num4;
                 ptr = (T_DGRP_D*)((byte*)ptr + (int)(num4 * 8U));
             }
@@ -244,7 +244,7 @@ internal partial class Module1
                     num6 = 268435455U;
                 }
                 uint num7 = num6;
-                cka((CArchive*)ar, ptr2, num7 * 8U);
+                ar->Read(ptr2, num7 * 8U);
                 num5 -= num7;
                 ptr2 = (T_DGRP_D*)((byte*)ptr2 + (int)(num7 * 8U));
             }
@@ -267,7 +267,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint num2 = (uint)nCount;
             T_DTNL_D* ptr = pElements;
@@ -283,7 +283,7 @@ internal partial class Module1
                     num3 = 5315553U;
                 }
                 uint num4 = num3;
-                gjm((CArchive*)ar, ptr, num4 * 404U);
+                ar->Write(ptr, num4 * 404U);
                 num2 -= num4;
                 ptr = (T_DTNL_D*)((byte*)ptr + (int)(num4 * 404U));
             }
@@ -305,7 +305,7 @@ internal partial class Module1
                     num6 = 5315553U;
                 }
                 uint num7 = num6;
-                cka((CArchive*)ar, ptr2, num7 * 404U);
+                ar->Read(ptr2, num7 * 404U);
                 num5 -= num7;
                 ptr2 = (T_DTNL_D*)((byte*)ptr2 + (int)(num7 * 404U));
             }
@@ -328,7 +328,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint num2 = (uint)nCount;
             T_ABLD_D* ptr = pElements;
@@ -344,7 +344,7 @@ internal partial class Module1
                     num3 = 33554431U;
                 }
                 uint num4 = num3;
-                gjm((CArchive*)ar, ptr, num4 * 64U);
+                ar->Write(ptr, num4 * 64U);
                 num2 -= num4;
                 ptr = (T_ABLD_D*)((byte*)ptr + (int)(num4 * 64U));
             }
@@ -366,7 +366,7 @@ internal partial class Module1
                     num6 = 33554431U;
                 }
                 uint num7 = num6;
-                cka((CArchive*)ar, ptr2, num7 * 64U);
+                ar->Read(ptr2, num7 * 64U);
                 num5 -= num7;
                 ptr2 = (T_ABLD_D*)((byte*)ptr2 + (int)(num7 * 64U));
             }
@@ -610,7 +610,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa((void*)*(int*)((byte*)b + 4));
+                delete((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -629,7 +629,7 @@ internal partial class Module1
                 num2 = *(int*)((byte*)b + 16);
             }
             uint num3 = (uint)num2;
-            byte* ptr = (byte*)gtx(num3 * 12U);
+            byte* ptr = (byte*)@new(num3 * 12U);
             *(int*)((byte*)b + 4) = (int)ptr;
             memset((void*)(*(int*)((byte*)b + 4)), 0, num3 * 12U);
             int num4 = 0;
@@ -694,8 +694,8 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        T_THLC_BASE* ptr4 = (T_THLC_BASE*)gtx((uint)(num9 * 12));
-        cjq(ptr4, (uint)(num9 * 12), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 12));
+        T_THLC_BASE* ptr4 = (T_THLC_BASE*)@new((uint)(num9 * 12));
+        memcpy_s(ptr4, (uint)(num9 * 12), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 12));
         memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 12));
         int num10 = 0;
         while (num10 < nNewSize - *(int*)((byte*)b + 8))
@@ -703,7 +703,7 @@ internal partial class Module1
             T_THLC_BASE* ptr5 = (T_THLC_BASE*)@new(12u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12 + num10 * 12));
             num10++;
         }
-        gqa((void*)*(int*)((byte*)b + 4));
+        delete((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -741,7 +741,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa((void*)*(int*)((byte*)b + 4));
+                delete((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -760,7 +760,7 @@ internal partial class Module1
                 num2 = *(int*)((byte*)b + 16);
             }
             uint num3 = (uint)num2;
-            byte* ptr = (byte*)gtx(num3 * 16U);
+            byte* ptr = (byte*)@new(num3 * 16U);
             *(int*)((byte*)b + 4) = (int)ptr;
             memset((void*)(*(int*)((byte*)b + 4)), 0, num3 * 16U);
             int num4 = 0;
@@ -825,8 +825,8 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        T_SPFC_BASE* ptr4 = (T_SPFC_BASE*)gtx((uint)(num9 * 16));
-        cjq(ptr4, (uint)(num9 * 16), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 16));
+        T_SPFC_BASE* ptr4 = (T_SPFC_BASE*)@new((uint)(num9 * 16));
+        memcpy_s(ptr4, (uint)(num9 * 16), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 16));
         memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 16), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 16));
         int num10 = 0;
         while (num10 < nNewSize - *(int*)((byte*)b + 8))
@@ -834,7 +834,7 @@ internal partial class Module1
             T_SPFC_BASE* ptr5 = (T_SPFC_BASE*)@new(16u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 16 + num10 * 16));
             num10++;
         }
-        gqa((void*)*(int*)((byte*)b + 4));
+        delete((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -872,7 +872,7 @@ internal partial class Module1
         {
             if (*(int*)((byte*)b + 4) != 0)
             {
-                gqa((void*)*(int*)((byte*)b + 4));
+                delete((void*)*(int*)((byte*)b + 4));
                 *(int*)((byte*)b + 4) = 0;
             }
             *(int*)((byte*)b + 12) = 0;
@@ -891,7 +891,7 @@ internal partial class Module1
                 num2 = *(int*)((byte*)b + 16);
             }
             uint num3 = (uint)num2;
-            byte* ptr = (byte*)gtx(num3 * 12U);
+            byte* ptr = (byte*)@new(num3 * 12U);
             *(int*)((byte*)b + 4) = (int)ptr;
             memset((void*)(*(int*)((byte*)b + 4)), 0, num3 * 12U);
             int num4 = 0;
@@ -956,8 +956,8 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        T_SPLC_BASE* ptr4 = (T_SPLC_BASE*)gtx((uint)(num9 * 12));
-        cjq(ptr4, (uint)(num9 * 12), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 12));
+        T_SPLC_BASE* ptr4 = (T_SPLC_BASE*)@new((uint)(num9 * 12));
+        memcpy_s(ptr4, (uint)(num9 * 12), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 12));
         memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 12));
         int num10 = 0;
         while (num10 < nNewSize - *(int*)((byte*)b + 8))
@@ -965,7 +965,7 @@ internal partial class Module1
             T_SPLC_BASE* ptr5 = (T_SPLC_BASE*)@new(12u, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 12 + num10 * 12));
             num10++;
         }
-        gqa((void*)*(int*)((byte*)b + 4));
+        delete((void*)*(int*)((byte*)b + 4));
         *(int*)((byte*)b + 4) = (int)ptr4;
         *(int*)((byte*)b + 8) = nNewSize;
         *(int*)((byte*)b + 12) = num9;
@@ -1009,14 +1009,14 @@ internal partial class Module1
 
     internal static unsafe void Serialize(CArray<T_THNL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)(*(int*)((byte*)b + 8)));
+            e->WriteCount((uint)(*(int*)((byte*)b + 8)));
         }
         else
         {
-            uint num = gjn(e);
+            uint num = e->ReadCount();
             dki((CArray<T_THNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_THNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
@@ -1030,14 +1030,14 @@ internal partial class Module1
 
     internal static unsafe void Serialize(CArray<T_THRD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)(*(int*)((byte*)b + 8)));
+            e->WriteCount((uint)(*(int*)((byte*)b + 8)));
         }
         else
         {
-            uint num = gjn(e);
+            uint num = e->ReadCount();
             dkn((CArray<T_THRD_D>*)b, (int)num, -1);
         }
         dkz((CArchive*)e, (T_THRD_D*)*(int*)((byte*)b + 4), *(int*)((byte*)b + 8));
@@ -1129,7 +1129,7 @@ internal partial class Module1
         {
             AfxThrowInvalidArgException();
         }
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             uint num2 = (uint)nCount;
             T_THNL_D* ptr = pElements;
@@ -1145,7 +1145,7 @@ internal partial class Module1
                     num3 = 59652323U;
                 }
                 uint num4 = num3;
-                gjm((CArchive*)ar, ptr, num4 * 36U);
+                ar->Write(ptr, num4 * 36U);
                 num2 -= num4;
                 ptr = (T_THNL_D*)((byte*)ptr + (int)(num4 * 36U));
             }
@@ -1167,7 +1167,7 @@ internal partial class Module1
                     num6 = 59652323U;
                 }
                 uint num7 = num6;
-                cka((CArchive*)ar, ptr2, num7 * 36U);
+                ar->Read(ptr2, num7 * 36U);
                 num5 -= num7;
                 ptr2 = (T_THNL_D*)((byte*)ptr2 + (int)(num7 * 36U));
             }

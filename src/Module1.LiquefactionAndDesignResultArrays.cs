@@ -19,14 +19,14 @@ internal partial class Module1
 
     internal static unsafe void epz(CArray<T_CN1D_INCSTRENGTH_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgk(array, (int)count, -1);
         }
 
@@ -47,14 +47,14 @@ internal partial class Module1
 
     internal static unsafe void eqe(CArray<T_CN1D_STAGDETAIL_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgn(array, (int)count, -1);
         }
 
@@ -75,14 +75,14 @@ internal partial class Module1
 
     internal static unsafe void eqj(CArray<T_CN1D_RERPOT_RESULT>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgq(array, (int)count, -1);
         }
 
@@ -97,14 +97,14 @@ internal partial class Module1
 
     internal static unsafe void eqn(CArray<T_CN1D_GRPRESULT>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgt(array, (int)count, -1);
         }
 
@@ -119,14 +119,14 @@ internal partial class Module1
 
     internal static unsafe void eqr(CArray<T_VELO_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgw(array, (int)count, -1);
         }
 
@@ -141,14 +141,14 @@ internal partial class Module1
 
     internal static unsafe void eqv(CArray<T_ACCL_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fgz(array, (int)count, -1);
         }
 
@@ -163,14 +163,14 @@ internal partial class Module1
 
     internal static unsafe void eqz(CArray<T_EGVC_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhc(array, (int)count, -1);
         }
 
@@ -185,14 +185,14 @@ internal partial class Module1
 
     internal static unsafe void erd(CArray<T_PLSTRN_PROP_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhf(array, (int)count, -1);
         }
 
@@ -207,14 +207,14 @@ internal partial class Module1
 
     internal static unsafe void erh(CArray<T_PLSTRN_PROP_HO_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhi(array, (int)count, -1);
         }
 
@@ -229,14 +229,14 @@ internal partial class Module1
 
     internal static unsafe void erl(CArray<T_PLSTRN_SAFE_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhl(array, (int)count, -1);
         }
 
@@ -251,14 +251,14 @@ internal partial class Module1
 
     internal static unsafe void erp(CArray<T_PLSTRN_SAFE_HO_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fho(array, (int)count, -1);
         }
 
@@ -273,14 +273,14 @@ internal partial class Module1
 
     internal static unsafe void ert(CArray<T_SNSF_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhr(array, (int)count, -1);
         }
 
@@ -295,14 +295,14 @@ internal partial class Module1
 
     internal static unsafe void erx(CArray<T_UPF_EIGV_UNIT_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhu(array, (int)count, -1);
         }
 
@@ -317,14 +317,14 @@ internal partial class Module1
 
     internal static unsafe void esb(CArray<T_FLIP_STRN_BEAM_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhw(array, (int)count, -1);
         }
 
@@ -339,14 +339,14 @@ internal partial class Module1
 
     internal static unsafe void esf(CArray<T_FLIP_STRN_PLAN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fhz(array, (int)count, -1);
         }
 
@@ -361,14 +361,14 @@ internal partial class Module1
 
     internal static unsafe void esj(CArray<T_FLIP_STRN_MSPR_CTGS_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fic(array, (int)count, -1);
         }
 
@@ -383,14 +383,14 @@ internal partial class Module1
 
     internal static unsafe void esn(CArray<T_FLIP_STRN_JOIN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fif(array, (int)count, -1);
         }
 
@@ -405,14 +405,14 @@ internal partial class Module1
 
     internal static unsafe void esr(CArray<T_FLIP_STRN_LSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fii(array, (int)count, -1);
         }
 
@@ -427,14 +427,14 @@ internal partial class Module1
 
     internal static unsafe void esv(CArray<T_FLIP_STRN_NLSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fil(array, (int)count, -1);
         }
 
@@ -449,14 +449,14 @@ internal partial class Module1
 
     internal static unsafe void esz(CArray<T_FLIP_STRN_PILE_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fio(array, (int)count, -1);
         }
 
@@ -471,14 +471,14 @@ internal partial class Module1
 
     internal static unsafe void etd(CArray<T_FLIP_STRS_BEAM_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fir(array, (int)count, -1);
         }
 
@@ -493,14 +493,14 @@ internal partial class Module1
 
     internal static unsafe void eth(CArray<T_FLIP_STRS_PLAN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fiu(array, (int)count, -1);
         }
 
@@ -515,14 +515,14 @@ internal partial class Module1
 
     internal static unsafe void etl(CArray<T_FLIP_STRS_MSPR_CTGS_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fix(array, (int)count, -1);
         }
 
@@ -537,14 +537,14 @@ internal partial class Module1
 
     internal static unsafe void etp(CArray<T_FLIP_STRS_JOIN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fja(array, (int)count, -1);
         }
 
@@ -559,14 +559,14 @@ internal partial class Module1
 
     internal static unsafe void ett(CArray<T_FLIP_STRS_LSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjd(array, (int)count, -1);
         }
 
@@ -581,14 +581,14 @@ internal partial class Module1
 
     internal static unsafe void etx(CArray<T_FLIP_STRS_NLSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjg(array, (int)count, -1);
         }
 
@@ -603,14 +603,14 @@ internal partial class Module1
 
     internal static unsafe void eub(CArray<T_FLIP_STRS_PILE_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjj(array, (int)count, -1);
         }
 
@@ -625,14 +625,14 @@ internal partial class Module1
 
     internal static unsafe void euf(CArray<T_FLIP_CTGS_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjm(array, (int)count, -1);
         }
 
@@ -647,14 +647,14 @@ internal partial class Module1
 
     internal static unsafe void euj(CArray<T_FLIP_HPRES_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjp(array, (int)count, -1);
         }
 
@@ -669,14 +669,14 @@ internal partial class Module1
 
     internal static unsafe void eun(CArray<T_LIQCA_STRN_BEAM_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjs(array, (int)count, -1);
         }
 
@@ -691,14 +691,14 @@ internal partial class Module1
 
     internal static unsafe void eur(CArray<T_LIQCA_STRN_PLAN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjv(array, (int)count, -1);
         }
 
@@ -713,14 +713,14 @@ internal partial class Module1
 
     internal static unsafe void euv(CArray<T_LIQCA_STRN_JOIN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fjy(array, (int)count, -1);
         }
 
@@ -735,14 +735,14 @@ internal partial class Module1
 
     internal static unsafe void euz(CArray<T_LIQCA_STRN_JNSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkb(array, (int)count, -1);
         }
 
@@ -757,14 +757,14 @@ internal partial class Module1
 
     internal static unsafe void evd(CArray<T_LIQCA_STRS_BEAM_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fke(array, (int)count, -1);
         }
 
@@ -779,14 +779,14 @@ internal partial class Module1
 
     internal static unsafe void evh(CArray<T_LIQCA_STRS_PLAN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkh(array, (int)count, -1);
         }
 
@@ -801,14 +801,14 @@ internal partial class Module1
 
     internal static unsafe void evl(CArray<T_LIQCA_STRS_JOIN_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkk(array, (int)count, -1);
         }
 
@@ -823,14 +823,14 @@ internal partial class Module1
 
     internal static unsafe void evp(CArray<T_LIQCA_STRS_JNSPR_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkn(array, (int)count, -1);
         }
 
@@ -845,14 +845,14 @@ internal partial class Module1
 
     internal static unsafe void evt(CArray<T_LIQCA_ETC_PLANE_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkq(array, (int)count, -1);
         }
 
@@ -882,14 +882,14 @@ internal partial class Module1
 
     internal static unsafe void evy(CArray<T_FPEL_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkt(array, (int)count, -1);
         }
 
@@ -919,14 +919,14 @@ internal partial class Module1
 
     internal static unsafe void ewd(CArray<T_FPND_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkv(array, (int)count, -1);
         }
 
@@ -950,14 +950,14 @@ internal partial class Module1
 
     internal static unsafe void ewh(CArray<T_PYCURVE_RES_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkx(array, (int)count, -1);
         }
 
@@ -981,14 +981,14 @@ internal partial class Module1
 
     internal static unsafe void ewl(CArray<T_FPSM_D>* array, CArchive* ar)
     {
-        cjw((CObject*)array, ar);
-        if (cjz(ar) != 0)
+        ((CObject*)array)->Serialize(ar);
+        if (ar->IsStoring)
         {
-            gjo(ar, (uint)(*(int*)((nint)array + 8)));
+            ar->WriteCount((uint)(*(int*)((nint)array + 8)));
         }
         else
         {
-            uint count = gjn(ar);
+            uint count = ar->ReadCount();
             fkz(array, (int)count, -1);
         }
 
@@ -1208,7 +1208,7 @@ internal partial class Module1
             AfxThrowInvalidArgException();
         }
 
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             writeRemaining = (uint)nCount;
             writeCursor = pElements;
@@ -1225,7 +1225,7 @@ internal partial class Module1
                 }
 
                 writeChunk = writeSize;
-                gjm(ar, (void*)writeCursor, (uint)(writeChunk * 16L));
+                ar->Write((void*)writeCursor, (uint)(writeChunk * 16L));
                 writeRemaining = writeRemaining - writeChunk;
                 writeCursor = (T_UNIT_INDEX*)((nint)writeCursor + writeChunk * 16L);
             }
@@ -1247,7 +1247,7 @@ internal partial class Module1
                 }
 
                 uint readChunk = readSize;
-                cka(ar, (void*)readCursor, (uint)(readChunk * 16L));
+                ar->Read((void*)readCursor, (uint)(readChunk * 16L));
                 readRemaining = readRemaining - readChunk;
                 readCursor = (T_UNIT_INDEX*)((nint)readCursor + readChunk * 16L);
             }

@@ -15,14 +15,14 @@ internal partial class Module1
             AfxThrowInvalidArgException();
         }
 
-        if (cjz(ar) != 0)
+        if (ar->IsStoring)
         {
             l_uDw = (uint)nCount;
             l_pElements = pElements;
             while (l_uDw > 0)
             {
                 l_uCount = (l_uDw < 38347922u) ? l_uDw : 38347922u;
-                gjm(ar, (void*)l_pElements, l_uCount * (uint)sizeof(T_FDLD_D));
+                ar->Write((void*)l_pElements, l_uCount * (uint)sizeof(T_FDLD_D));
                 l_uDw -= l_uCount;
                 l_pElements += l_uCount;
             }
@@ -34,7 +34,7 @@ internal partial class Module1
             while (dwNewCount > 0)
             {
                 l_uDwEnd = (dwNewCount < 38347922u) ? dwNewCount : 38347922u;
-                cka(ar, (void*)pNewElements, l_uDwEnd * (uint)sizeof(T_FDLD_D));
+                ar->Read((void*)pNewElements, l_uDwEnd * (uint)sizeof(T_FDLD_D));
                 dwNewCount -= l_uDwEnd;
                 pNewElements += l_uDwEnd;
             }
@@ -315,17 +315,17 @@ internal partial class Module1
     }
     internal static unsafe void doi(CArray<T_LAYR_D>* b, CArchive* e) 
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dof(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -355,14 +355,14 @@ internal partial class Module1
             AfxThrowInvalidArgException();
         }
 
-        if ((cjz(ar)) != 0)
+        if (ar->IsStoring)
         {
             l_uDw = (uint)nCount;
             l_pElements = pElements;
             while (l_uDw > 0)
             {
                 l_uCount = (l_uDw < 107374182u) ? l_uDw : 107374182u;
-                gjm(ar, (void*)l_pElements, l_uCount * (uint)sizeof(T_LAYR_D));
+                ar->Write((void*)l_pElements, l_uCount * (uint)sizeof(T_LAYR_D));
                 l_uDw -= l_uCount;
                 l_pElements += l_uCount;
             }
@@ -374,7 +374,7 @@ internal partial class Module1
             while (dwNewCount > 0)
             {
                 l_uDwEnd = (dwNewCount < 107374182u) ? dwNewCount : 107374182u;
-                cka(ar, (void*)pNewElements, l_uDwEnd * (uint)sizeof(T_LAYR_D));
+                ar->Read((void*)pNewElements, l_uDwEnd * (uint)sizeof(T_LAYR_D));
                 dwNewCount -= l_uDwEnd;
                 pNewElements += l_uDwEnd;
             }
@@ -433,17 +433,17 @@ internal partial class Module1
     }
     internal static unsafe void dpa(CArray<T_CMBL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dow(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -461,17 +461,17 @@ internal partial class Module1
     }
     internal static unsafe void dpf(CArray<T_LSET_D>* b, CArchive* e) 
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dpc(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -501,17 +501,17 @@ internal partial class Module1
     }
     internal static unsafe void dpm(CArray<T_PNLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dpi(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -534,17 +534,17 @@ internal partial class Module1
     }
     internal static unsafe void dps(CArray<T_PRES_D>* b, CArchive* e) 
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dpp(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -574,17 +574,17 @@ internal partial class Module1
     }
     internal static unsafe void dpz(CArray<T_SELF_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dpv(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -607,17 +607,17 @@ internal partial class Module1
     }
     internal static unsafe void dqf(CArray<T_LBLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dqc(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -647,17 +647,17 @@ internal partial class Module1
     }
     internal static unsafe void dqm(CArray<T_PDIS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dqi(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -687,17 +687,17 @@ internal partial class Module1
     }
     internal static unsafe void dqt(CArray<T_PRST_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dqp(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -727,17 +727,17 @@ internal partial class Module1
     }
     internal static unsafe void dra(CArray<T_INST_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dqw(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -767,17 +767,17 @@ internal partial class Module1
     }
     internal static unsafe void drh(CArray<T_NDTP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             drd(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -807,17 +807,17 @@ internal partial class Module1
     }
     internal static unsafe void dro(CArray<T_ELTP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             drk(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -847,17 +847,17 @@ internal partial class Module1
     }
     internal static unsafe void drv(CArray<T_TPGR_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             drr(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -887,17 +887,17 @@ internal partial class Module1
     }
     internal static unsafe void dsc(CArray<T_SEIS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dry(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -927,17 +927,17 @@ internal partial class Module1
     }
     internal static unsafe void dsj(CArray<T_CVLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dsf(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -967,17 +967,17 @@ internal partial class Module1
     }
     internal static unsafe void dsq(CArray<T_CSLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dsm(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1007,17 +1007,17 @@ internal partial class Module1
     }
     internal static unsafe void dsx(CArray<T_NMAS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dst(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1040,17 +1040,17 @@ internal partial class Module1
     }
     internal static unsafe void dte(CArray<T_FPRS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dta(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1080,17 +1080,17 @@ internal partial class Module1
     }
     internal static unsafe void dtl(CArray<T_LINS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dth(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1115,17 +1115,17 @@ internal partial class Module1
     }
     internal static unsafe void dtr(CArray<T_FNDFL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dtn(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1143,17 +1143,17 @@ internal partial class Module1
     }
     internal static unsafe void dtw(CArray<T_FSFFL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dtt(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1171,17 +1171,17 @@ internal partial class Module1
     }
     internal static unsafe void dub(CArray<T_SOLD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             dty(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1199,17 +1199,17 @@ internal partial class Module1
     }
     internal static unsafe void duh(CArray<T_SLOD_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
+        ((CObject*)b)->Serialize(e);
 
-        if (cjz(e) != 0)
+        if (e->IsStoring)
         {
             // storing code
-            gjo(e, (uint)(((int*)b)[2]));
+            e->WriteCount((uint)(((int*)b)[2]));
         }
         else
         {
             // loading code
-            uint l_uNewSize = gjn(e);
+            uint l_uNewSize = e->ReadCount();
             due(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
@@ -1259,14 +1259,14 @@ internal partial class Module1
             AfxThrowInvalidArgException();
         }
 
-        if ((cjz(ar)) != 0)
+        if (ar->IsStoring)
         {
             l_uDw = (uint)nCount;
             l_pElements = pElements;
             while (l_uDw > 0)
             {
                 l_uCount = (l_uDw < 53687091u) ? l_uDw : 53687091u;
-                gjm(ar, (void*)l_pElements, l_uCount * (uint)sizeof(T_LSET_D));
+                ar->Write((void*)l_pElements, l_uCount * (uint)sizeof(T_LSET_D));
                 l_uDw -= l_uCount;
                 l_pElements += l_uCount;
             }
@@ -1278,7 +1278,7 @@ internal partial class Module1
             while (dwNewCount > 0)
             {
                 l_uDwEnd = (dwNewCount < 53687091u) ? dwNewCount : 53687091u;
-                cka(ar, (void*)pNewElements, l_uDwEnd * (uint)sizeof(T_LSET_D));
+                ar->Read((void*)pNewElements, l_uDwEnd * (uint)sizeof(T_LSET_D));
                 dwNewCount -= l_uDwEnd;
                 pNewElements += l_uDwEnd;
             }
@@ -1299,14 +1299,14 @@ internal partial class Module1
             AfxThrowInvalidArgException();
         }
 
-        if ((cjz(ar)) != 0)
+        if (ar->IsStoring)
         {
             l_uDw = (uint)nCount;
             l_pElements = pElements;
             while (l_uDw > 0)
             {
                 l_uCount = (l_uDw < 41297762u) ? l_uDw : 41297762u;
-                gjm(ar, (void*)l_pElements, l_uCount * (uint)sizeof(T_PNLD_D));
+                ar->Write((void*)l_pElements, l_uCount * (uint)sizeof(T_PNLD_D));
                 l_uDw -= l_uCount;
                 l_pElements += l_uCount;
             }
@@ -1318,7 +1318,7 @@ internal partial class Module1
             while (dwNewCount > 0)
             {
                 l_uDwEnd = (dwNewCount < 41297762u) ? dwNewCount : 41297762u;
-                cka(ar, (void*)pNewElements, l_uDwEnd * (uint)sizeof(T_PNLD_D));
+                ar->Read((void*)pNewElements, l_uDwEnd * (uint)sizeof(T_PNLD_D));
                 dwNewCount -= l_uDwEnd;
                 pNewElements += l_uDwEnd;
             }

@@ -11,7 +11,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_CN1D_STAGDETAIL_D* ptr = pElements;
@@ -27,7 +27,7 @@ internal partial class Module1
 					num2 = 24403223U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 88U);
+				ar->Write((void*)ptr, num3 * 88U);
 				num -= num3;
 				ptr = (T_CN1D_STAGDETAIL_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 88U)));
 			}
@@ -48,7 +48,7 @@ internal partial class Module1
 					num5 = 24403223U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 88U);
+				ar->Read((void*)ptr2, num6 * 88U);
 				num4 -= num6;
 				ptr2 = (T_CN1D_STAGDETAIL_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 88U)));
 			}
@@ -75,7 +75,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_CN1D_RERPOT_RESULT* ptr = pElements;
@@ -91,7 +91,7 @@ internal partial class Module1
 					num2 = 25565281U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 84U);
+				ar->Write((void*)ptr, num3 * 84U);
 				num -= num3;
 				ptr = (T_CN1D_RERPOT_RESULT*)((long)((ulong)ptr) + (long)((ulong)(num3 * 84U)));
 			}
@@ -112,7 +112,7 @@ internal partial class Module1
 					num5 = 25565281U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 84U);
+				ar->Read((void*)ptr2, num6 * 84U);
 				num4 -= num6;
 				ptr2 = (T_CN1D_RERPOT_RESULT*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 84U)));
 			}
@@ -139,7 +139,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_CN1D_GRPRESULT* ptr = pElements;
@@ -155,7 +155,7 @@ internal partial class Module1
 					num2 = 48806446U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 44U);
+				ar->Write((void*)ptr, num3 * 44U);
 				num -= num3;
 				ptr = (T_CN1D_GRPRESULT*)((long)((ulong)ptr) + (long)((ulong)(num3 * 44U)));
 			}
@@ -176,7 +176,7 @@ internal partial class Module1
 					num5 = 48806446U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 44U);
+				ar->Read((void*)ptr2, num6 * 44U);
 				num4 -= num6;
 				ptr2 = (T_CN1D_GRPRESULT*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 44U)));
 			}
@@ -197,7 +197,7 @@ internal partial class Module1
 		{
 			if (*(int*)((long)((ulong)b) + 4L) != 0)
 			{
-				Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 				*(int*)((long)((ulong)b) + 4L) = 0;
 			}
 			*(int*)((long)((ulong)b) + 12L) = 0;
@@ -216,7 +216,7 @@ internal partial class Module1
 				num = *(int*)((long)((ulong)b) + 16L);
 			}
 			uint num2 = (uint)num;
-			byte* ptr = (byte*)Module1.gtx(num2 * 168U);
+			byte* ptr = (byte*)@new(num2 * 168U);
 			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
 			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 168U);
 			for (int j = 0; j < nNewSize; j++)
@@ -272,14 +272,14 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		T_VELO_D* ptr4 = (T_VELO_D*)Module1.gtx((uint)(num4 * 168));
-		Module1.cjq((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
+		T_VELO_D* ptr4 = (T_VELO_D*)@new((uint)(num4 * 168));
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
 		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
 		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
 		{
 			T_VELO_D* ptr5 = (T_VELO_D*)Module1.@new(168U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168)) + (long)((ulong)(m * 168))));
 		}
-		Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
 		*(int*)((long)((ulong)b) + 8L) = nNewSize;
 		*(int*)((long)((ulong)b) + 12L) = num4;
@@ -305,7 +305,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_VELO_D* ptr = pElements;
@@ -321,7 +321,7 @@ internal partial class Module1
 					num2 = 12782640U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 168U);
+				ar->Write((void*)ptr, num3 * 168U);
 				num -= num3;
 				ptr = (T_VELO_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 168U)));
 			}
@@ -342,7 +342,7 @@ internal partial class Module1
 					num5 = 12782640U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 168U);
+				ar->Read((void*)ptr2, num6 * 168U);
 				num4 -= num6;
 				ptr2 = (T_VELO_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 168U)));
 			}
@@ -363,7 +363,7 @@ internal partial class Module1
 		{
 			if (*(int*)((long)((ulong)b) + 4L) != 0)
 			{
-				Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 				*(int*)((long)((ulong)b) + 4L) = 0;
 			}
 			*(int*)((long)((ulong)b) + 12L) = 0;
@@ -382,7 +382,7 @@ internal partial class Module1
 				num = *(int*)((long)((ulong)b) + 16L);
 			}
 			uint num2 = (uint)num;
-			byte* ptr = (byte*)Module1.gtx(num2 * 168U);
+			byte* ptr = (byte*)@new(num2 * 168U);
 			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
 			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 168U);
 			for (int j = 0; j < nNewSize; j++)
@@ -438,14 +438,14 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		T_ACCL_D* ptr4 = (T_ACCL_D*)Module1.gtx((uint)(num4 * 168));
-		Module1.cjq((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
+		T_ACCL_D* ptr4 = (T_ACCL_D*)@new((uint)(num4 * 168));
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
 		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
 		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
 		{
 			T_ACCL_D* ptr5 = (T_ACCL_D*)Module1.@new(168U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168)) + (long)((ulong)(m * 168))));
 		}
-		Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
 		*(int*)((long)((ulong)b) + 8L) = nNewSize;
 		*(int*)((long)((ulong)b) + 12L) = num4;
@@ -471,7 +471,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_ACCL_D* ptr = pElements;
@@ -487,7 +487,7 @@ internal partial class Module1
 					num2 = 12782640U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 168U);
+				ar->Write((void*)ptr, num3 * 168U);
 				num -= num3;
 				ptr = (T_ACCL_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 168U)));
 			}
@@ -508,7 +508,7 @@ internal partial class Module1
 					num5 = 12782640U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 168U);
+				ar->Read((void*)ptr2, num6 * 168U);
 				num4 -= num6;
 				ptr2 = (T_ACCL_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 168U)));
 			}
@@ -529,7 +529,7 @@ internal partial class Module1
 		{
 			if (*(int*)((long)((ulong)b) + 4L) != 0)
 			{
-				Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 				*(int*)((long)((ulong)b) + 4L) = 0;
 			}
 			*(int*)((long)((ulong)b) + 12L) = 0;
@@ -548,7 +548,7 @@ internal partial class Module1
 				num = *(int*)((long)((ulong)b) + 16L);
 			}
 			uint num2 = (uint)num;
-			byte* ptr = (byte*)Module1.gtx(num2 * 56U);
+			byte* ptr = (byte*)@new(num2 * 56U);
 			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
 			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 56U);
 			for (int j = 0; j < nNewSize; j++)
@@ -604,14 +604,14 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		T_EGVC_D* ptr4 = (T_EGVC_D*)Module1.gtx((uint)(num4 * 56));
-		Module1.cjq((void*)ptr4, (uint)(num4 * 56), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 56));
+		T_EGVC_D* ptr4 = (T_EGVC_D*)@new((uint)(num4 * 56));
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 56), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 56));
 		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 56))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 56));
 		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
 		{
 			T_EGVC_D* ptr5 = (T_EGVC_D*)Module1.@new(56U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 56)) + (long)((ulong)(m * 56))));
 		}
-		Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
 		*(int*)((long)((ulong)b) + 8L) = nNewSize;
 		*(int*)((long)((ulong)b) + 12L) = num4;
@@ -637,7 +637,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_EGVC_D* ptr = pElements;
@@ -653,7 +653,7 @@ internal partial class Module1
 					num2 = 38347922U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 56U);
+				ar->Write((void*)ptr, num3 * 56U);
 				num -= num3;
 				ptr = (T_EGVC_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 56U)));
 			}
@@ -674,7 +674,7 @@ internal partial class Module1
 					num5 = 38347922U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 56U);
+				ar->Read((void*)ptr2, num6 * 56U);
 				num4 -= num6;
 				ptr2 = (T_EGVC_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 56U)));
 			}
@@ -695,7 +695,7 @@ internal partial class Module1
 		{
 			if (*(int*)((long)((ulong)b) + 4L) != 0)
 			{
-				Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 				*(int*)((long)((ulong)b) + 4L) = 0;
 			}
 			*(int*)((long)((ulong)b) + 12L) = 0;
@@ -714,7 +714,7 @@ internal partial class Module1
 				num = *(int*)((long)((ulong)b) + 16L);
 			}
 			uint num2 = (uint)num;
-			byte* ptr = (byte*)Module1.gtx(num2 * 280U);
+			byte* ptr = (byte*)@new(num2 * 280U);
 			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
 			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 280U);
 			for (int j = 0; j < nNewSize; j++)
@@ -770,14 +770,14 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		T_PLSTRN_PROP_D* ptr4 = (T_PLSTRN_PROP_D*)Module1.gtx((uint)(num4 * 280));
-		Module1.cjq((void*)ptr4, (uint)(num4 * 280), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 280));
+		T_PLSTRN_PROP_D* ptr4 = (T_PLSTRN_PROP_D*)@new((uint)(num4 * 280));
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 280), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 280));
 		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 280))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 280));
 		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
 		{
 			T_PLSTRN_PROP_D* ptr5 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 280)) + (long)((ulong)(m * 280))));
 		}
-		Module1.gqa((void*)(*(int*)((long)((ulong)b) + 4L)));
+		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
 		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
 		*(int*)((long)((ulong)b) + 8L) = nNewSize;
 		*(int*)((long)((ulong)b) + 12L) = num4;
@@ -803,7 +803,7 @@ internal partial class Module1
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
-		if (Module1.cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			uint num = (uint)nCount;
 			T_PLSTRN_PROP_D* ptr = pElements;
@@ -819,7 +819,7 @@ internal partial class Module1
 					num2 = 7669584U;
 				}
 				uint num3 = num2;
-				Module1.gjm(ar, (void*)ptr, num3 * 280U);
+				ar->Write((void*)ptr, num3 * 280U);
 				num -= num3;
 				ptr = (T_PLSTRN_PROP_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 280U)));
 			}
@@ -840,7 +840,7 @@ internal partial class Module1
 					num5 = 7669584U;
 				}
 				uint num6 = num5;
-				Module1.cka(ar, (void*)ptr2, num6 * 280U);
+				ar->Read((void*)ptr2, num6 * 280U);
 				num4 -= num6;
 				ptr2 = (T_PLSTRN_PROP_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 280U)));
 			}

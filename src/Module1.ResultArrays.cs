@@ -7,15 +7,15 @@ internal unsafe partial class Module1
 {
     internal static void ehj(CArray<T_UNIT_INDEX>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ehg(b, (int)(g), (-1));
         }
         int i;
@@ -244,15 +244,15 @@ internal unsafe partial class Module1
 
     internal static void eip(CArray<T_POST_VECT_ALL_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbh(b, (int)(g), (-1));
         }
         int i;
@@ -272,15 +272,15 @@ internal unsafe partial class Module1
 
     internal static void eit(CArray<T_REAC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbk(b, (int)(g), (-1));
         }
         int i;
@@ -300,15 +300,15 @@ internal unsafe partial class Module1
 
     internal static void eix(CArray<T_DISP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbn(b, (int)(g), (-1));
         }
         int i;
@@ -328,15 +328,15 @@ internal unsafe partial class Module1
 
     internal static void ejb(CArray<T_PSPR_FORC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbq(b, (int)(g), (-1));
         }
         int i;
@@ -356,15 +356,15 @@ internal unsafe partial class Module1
 
     internal static void ejf(CArray<T_PSPR_DISP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbt(b, (int)(g), (-1));
         }
         int i;
@@ -384,15 +384,15 @@ internal unsafe partial class Module1
 
     internal static void ejj(CArray<T_SSPR_FORC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbw(b, (int)(g), (-1));
         }
         int i;
@@ -412,15 +412,15 @@ internal unsafe partial class Module1
 
     internal static void ejn(CArray<T_SSPR_DISP_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fbz(b, (int)(g), (-1));
         }
         int i;
@@ -440,15 +440,15 @@ internal unsafe partial class Module1
 
     internal static void ejr(CArray<T_TRSS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcc(b, (int)(g), (-1));
         }
         int i;
@@ -468,15 +468,15 @@ internal unsafe partial class Module1
 
     internal static void ejv(CArray<T_ETRS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcf(b, (int)(g), (-1));
         }
         int i;
@@ -496,15 +496,15 @@ internal unsafe partial class Module1
 
     internal static void ejz(CArray<T_GG1D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fci(b, (int)(g), (-1));
         }
         int i;
@@ -524,15 +524,15 @@ internal unsafe partial class Module1
 
     internal static void ekd(CArray<T_EG1D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcl(b, (int)(g), (-1));
         }
         int i;
@@ -552,15 +552,15 @@ internal unsafe partial class Module1
 
     internal static void ekh(CArray<T_BEAM_FORC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fco(b, (int)(g), (-1));
         }
         int i;
@@ -580,15 +580,15 @@ internal unsafe partial class Module1
 
     internal static void ekl(CArray<T_BEAM_STRS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcr(b, (int)(g), (-1));
         }
         int i;
@@ -608,15 +608,15 @@ internal unsafe partial class Module1
 
     internal static void ekp(CArray<T_LINK_FORC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcu(b, (int)(g), (-1));
         }
         int i;
@@ -636,15 +636,15 @@ internal unsafe partial class Module1
 
     internal static void ekt(CArray<T_LINK_ELGN_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fcx(b, (int)(g), (-1));
         }
         int i;
@@ -664,15 +664,15 @@ internal unsafe partial class Module1
 
     internal static void ekx(CArray<T_PLSTRN_STRS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fda(b, (int)(g), (-1));
         }
         int i;
@@ -692,15 +692,15 @@ internal unsafe partial class Module1
 
     internal static void elb(CArray<T_PLSTRN_STRS_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdd(b, (int)(g), (-1));
         }
         int i;
@@ -720,15 +720,15 @@ internal unsafe partial class Module1
 
     internal static void elf(CArray<T_PLSTRN_STRN_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdg(b, (int)(g), (-1));
         }
         int i;
@@ -748,15 +748,15 @@ internal unsafe partial class Module1
 
     internal static void elj(CArray<T_PLSTRN_STRN_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdj(b, (int)(g), (-1));
         }
         int i;
@@ -776,15 +776,15 @@ internal unsafe partial class Module1
 
     internal static void eln(CArray<T_PLSTRN_PSTRN_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdm(b, (int)(g), (-1));
         }
         int i;
@@ -804,15 +804,15 @@ internal unsafe partial class Module1
 
     internal static void elr(CArray<T_PLSTRN_PSTRN_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdp(b, (int)(g), (-1));
         }
         int i;
@@ -832,15 +832,15 @@ internal unsafe partial class Module1
 
     internal static void elv(CArray<T_PLSTRN_FORC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fds(b, (int)(g), (-1));
         }
         int i;
@@ -860,15 +860,15 @@ internal unsafe partial class Module1
 
     internal static void elz(CArray<T_PLSTRN_FORC_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdv(b, (int)(g), (-1));
         }
         int i;
@@ -888,15 +888,15 @@ internal unsafe partial class Module1
 
     internal static void emd(CArray<T_PLSTRN_VPSTRN_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fdy(b, (int)(g), (-1));
         }
         int i;
@@ -916,15 +916,15 @@ internal unsafe partial class Module1
 
     internal static void emh(CArray<T_PLSTRN_VPSTRN_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             feb(b, (int)(g), (-1));
         }
         int i;
@@ -944,15 +944,15 @@ internal unsafe partial class Module1
 
     internal static void eml(CArray<T_PLSTRN_LIQF_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fee(b, (int)(g), (-1));
         }
         int i;
@@ -972,15 +972,15 @@ internal unsafe partial class Module1
 
     internal static void emp(CArray<T_INTF0D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             feh(b, (int)(g), (-1));
         }
         int i;
@@ -1000,15 +1000,15 @@ internal unsafe partial class Module1
 
     internal static void emt(CArray<T_INTF1D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fek(b, (int)(g), (-1));
         }
         int i;
@@ -1028,15 +1028,15 @@ internal unsafe partial class Module1
 
     internal static void emx(CArray<T_INTF1D_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fen(b, (int)(g), (-1));
         }
         int i;
@@ -1056,15 +1056,15 @@ internal unsafe partial class Module1
 
     internal static void enb(CArray<T_EINTF0D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             feq(b, (int)(g), (-1));
         }
         int i;
@@ -1084,15 +1084,15 @@ internal unsafe partial class Module1
 
     internal static void enf(CArray<T_EINTF1D_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fet(b, (int)(g), (-1));
         }
         int i;
@@ -1112,15 +1112,15 @@ internal unsafe partial class Module1
 
     internal static void enj(CArray<T_EINTF1D_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             few(b, (int)(g), (-1));
         }
         int i;
@@ -1140,15 +1140,15 @@ internal unsafe partial class Module1
 
     internal static void enn(CArray<T_NODE_SEPG_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fez(b, (int)(g), (-1));
         }
         int i;
@@ -1168,15 +1168,15 @@ internal unsafe partial class Module1
 
     internal static void enr(CArray<T_PLSTRN_SEPG_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffc(b, (int)(g), (-1));
         }
         int i;
@@ -1196,15 +1196,15 @@ internal unsafe partial class Module1
 
     internal static void env(CArray<T_PLSTRN_SEPG_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fff(b, (int)(g), (-1));
         }
         int i;
@@ -1224,15 +1224,15 @@ internal unsafe partial class Module1
 
     internal static void enz(CArray<T_INTF1D_SEPG_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffi(b, (int)(g), (-1));
         }
         int i;
@@ -1252,15 +1252,15 @@ internal unsafe partial class Module1
 
     internal static void eod(CArray<T_INTF1D_SEPG_HO_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffl(b, (int)(g), (-1));
         }
         int i;
@@ -1280,15 +1280,15 @@ internal unsafe partial class Module1
 
     internal static void eoh(CArray<T_ELNK_SEPG_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffo(b, (int)(g), (-1));
         }
         int i;
@@ -1335,15 +1335,15 @@ internal unsafe partial class Module1
 
     internal static void eoo(CArray<T_PSTSE_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffr(b, (int)(g), (-1));
         }
         int i;
@@ -1390,15 +1390,15 @@ internal unsafe partial class Module1
 
     internal static void eov(CArray<T_PSTPR_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fft(b, (int)(g), (-1));
         }
         int i;
@@ -1425,15 +1425,15 @@ internal unsafe partial class Module1
 
     internal static void epa(CArray<T_CN1D_RESULT_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffv(b, (int)(g), (-1));
         }
         int i;
@@ -1460,15 +1460,15 @@ internal unsafe partial class Module1
 
     internal static void epf(CArray<T_CN1D_RESULT_SETTLE_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             ffy(b, (int)(g), (-1));
         }
         int i;
@@ -1495,15 +1495,15 @@ internal unsafe partial class Module1
 
     internal static void epk(CArray<T_CN1D_STAG_LSETTLE_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fgb(b, (int)(g), (-1));
         }
         int i;
@@ -1530,15 +1530,15 @@ internal unsafe partial class Module1
 
     internal static void epp(CArray<T_CN1D_STAG_LCOMPAC_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fge(b, (int)(g), (-1));
         }
         int i;
@@ -1565,15 +1565,15 @@ internal unsafe partial class Module1
 
     internal static void epu(CArray<T_CN1D_INCSTRESS_D>* b, CArchive* e)
     {
-        cjw((CObject*)b, e);
-        if (cjz(e) != 0)
+        ((CObject*)b)->Serialize(e);
+        if (e->IsStoring)
         {
-            gjo(e, (uint)((((int*)b)[2])));
+            e->WriteCount((uint)((((int*)b)[2])));
         }
         else
         {
             uint g;
-            g = gjn(e);
+            g = e->ReadCount();
             fgh(b, (int)(g), (-1));
         }
         int i;

@@ -311,14 +311,14 @@ internal static unsafe partial class Module1
 
 	internal static void foo(T_STGM_COMP_DB* b, CArchive* e)
 	{
-		cjw(((CObject*)b), e);
-		if (cjz(e) != 0)
+		((CObject*)b)->Serialize(e);
+		if (e->IsStoring)
 		{
-			gjo(e, (uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->@m_nSize));
 		}
 		else
 		{
-			uint g = gjn(e);
+			uint g = e->ReadCount();
 			fol(b, (int)g, -1);
 		}
 		fpv(e, b->@m_pData, b->@m_nSize);
@@ -334,14 +334,14 @@ internal static unsafe partial class Module1
 
 	internal static void fot(Jtbl_COMP_D* b, CArchive* e)
 	{
-		cjw(((CObject*)b), e);
-		if (cjz(e) != 0)
+		((CObject*)b)->Serialize(e);
+		if (e->IsStoring)
 		{
-			gjo(e, (uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->@m_nSize));
 		}
 		else
 		{
-			uint g = gjn(e);
+			uint g = e->ReadCount();
 			fqu(b, (int)g, -1);
 		}
 		fps(e, b->@m_pData, b->@m_nSize);
@@ -355,14 +355,14 @@ internal static unsafe partial class Module1
 
 	internal static void foy(Jtbl_COMP_DB* b, CArchive* e)
 	{
-		cjw(((CObject*)b), e);
-		if (cjz(e) != 0)
+		((CObject*)b)->Serialize(e);
+		if (e->IsStoring)
 		{
-			gjo(e, (uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->@m_nSize));
 		}
 		else
 		{
-			uint g = gjn(e);
+			uint g = e->ReadCount();
 			fov(b, (int)g, -1);
 		}
 		fqg(e, b->@m_pData, b->@m_nSize);
@@ -376,14 +376,14 @@ internal static unsafe partial class Module1
 
 	internal static void fpc(T_CPAC_CHART_RESULT_COMP_D* b, CArchive* e)
 	{
-		cjw(((CObject*)b), e);
-		if (cjz(e) != 0)
+		((CObject*)b)->Serialize(e);
+		if (e->IsStoring)
 		{
-			gjo(e, (uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->@m_nSize));
 		}
 		else
 		{
-			uint g = gjn(e);
+			uint g = e->ReadCount();
 			fqx(b, (int)g, -1);
 		}
 		fqz(e, b->@m_pData, b->@m_nSize);
@@ -397,14 +397,14 @@ internal static unsafe partial class Module1
 
 	internal static void fph(T_ASET_COMP_DB* b, CArchive* e)
 	{
-		cjw(((CObject*)b), e);
-		if (cjz(e) != 0)
+		((CObject*)b)->Serialize(e);
+		if (e->IsStoring)
 		{
-			gjo(e, (uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->@m_nSize));
 		}
 		else
 		{
-			uint g = gjn(e);
+			uint g = e->ReadCount();
 			fpe(b, (int)g, -1);
 		}
 		fqj(e, b->@m_pData, b->@m_nSize);
@@ -487,7 +487,7 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			e = (uint)nCount;
 			p = pElements;
@@ -503,7 +503,7 @@ internal static unsafe partial class Module1
 					t = 9761289u;
 				}
 				m = t;
-				gjm(ar, p, m * 220u);
+				ar->Write(p, m * 220u);
 				e = e - m;
 				p = (T_ACAS_D*)((byte*)p + m * 220u);
 			}
@@ -524,7 +524,7 @@ internal static unsafe partial class Module1
 					x = 9761289u;
 				}
 				g = x;
-				cka(ar, l, g * 220u);
+				ar->Read(l, g * 220u);
 				b = b - g;
 				l = (T_ACAS_D*)((byte*)l + g * 220u);
 			}
@@ -581,7 +581,7 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			e = (uint)nCount;
 			p = pElements;
@@ -597,7 +597,7 @@ internal static unsafe partial class Module1
 					t = 9586980u;
 				}
 				m = t;
-				gjm(ar, p, m * 224u);
+				ar->Write(p, m * 224u);
 				e = e - m;
 				p = (T_STGM_D*)((byte*)p + m * 224u);
 			}
@@ -618,7 +618,7 @@ internal static unsafe partial class Module1
 					x = 9586980u;
 				}
 				g = x;
-				cka(ar, l, g * 224u);
+				ar->Read(l, g * 224u);
 				b = b - g;
 				l = (T_STGM_D*)((byte*)l + g * 224u);
 			}
@@ -787,7 +787,7 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			e = (uint)nCount;
 			p = pElements;
@@ -803,7 +803,7 @@ internal static unsafe partial class Module1
 					t = 2886402u;
 				}
 				m = t;
-				gjm(ar, p, m * 744u);
+				ar->Write(p, m * 744u);
 				e = e - m;
 				p = (T_ACTL_D*)((byte*)p + m * 744u);
 			}
@@ -824,7 +824,7 @@ internal static unsafe partial class Module1
 					x = 2886402u;
 				}
 				g = x;
-				cka(ar, l, g * 744u);
+				ar->Read(l, g * 744u);
 				b = b - g;
 				l = (T_ACTL_D*)((byte*)l + g * 744u);
 			}
@@ -881,7 +881,7 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			e = (uint)nCount;
 			p = pElements;
@@ -897,7 +897,7 @@ internal static unsafe partial class Module1
 					t = 67108863u;
 				}
 				m = t;
-				gjm(ar, p, m * 32u);
+				ar->Write(p, m * 32u);
 				e = e - m;
 				p = (T_ASET_D*)((byte*)p + m * 32u);
 			}
@@ -918,7 +918,7 @@ internal static unsafe partial class Module1
 					x = 67108863u;
 				}
 				g = x;
-				cka(ar, l, g * 32u);
+				ar->Read(l, g * 32u);
 				b = b - g;
 				l = (T_ASET_D*)((byte*)l + g * 32u);
 			}
@@ -1128,7 +1128,7 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (cjz(ar) != 0)
+		if (ar->IsStoring)
 		{
 			e = (uint)nCount;
 			p = pElements;
@@ -1144,7 +1144,7 @@ internal static unsafe partial class Module1
 					t = 48806446u;
 				}
 				m = t;
-				gjm(ar, p, m * 44u);
+				ar->Write(p, m * 44u);
 				e = e - m;
 				p = (T_CPAC_CHART_RESULT*)((byte*)p + m * 44u);
 			}
@@ -1165,7 +1165,7 @@ internal static unsafe partial class Module1
 					x = 48806446u;
 				}
 				g = x;
-				cka(ar, l, g * 44u);
+				ar->Read(l, g * 44u);
 				b = b - g;
 				l = (T_CPAC_CHART_RESULT*)((byte*)l + g * 44u);
 			}
@@ -1201,7 +1201,7 @@ internal static unsafe partial class Module1
 
 	internal static string frf(sbyte** _from_object)
 	{
-		string b = clr(_from_object);
+		string b = marshal_as(_from_object);
 		return b;
 	}
 

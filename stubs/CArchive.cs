@@ -87,7 +87,8 @@ public unsafe struct CArchive
     }
 }
 
-// CObject: only its address is passed (CObject::Serialize); MFC's own Serialize does nothing.
-public struct CObject
+// CObject: only its address is passed; MFC's own Serialize does nothing.
+public unsafe struct CObject
 {
+    public void Serialize(CArchive* ar) { }
 }

@@ -1,6 +1,6 @@
-// Stand-in for the MFC and C runtime functions that the decompiled Module1 calls under the
-// names its import table gave them (NOTES.md): CArchive members, operator new/delete, memset,
-// memcpy_s, AfxThrowInvalidArgException, and the CString helpers. Bodies are managed.
+// Stand-in for the MFC and C runtime functions that the decompiled Module1 calls: operator
+// new/delete, memset, memcpy_s, AfxThrowInvalidArgException, marshal_as and the compiler-made
+// copy constructors and destructors. Bodies are managed.
 using System;
 using System.Runtime.InteropServices;
 
@@ -12,18 +12,9 @@ internal unsafe partial class Module1
         throw new ArgumentException("Invalid argument (AfxThrowInvalidArgException).");
     }
 
-    // CArchive::IsStoring, Write, Read, WriteCount, ReadCount; CObject::Serialize does nothing.
-    internal static int cjz(CArchive* ar) { return ar->IsStoring ? 1 : 0; }
-    public static void gjm(CArchive* p0, void* p1, uint p2) { p0->Write(p1, p2); }
-    internal static uint cka(CArchive* ar, void* lpBuf, uint nMax) { return ar->Read(lpBuf, nMax); }
-    public static void gjo(CArchive* p0, uint p1) { p0->WriteCount(p1); }
-    public static uint gjn(CArchive* p0) { return p0->ReadCount(); }
-    internal static void cjw(CObject* b, CArchive* ar) { }
-
     // operator new, placement new, operator delete.
-    public static void* gtx(uint p0) { return NativeHeap.Alloc(p0); }
+    internal static void* @new(uint size) { return NativeHeap.Alloc(size); }
     internal static void* @new(uint size, void* where) { return where; }
-    public static void gqa(void* p0) { NativeHeap.Free(p0); }
     internal static void delete(void* p) { NativeHeap.Free(p); }
     internal static void DeleteNative(void* p) { NativeHeap.Free(p); }
 
@@ -33,8 +24,7 @@ internal unsafe partial class Module1
         return p0;
     }
 
-    // memcpy_s
-    internal static void cjq(void* dst, uint dstSize, void* src, uint count)
+    internal static void memcpy_s(void* dst, uint dstSize, void* src, uint count)
     {
         if (count > dstSize) AfxThrowInvalidArgException();
         Buffer.MemoryCopy(src, dst, dstSize, count);
@@ -47,5 +37,5 @@ internal unsafe partial class Module1
     internal static void element_CopyConstruct(std.element* target, std.element* source) { *target = *source; }
 
     // marshal_as<String^>(const char*)
-    internal static string clr(sbyte** _from_object) { return Marshal.PtrToStringAnsi((IntPtr)(*_from_object)); }
+    internal static string marshal_as(sbyte** _from_object) { return Marshal.PtrToStringAnsi((IntPtr)(*_from_object)); }
 }

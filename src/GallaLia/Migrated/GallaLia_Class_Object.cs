@@ -6,7 +6,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			internal static unsafe void dkz(CArchive* ar, T_THRD_D* pElements, int nCount)
 			{
 				if (pElements == null && nCount != 0)	AfxThrowInvalidArgException();
-				if (cjz(ar) != 0)
+				if (ar->IsStoring)
 				{
 					// 写入自定义类型
 					uint nWriteCount = (uint) nCount;
@@ -22,7 +22,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						{
 							nSegmentCount = 35791394u;
 						}
-						gjm(ar, (void*) pElemTemp, nSegmentCount * 60u);
+						ar->Write((void*) pElemTemp, nSegmentCount * 60u);
 						// 60 = 每条记录的字节数
 						nWriteCount -= nSegmentCount;
 						pElemTemp = (T_THRD_D*) ((byte*) pElemTemp + (int) (nSegmentCount * 60u));
@@ -44,7 +44,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						{
 							nSegmentCount = 35791394u;
 						}
-						cka(ar, (void*) pElemTemp, nSegmentCount * 60u);
+						ar->Read((void*) pElemTemp, nSegmentCount * 60u);
 						// 60 = 每条记录的字节数
 						nReadCount -= nSegmentCount;
 						pElemTemp = (T_THRD_D*) ((byte*) pElemTemp + (int) (nSegmentCount * 60u));
@@ -243,7 +243,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if ((pStoreList->pBase) != null)
 					{
 						// 释放真正的分配内存。
-						gqa(pStoreList->pBase);
+						delete(pStoreList->pBase);
 						(pStoreList->pBase) = null;
 					}
 					(pStoreList->nAllocCount) = 0;
@@ -257,7 +257,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if (nNewSize > pStoreList->nGrowBy)	iNewUpperBound = nNewSize;
 					else
 						iNewUpperBound = pStoreList->nGrowBy;
-					(pStoreList->pBase) = (T_SPT_BASE*) gtx((uint) iNewUpperBound * 16u);
+					(pStoreList->pBase) = (T_SPT_BASE*) @new((uint) iNewUpperBound * 16u);
 					memset(pStoreList->pBase, 0, (uint) iNewUpperBound * 16u);
 					int m = 0;
 					while (m < nNewSize)
@@ -300,9 +300,9 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					}
 					int nAllocSure = (nNewSize < (pStoreList->nAllocCount + nGrowBy)) ? (pStoreList->nAllocCount + nGrowBy) : nNewSize;
 					if ((nAllocSure) < (pStoreList->nAllocCount))	AfxThrowInvalidArgException();
-					T_SPT_BASE* pNewBase = (T_SPT_BASE*) gtx((uint) (nAllocSure * 16));
+					T_SPT_BASE* pNewBase = (T_SPT_BASE*) @new((uint) (nAllocSure * 16));
 					// 复制旧数据
-					cjq(pNewBase, (uint) (nAllocSure * 16), pStoreList->pBase, (uint) (pStoreList->nCount * 16));
+					memcpy_s(pNewBase, (uint) (nAllocSure * 16), pStoreList->pBase, (uint) (pStoreList->nCount * 16));
 					// 所有新分配的空间都会初始化
 					memset((byte*) pNewBase + pStoreList->nCount * 16, 0, (uint) ((nNewSize - pStoreList->nCount) * 16));
 					int m = 0;
@@ -312,7 +312,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						++m;
 					}
 					// 释放源内存
-					gqa(pStoreList->pBase);
+					delete(pStoreList->pBase);
 					(pStoreList->pBase) = pNewBase;
 					(pStoreList->nCount) = nNewSize;
 					(pStoreList->nAllocCount) = nAllocSure;
@@ -346,7 +346,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if ((pStoreList->pBase) != null)
 					{
 						// 释放真正的分配内存。
-						gqa(pStoreList->pBase);
+						delete(pStoreList->pBase);
 						(pStoreList->pBase) = null;
 					}
 					(pStoreList->nAllocCount) = 0;
@@ -360,7 +360,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if (nNewSize > pStoreList->nGrowBy)	iNewUpperBound = nNewSize;
 					else
 						iNewUpperBound = pStoreList->nGrowBy;
-					(pStoreList->pBase) = (T_PMT_BASE*) gtx((uint) iNewUpperBound * 24u);
+					(pStoreList->pBase) = (T_PMT_BASE*) @new((uint) iNewUpperBound * 24u);
 					memset(pStoreList->pBase, 0, (uint) iNewUpperBound * 24u);
 					int m = 0;
 					while (m < nNewSize)
@@ -403,9 +403,9 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					}
 					int nAllocSure = (nNewSize < (pStoreList->nAllocCount + nGrowBy)) ? (pStoreList->nAllocCount + nGrowBy) : nNewSize;
 					if ((nAllocSure) < (pStoreList->nAllocCount))	AfxThrowInvalidArgException();
-					T_PMT_BASE* pNewBase = (T_PMT_BASE*) gtx((uint) (nAllocSure * 24));
+					T_PMT_BASE* pNewBase = (T_PMT_BASE*) @new((uint) (nAllocSure * 24));
 					// 复制旧数据
-					cjq(pNewBase, (uint) (nAllocSure * 24), pStoreList->pBase, (uint) (pStoreList->nCount * 24));
+					memcpy_s(pNewBase, (uint) (nAllocSure * 24), pStoreList->pBase, (uint) (pStoreList->nCount * 24));
 					// 所有新分配的空间都会初始化
 					memset((byte*) pNewBase + pStoreList->nCount * 24, 0, (uint) ((nNewSize - pStoreList->nCount) * 24));
 					int m = 0;
@@ -415,7 +415,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						++m;
 					}
 					// 释放源内存
-					gqa(pStoreList->pBase);
+					delete(pStoreList->pBase);
 					(pStoreList->pBase) = pNewBase;
 					(pStoreList->nCount) = nNewSize;
 					(pStoreList->nAllocCount) = nAllocSure;
@@ -449,7 +449,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if ((pStoreList->pBase) != null)
 					{
 						// 释放真正的分配内存。
-						gqa(pStoreList->pBase);
+						delete(pStoreList->pBase);
 						(pStoreList->pBase) = null;
 					}
 					(pStoreList->nAllocCount) = 0;
@@ -463,7 +463,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if (nNewSize > pStoreList->nGrowBy)	iNewUpperBound = nNewSize;
 					else
 						iNewUpperBound = pStoreList->nGrowBy;
-					(pStoreList->pBase) = (T_CPT_BASE*) gtx((uint) iNewUpperBound * 24u);
+					(pStoreList->pBase) = (T_CPT_BASE*) @new((uint) iNewUpperBound * 24u);
 					memset(pStoreList->pBase, 0, (uint) iNewUpperBound * 24u);
 					int m = 0;
 					while (m < nNewSize)
@@ -506,9 +506,9 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					}
 					int nAllocSure = (nNewSize < (pStoreList->nAllocCount + nGrowBy)) ? (pStoreList->nAllocCount + nGrowBy) : nNewSize;
 					if ((nAllocSure) < (pStoreList->nAllocCount))	AfxThrowInvalidArgException();
-					T_CPT_BASE* pNewBase = (T_CPT_BASE*) gtx((uint) (nAllocSure * 24));
+					T_CPT_BASE* pNewBase = (T_CPT_BASE*) @new((uint) (nAllocSure * 24));
 					// 复制旧数据
-					cjq(pNewBase, (uint) (nAllocSure * 24), pStoreList->pBase, (uint) (pStoreList->nCount * 24));
+					memcpy_s(pNewBase, (uint) (nAllocSure * 24), pStoreList->pBase, (uint) (pStoreList->nCount * 24));
 					// 所有新分配的空间都会初始化
 					memset((byte*) pNewBase + pStoreList->nCount * 24, 0, (uint) ((nNewSize - pStoreList->nCount) * 24));
 					int m = 0;
@@ -518,7 +518,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						++m;
 					}
 					// 释放源内存
-					gqa(pStoreList->pBase);
+					delete(pStoreList->pBase);
 					(pStoreList->pBase) = pNewBase;
 					(pStoreList->nCount) = nNewSize;
 					(pStoreList->nAllocCount) = nAllocSure;
@@ -552,7 +552,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if ((pStoreList->pBase) != null)
 					{
 						// 释放真正的分配内存。
-						gqa(pStoreList->pBase);
+						delete(pStoreList->pBase);
 						(pStoreList->pBase) = null;
 					}
 					(pStoreList->nAllocCount) = 0;
@@ -566,7 +566,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					if (nNewSize > pStoreList->nGrowBy)	iNewUpperBound = nNewSize;
 					else
 						iNewUpperBound = pStoreList->nGrowBy;
-					(pStoreList->pBase) = (T_FVT_BASE*) gtx((uint) iNewUpperBound * 16u);
+					(pStoreList->pBase) = (T_FVT_BASE*) @new((uint) iNewUpperBound * 16u);
 					memset(pStoreList->pBase, 0, (uint) iNewUpperBound * 16u);
 					int m = 0;
 					while (m < nNewSize)
@@ -609,9 +609,9 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 					}
 					int nAllocSure = (nNewSize < (pStoreList->nAllocCount + nGrowBy)) ? (pStoreList->nAllocCount + nGrowBy) : nNewSize;
 					if ((nAllocSure) < (pStoreList->nAllocCount))	AfxThrowInvalidArgException();
-					T_FVT_BASE* pNewBase = (T_FVT_BASE*) gtx((uint) (nAllocSure * 16));
+					T_FVT_BASE* pNewBase = (T_FVT_BASE*) @new((uint) (nAllocSure * 16));
 					// 复制旧数据
-					cjq(pNewBase, (uint) (nAllocSure * 16), pStoreList->pBase, (uint) (pStoreList->nCount * 16));
+					memcpy_s(pNewBase, (uint) (nAllocSure * 16), pStoreList->pBase, (uint) (pStoreList->nCount * 16));
 					// 所有新分配的空间都会初始化
 					memset((byte*) pNewBase + pStoreList->nCount * 16, 0, (uint) ((nNewSize - pStoreList->nCount) * 16));
 					int m = 0;
@@ -621,7 +621,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 						++m;
 					}
 					// 释放源内存
-					gqa(pStoreList->pBase);
+					delete(pStoreList->pBase);
 					(pStoreList->pBase) = pNewBase;
 					(pStoreList->nCount) = nNewSize;
 					(pStoreList->nAllocCount) = nAllocSure;
@@ -761,16 +761,16 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 			// 读写自定义类型数组
 			internal static unsafe void dmy(CArray<T_FDLD_D>* pStoreList, CArchive* ar)
 			{
-				cjw((CObject*) pStoreList, ar);
-				if (cjz(ar) != 0)
+				((CObject*) pStoreList)->Serialize(ar);
+				if (ar->IsStoring)
 				{
 					// 写入数组长度
-					gjo(ar, (uint) pStoreList->nCount);
+					ar->WriteCount((uint) pStoreList->nCount);
 				}
 				else
 				{
 					// 读取数组长度并重新分配
-					uint nNewSize = gjn(ar);
+					uint nNewSize = ar->ReadCount();
 					dmv(pStoreList, (int) nNewSize, -1);
 				}
 				dng(ar, pStoreList->pBase, pStoreList->nCount);
