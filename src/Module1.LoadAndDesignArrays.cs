@@ -393,8 +393,8 @@ internal partial class Module1
     }
     internal static unsafe void dop(T_CMBL_D* b)
     {
-        gik((ATL.CStringT*)b);
-        gik((ATL.CStringT*)((sbyte*)b + 4));
+        CStringT_Construct((ATL.CStringT*)b);
+        CStringT_Construct((ATL.CStringT*)((sbyte*)b + 4));
         ((int*)(((sbyte*)b + 8)))[0] = 1;
         for(int i = 0; i < 29; ++i) {
             ((double*)(((sbyte*)b + 12)))[i] = 0;

@@ -10,7 +10,7 @@ namespace ATL
         // CString::GetString
         public unsafe sbyte* GetString()
         {
-            fixed (CStringT* p = &this) return Module1.gij(p);
+            fixed (CStringT* p = &this) return Module1.GetString(p);
         }
     }
 }
@@ -18,20 +18,20 @@ namespace ATL
 internal unsafe partial class Module1
 {
     // CString::CString()
-    internal static void gik(ATL.CStringT* b) { *(int*)b = 0; }
+    internal static void CStringT_Construct(ATL.CStringT* b) { *(int*)b = 0; }
 
     // CString::GetString
-    internal static sbyte* gij(ATL.CStringT* b) { return (sbyte*)*(int*)b; }
+    internal static sbyte* GetString(ATL.CStringT* b) { return (sbyte*)*(int*)b; }
 
     // CString::GetString on a record whose first member is its CString name
-    internal static sbyte* gij<T>(T* b) where T : unmanaged { return gij((ATL.CStringT*)b); }
+    internal static sbyte* GetString<T>(T* b) where T : unmanaged { return GetString((ATL.CStringT*)b); }
 
     // the characters of a string held as a CString, and their conversion to a System::String
-    internal static sbyte* gls_get_chars(ATL.CStringT* b) { return gij(b); }
-    internal static string gdbADO_MultiByteFromBSTR(sbyte* p) { return cpn(p); }
+    internal static sbyte* gls_get_chars(ATL.CStringT* b) { return GetString(b); }
+    internal static string gdbADO_MultiByteFromBSTR(sbyte* p) { return ToManagedString(p); }
 
     // const char* to System::String
-    internal static string cpn(sbyte* p) { return p == null ? "" : Marshal.PtrToStringAnsi((IntPtr)p); }
+    internal static string ToManagedString(sbyte* p) { return p == null ? "" : Marshal.PtrToStringAnsi((IntPtr)p); }
 
     internal static void CStringT_CopyConstruct(ATL.CStringT* target, ATL.CStringT* source)
     {

@@ -258,7 +258,7 @@ public static unsafe partial class HostApi
 
 public static unsafe class aATL2CsCvt
 {
-    public static sbyte* ckToch(ATL.CStringT* s) { return Module1.gij(s); }
+    public static sbyte* ckToch(ATL.CStringT* s) { return Module1.GetString(s); }
 }
 
 public static unsafe class gathAdapter

@@ -1,11 +1,11 @@
 // Stand-in for the other names under which the decompiled record files call the MFC template and
 // CString code of Module1 (XgPro, NativeDb, NativeApi, StringHelper, NativeInterop, DBEngine2, NativeModule, Module1's own): each member forwards to the
-// one implementation, the CString of CString.cs (gij/cpn) and the CArray<T> of MfcArrays.cs.
+// one implementation, the CString of CString.cs (GetString/ToManagedString) and the CArray<T> of MfcArrays.cs.
 
 internal static unsafe class XgPro
 {
-    internal static sbyte* gij(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string cpn(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static int cmm(CArray<int>* b) { return Module1.cmm(b); }
     internal static void cmn(CArray<int>* b, int nNewSize, int nGrowBy) { Module1.cmn(b, nNewSize, nGrowBy); }
     internal static void cmp(CArray<int>* b) { Module1.cmp(b); }
@@ -26,16 +26,16 @@ internal static unsafe class XgPro
 
 internal static unsafe partial class NativeDb
 {
-    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static int GetCount<T>(CArray<T>* b) where T : unmanaged { return b->m_nSize; }
     internal static T* GetAt<T>(CArray<T>* b, int nIndex) where T : unmanaged { return b->GetAt(nIndex); }
 }
 
 internal static unsafe class NativeApi
 {
-    internal static sbyte* GetCStringBuffer(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetCStringBuffer(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static int GetIntArrayCount(CArray<int>* b) { return b->m_nSize; }
     internal static int* GetIntArrayItem(CArray<int>* b, int nIndex) { return b->GetAt(nIndex); }
     internal static int GetDoubleArrayCount(CDoubleArray* b) { return b->m_nSize; }
@@ -46,30 +46,28 @@ internal static unsafe class NativeApi
 
 internal static unsafe class StringHelper
 {
-    internal static sbyte* GetChars(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetChars(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
 }
 
 internal static unsafe class NativeInterop
 {
-    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static void InitSpringData(T_SPRO_SPRN* p) { Module1.Clear(p); }
 }
 
 internal unsafe partial class Module1
 {
-    internal static sbyte* GetString(ATL.CStringT* b) { return gij(b); }
-    internal static sbyte* CSimpleStringT_GetString(ATL.CStringT* b) { return gij(b); }
-    internal static string ToManagedString(sbyte* p) { return cpn(p); }
+    internal static sbyte* CSimpleStringT_GetString(ATL.CStringT* b) { return GetString(b); }
     internal static int GetUIntArraySize(UIntArray* b) { return b->m_nSize; }
     internal static int* GetUIntArrayAt(UIntArray* b, int nIndex) { return b->GetAt(nIndex); }
 }
 
 internal static unsafe class DBEngine2
 {
-    internal static sbyte* gij(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string cpn(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static int cmm(CArray<int>* b) { return Module1.cmm(b); }
     internal static int* lcg(CArray<int>* b, int nIndex) { return Module1.lcg(b, nIndex); }
     internal static int cmf(CArray<int>* b) { return b->m_nSize; }
@@ -100,8 +98,8 @@ internal static unsafe class DBEngine2
 // the design-check records' vectors, CArrays in the 32-bit layout
 internal static unsafe class NativeModule
 {
-    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.gij(b); }
-    internal static string ToManagedString(sbyte* p) { return Module1.cpn(p); }
+    internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
+    internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
     internal static void ResizeIntVector(IntVector* v, int nNewSize, int nGrowBy) { v->SetSize(nNewSize, nGrowBy); }
     internal static int IntVectorSize(IntVector* v) { return v->m_nSize; }
     internal static int* IntVectorAt(IntVector* v, int nIndex) { return v->GetAt(nIndex); }

@@ -7,7 +7,7 @@ namespace ImportFromSwdMakerDB
 {
     public static unsafe class SDBString
     {
-        public static string StringFromMFC(ATL.CStringT s) { return Module1.cpn(s.GetString()); }
+        public static string StringFromMFC(ATL.CStringT s) { return Module1.ToManagedString(s.GetString()); }
     }
 
     public static class N_Child
@@ -41,6 +41,6 @@ namespace iCon
     public static unsafe class Interop
     {
         // a CString kept as its 4-byte handle
-        public static string Ptr2Str(int s) { return Module1.cpn(((ATL.CStringT*)&s)->GetString()); }
+        public static string Ptr2Str(int s) { return Module1.ToManagedString(((ATL.CStringT*)&s)->GetString()); }
     }
 }

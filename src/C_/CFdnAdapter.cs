@@ -61,8 +61,8 @@ namespace gdbAdapter
             dPF_AllowSlab = pData->dPF_AllowSlab;
 
 
-            strStandard = Module1.cpn(Module1.gij(&pData->acStandard.char0));
-            strRebarGrade = Module1.cpn(Module1.gij(&pData->acRebarGrade.char0));
+            strStandard = Module1.ToManagedString(Module1.GetString(&pData->acStandard.char0));
+            strRebarGrade = Module1.ToManagedString(Module1.GetString(&pData->acRebarGrade.char0));
         }
     };
     public unsafe partial class CFdnAdapter : IDisposable

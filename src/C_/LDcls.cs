@@ -60,8 +60,8 @@ namespace gdbAdapter
         public double[] dFactor;
         public unsafe void Convert2CS(T_CMBL_D* pData)
         {
-            strName = Module1.cpn(Module1.gij(&pData->acName.char0));
-            strDesc = Module1.cpn(Module1.gij(&pData->acDesc1.char0));
+            strName = Module1.ToManagedString(Module1.GetString(&pData->acName.char0));
+            strDesc = Module1.ToManagedString(Module1.GetString(&pData->acDesc1.char0));
             nCase = pData->nCase;
             for (int i = 0; i < 29; i++)
             {

@@ -27,7 +27,7 @@ namespace gdbAdapter
         {
             if (pData == null) return;
 
-            strName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strName));
+            strName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strName));
             nKeyType = (uint)pData->nKeyType;
 
             int i, n = DBEngine2.cmm((CArray<int>*)&pData->aKeyList);

@@ -56,7 +56,7 @@ namespace gdbAdapter
         {
             bCheck = (pData->bCheck != 0);
 
-            strRefGroupName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strRefGroupName));
+            strRefGroupName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strRefGroupName));
 
             aStlpK.Clear();
             for (int i = 0; i < DBEngine2.cmm((CArray<int>*)&pData->aStlpK); i++) {

@@ -9,7 +9,7 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_DGRP_D* pData)
         {
             if (pData == null) return;
-            strName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strName));
+            strName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strName));
         }
     }
 }

@@ -51,7 +51,7 @@ namespace gdbAdapter
         {
             if (pData == null) return;
 
-            strName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strName));
+            strName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strName));
             DgrpK = (uint)pData->DgrpK;
             nKeyType = (uint)pData->nKeyType;
 
@@ -77,13 +77,13 @@ namespace gdbAdapter
                 dBotBarNum[i] = pData->dBotBarNum[i];
                 dTopBarCTC[i] = pData->dTopBarCTC[i];
                 dBotBarCTC[i] = pData->dBotBarCTC[i];
-                strTopBarNa1[i] = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strTopBarNa1[i]));
-                strTopBarNa2[i] = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strTopBarNa2[i]));
-                strBotBarNa1[i] = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strBotBarNa1[i]));
-                strBotBarNa2[i] = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strBotBarNa2[i]));
+                strTopBarNa1[i] = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strTopBarNa1[i]));
+                strTopBarNa2[i] = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strTopBarNa2[i]));
+                strBotBarNa1[i] = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strBotBarNa1[i]));
+                strBotBarNa2[i] = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strBotBarNa2[i]));
             }
 
-            strSubBarNa = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strSubBarNa));
+            strSubBarNa = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strSubBarNa));
             dSubBarNum = pData->dSubBarNum;
             dSubBarDist = pData->dSubBarDist;
         }

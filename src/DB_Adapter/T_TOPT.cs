@@ -43,8 +43,8 @@ namespace gdbAdapter
             dLiningAllowF_ft = pData->dLiningAllowF_ft;
             dLiningAllowF_tc = pData->dLiningAllowF_tc;
 
-            strStandard = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strStandard));
-            strRebarDBName = DBEngine2.cpn(DBEngine2.gij((ATL.CStringT*)&pData->strRebarDBName));
+            strStandard = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strStandard));
+            strRebarDBName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strRebarDBName));
             dRebarfy = pData->dRebarfy;
             nCriticalCaseType = pData->nCriticalCaseType;
             bAfterInitAcas = (pData->bAfterInitAcas != 0);

@@ -32,7 +32,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_ASFT_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       nType = (uint)*(int*)((byte*)pData + 4);
       dStiff1 = *(double*)((byte*)pData + 8);
       dStiff2 = *(double*)((byte*)pData + 16);

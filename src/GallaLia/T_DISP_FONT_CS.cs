@@ -10,7 +10,7 @@ namespace gdbAdapter
 
 		public unsafe void Set(T_DISP_FONT* Src)
 		{
-			this.strFontName = new string(Module1.gij((ATL.CStringT*)Src));
+			this.strFontName = new string(Module1.GetString((ATL.CStringT*)Src));
 			this.nFontSize = *(int*)((byte*)Src + 4);
 			this.FontColor = (uint)(*(int*)((byte*)Src + 8));
 		}

@@ -33,7 +33,7 @@ namespace gdbAdapter
       if (pData == null)
         return;
 
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       nType = (uint)*(int*)((byte*)pData + 4);
       nArray = (uint)*(int*)((byte*)pData + 8);
       dCTC = *(double*)((byte*)pData + 12);

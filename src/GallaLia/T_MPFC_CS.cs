@@ -24,7 +24,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_MPFC_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       nUseOpt = *(int*)((byte*)pData + 4);
       dXValueAll = *(double*)((byte*)pData + 8);
       aData.Clear();

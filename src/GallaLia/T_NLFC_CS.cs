@@ -22,7 +22,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_NLFC_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
       for (int i = 0; i < Module1.csc((CArray<T_NLFC_BASE>*)((byte*)pData + 4)); ++i)
       {

@@ -25,7 +25,7 @@ namespace gdbAdapter
     public unsafe void Convert2CS(T_PREV_D* pData)
     {
       SproK = (uint)*(int*)pData;
-      strPrevSet = Module1.cpn(Module1.gij((ATL.CStringT*)((byte*)pData + 4)));
+      strPrevSet = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)((byte*)pData + 4)));
       iPrevType = *(int*)((byte*)pData + 8);
       dX = *(double*)((byte*)pData + 12);
       dZ = *(double*)((byte*)pData + 20);

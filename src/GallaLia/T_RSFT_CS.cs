@@ -28,7 +28,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS(T_RSFT_D* pData)
     {
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       dStiff1 = *(double*)((byte*)pData + 8);
       dStiff2 = *(double*)((byte*)pData + 16);
       dStiff3 = *(double*)((byte*)pData + 24);

@@ -149,7 +149,7 @@ namespace gdbAdapter
     public unsafe void Convert2CS(T_USPF_D* pData)
     {
       T_USPF_BASE_K_CS tUspfBaseKCs = null;
-      strName = Module1.cpn(Module1.gij((ATL.CStringT*)((byte*)pData + 4)));
+      strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)((byte*)pData + 4)));
       dScaleFactor = *(double*) ((byte*)pData + 8);
       Uspf_wc.Convert2CS((T_USPF_WC*) ((byte*)pData + 20));
       Uspf_pm.Convert2CS((T_USPF_PM*) ((byte*)pData + 96));

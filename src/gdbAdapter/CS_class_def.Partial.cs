@@ -83,7 +83,7 @@ namespace gdbAdapter
         {
             nKey = (uint)pData->nKey;
             nType = pData->nType;
-            strName = Module1.cpn(Module1.gij(&pData->strName));
+            strName = Module1.ToManagedString(Module1.GetString(&pData->strName));
             FuncID = pData->FuncID;
             arFuncKey.Clear();
             for (int i = 0; i < Module1.cmm(&pData->arFuncKey); i++)

@@ -32,8 +32,8 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_FTFC_D* pData)
         {
             //string
-            strName = Module1.cpn(Module1.gij(&pData->strName));
-            strDesc = Module1.cpn(Module1.gij(&pData->strDesc));
+            strName = Module1.ToManagedString(Module1.GetString(&pData->strName));
+            strDesc = Module1.ToManagedString(Module1.GetString(&pData->strDesc));
 
             nFuncType = pData->nFuncType;
             nScaleMethod = pData->nScaleMethod;

@@ -28,8 +28,8 @@ namespace gdbAdapter
         }
         unsafe public void Convert2CS(T_EARTHQ_D* pData)
         {
-            strName = Module1.cpn(Module1.gij(&pData->Name));
-            strDesc = Module1.cpn(Module1.gij(&pData->Documentation));
+            strName = Module1.ToManagedString(Module1.GetString(&pData->Name));
+            strDesc = Module1.ToManagedString(Module1.GetString(&pData->Documentation));
 
             dScaleFactor = pData->dScaleFactor;
             dGravity = pData->dGravity;

@@ -37,7 +37,7 @@ namespace gdbAdapter
 
         unsafe public void Convert2CS(T_FSPL_D* pData)
         {
-            strName =  Module1.cpn(Module1.gij(&pData->Name));
+            strName =  Module1.ToManagedString(Module1.GetString(&pData->Name));
 
             aX.Clear();
             aX.Capacity = (int)Module1.csr(&pData->XValues);

@@ -19,7 +19,7 @@ namespace gdbAdapter
 
         unsafe public void Convert2CS(T_WLFC_D* pData)
         {
-            strName = Module1.cpn(Module1.gij(&pData->Name));
+            strName = Module1.ToManagedString(Module1.GetString(&pData->Name));
 
             aCurvK.Clear();
 

@@ -26,7 +26,7 @@ namespace gdbAdapter
 		//纯C#/C++数据转化函数
 		public unsafe void Convert2CS(T_FSLY_BASE* pData)
 		{
-			strName = Module1.cpn(Module1.gij(pData));
+			strName = Module1.ToManagedString(Module1.GetString(pData));
 			dDepth = *(double*)((long)pData + (long)4);
 			GmatK_up = (uint)(*(int*)((long)pData + (long)12));
 			GmatK_lw = (uint)(*(int*)((long)pData + (long)16));
@@ -97,7 +97,7 @@ namespace gdbAdapter
 		//纯C#/C++数据转化函数
 		public unsafe void Convert2CS(T_PYFC_D* pData)
 		{
-			strName = Module1.cpn(Module1.gij(pData));
+			strName = Module1.ToManagedString(Module1.GetString(pData));
 			aP.Clear();
 			aY.Clear();
 			for(int i=0;i<Module1.dlp((CArray<T_PYFC_BASE>*)((long)pData + (long)4));++i)
@@ -200,7 +200,7 @@ namespace gdbAdapter
 		//纯C#/C++数据转化函数
 		public unsafe void Convert2CS(T_FDNI_PILE* pData)
 		{
-			strName = Module1.cpn(Module1.gij(pData));
+			strName = Module1.ToManagedString(Module1.GetString(pData));
 			SproK = (uint)(*(int*)((long)pData + (long)4));
 			dX = *(double*)((long)pData + (long)8);
 			dY = *(double*)((long)pData + (long)16);
@@ -265,7 +265,7 @@ namespace gdbAdapter
             int i;
 			T_FDNI_PILE_CS fdnipile = null;
 			bool bTemp;
-			strName = Module1.cpn(Module1.gij(pData));
+			strName = Module1.ToManagedString(Module1.GetString(pData));
 			dB = *(double*)((long)pData + (long)4);
 			dL = *(double*)((long)pData + (long)12);
 			dH = *(double*)((long)pData + (long)20);

@@ -685,7 +685,7 @@ namespace gdbAdapter
         {
             int col;
             int row;
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             nFuncType = (*pData).nFuncType;
             aXValue.Clear();
             aYValue.Clear();
@@ -799,7 +799,7 @@ namespace gdbAdapter
         unsafe public void Convert2CS(T_CPAC_D* pData)
         {
             int col;
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             WeakGmatK = (uint)((*pData).WeakGmatK);
             EmbankGmatK = (uint)((*pData).EmbankGmatK);
             aWeakThick.Clear();

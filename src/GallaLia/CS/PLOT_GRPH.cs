@@ -56,9 +56,9 @@ namespace gdbAdapter
         {
             nPOsifK = (UInt32)pData->nPOsifK;
             nStagStepK = (UInt32)pData->nStagStepK;
-            strName = cpn(gij(&pData->s_Name));
-            strXLable = cpn(gij(&pData->s_XLable));
-            strYLable = cpn(gij(&pData->s_YLable));
+            strName = ToManagedString(GetString(&pData->s_Name));
+            strXLable = ToManagedString(GetString(&pData->s_XLable));
+            strYLable = ToManagedString(GetString(&pData->s_YLable));
             nStepNum = (UInt32)pData->nStepNum;
             nEntityId = (UInt32)pData->nEntityId;
             nPlotType = (UInt32)pData->nPlotType;

@@ -117,7 +117,7 @@ namespace gdbAdapter
         //Converter
         unsafe public void Convert2CS(T_FPDGN_RES_D* pData)
         {
-            strPileName = cpn(gij(&pData->s_PileName));
+            strPileName = ToManagedString(GetString(&pData->s_PileName));
             bAnalysisRes = pData->nAnaysisRes == 0 ? false : true;
             for (int i = 0; i < 2; i++)
             {
@@ -258,7 +258,7 @@ namespace gdbAdapter
         //Convert
         unsafe public void Convert2CS(T_SAPDGN_RES_D* pData)
         {
-            strPileName = cpn(gij(&pData->PileName));
+            strPileName = ToManagedString(GetString(&pData->PileName));
 
             bSapGrout = pData->nSapGrout == 0 ? false : true;
             dSapGroutForcReq = pData->dSapGroutForcReq;

@@ -234,7 +234,7 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_USAP_D* pData)
         {
             if (pData == null) return;
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             dSr0 = *(double*)((IntPtr)pData + 4);
             dKvKh = *(double*)((IntPtr)pData + 12);
             dWetA = *(double*)((IntPtr)pData + 20);

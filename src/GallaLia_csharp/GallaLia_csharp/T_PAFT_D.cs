@@ -64,7 +64,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_PAFT_D* pData)
         {
-            this.strName = XgPro.cpn(XgPro.gij(&pData->name));
+            this.strName = XgPro.ToManagedString(XgPro.GetString(&pData->name));
             this.Permanent.Convert2CS(&pData->permanent);
             this.Variable.Convert2CS(&pData->variable);
             this.dCoh = pData->soil_undrained_coh;

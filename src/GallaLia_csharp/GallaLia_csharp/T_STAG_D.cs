@@ -37,7 +37,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_STAG_D* pData)
         {
-            this.strName = XgPro.cpn(XgPro.gij(&pData->name));
+            this.strName = XgPro.ToManagedString(XgPro.GetString(&pData->name));
             this.nType = (uint)pData->stage_type;
             this.bLoadStep = (pData->bool_loading_step != 0) ? true : false;
             this.nNumStep = pData->number_of_step;

@@ -38,8 +38,8 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_ACAS_D* pData)
         {
-            this.strName = XgPro.cpn(XgPro.gij(&pData->name));
-            this.strDesc = XgPro.cpn(XgPro.gij(&pData->desc));
+            this.strName = XgPro.ToManagedString(XgPro.GetString(&pData->name));
+            this.strDesc = XgPro.ToManagedString(XgPro.GetString(&pData->desc));
             this.nAnalysisType = pData->analysis_type;
             this.bSolveEachLset = (pData->one_solve_on_every_loadcase == 1) ? true : false;
 

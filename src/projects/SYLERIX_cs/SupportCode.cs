@@ -24,7 +24,7 @@ public class PROBE_TAG_CS
         this.bShow = (*(int*)pData == 0 ? false : true);
         this.x = *((double*)pData + 1);
         this.z = *((double*)pData + 2);
-        this.strInfo = Module1.cpn(Module1.gij((ATL.CStringT*)((double*)pData + 3)));
+        this.strInfo = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)((double*)pData + 3)));
     }
 }
 

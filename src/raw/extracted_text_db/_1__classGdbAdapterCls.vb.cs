@@ -321,7 +321,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_RESULT_D* pData)
         {
-            this.name = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.name = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.time = pData->time;
             this.totSettle = pData->totSettle;
             this.totCsol = pData->totCsol;
@@ -332,7 +332,7 @@ namespace gdbAdapter
             int index = 0;
             while (index < Module1.cjr(&pData->aLayrName))
             {
-                this.aLayrName.Add(Module1.cpn(Module1.gij((ATL.CStringT*)Module1.lcd(&pData->aLayrName, index))));
+                this.aLayrName.Add(Module1.ToManagedString(Module1.GetString((ATL.CStringT*)Module1.lcd(&pData->aLayrName, index))));
                 this.aLayrSettle.Add(*Module1.lcp(&pData->aLayrSettle, index));
                 this.aLayrCsol.Add(*Module1.lcp(&pData->aLayrCsol, index));
                 index++;
@@ -361,10 +361,10 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_RESULT_SETTLE_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.strLayrName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
-            this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
-            this.strDproTypeName = Module1.cpn(Module1.gij(&(pData->sDproTypeName)));
+            this.strGmatName = Module1.ToManagedString(Module1.GetString(&(pData->sGmatName)));
+            this.strDproTypeName = Module1.ToManagedString(Module1.GetString(&(pData->sDproTypeName)));
             this.d1stSettlement = pData->d1stSettlement;
             this.d2ndSettlement = pData->d2ndSettlement;
         }
@@ -450,11 +450,11 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_INCSTRESS_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.strLayrName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
 
-            this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
-            this.strDproType = Module1.cpn(Module1.gij(&(pData->sDproType)));
+            this.strGmatName = Module1.ToManagedString(Module1.GetString(&(pData->sGmatName)));
+            this.strDproType = Module1.ToManagedString(Module1.GetString(&(pData->sDproType)));
             this.dP0 = pData->dP0;
 
             this.aIncP.Clear();
@@ -495,10 +495,10 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_INCSTRENGTH_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.strLayrName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
-            this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
-            this.strDproType = Module1.cpn(Module1.gij(&(pData->sDproType)));
+            this.strGmatName = Module1.ToManagedString(Module1.GetString(&(pData->sGmatName)));
+            this.strDproType = Module1.ToManagedString(Module1.GetString(&(pData->sDproType)));
             this.aC.Clear();
             this.aPhi.Clear();
 
@@ -543,10 +543,10 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_STAGDETAIL_D* pData)
         {
-            this.strLayrName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.strLayrName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.nLayrColor = (uint)pData->nLayrColor;
-            this.strGmatName = Module1.cpn(Module1.gij(&(pData->sGmatName)));
-            this.strDproType = Module1.cpn(Module1.gij(&(pData->sDproType)));
+            this.strGmatName = Module1.ToManagedString(Module1.GetString(&(pData->sGmatName)));
+            this.strDproType = Module1.ToManagedString(Module1.GetString(&(pData->sDproType)));
             this.dGammaT = pData->dGammaT;
             this.dGammaSat = pData->dGammaSat;
             this.dIncPRatio = pData->dIncPRatio;
@@ -622,7 +622,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_RERPOT_RESULT* pData)
         {
-            this.strLegend = Module1.cpn(Module1.gij(&(pData->sLegend)));
+            this.strLegend = Module1.ToManagedString(Module1.GetString(&(pData->sLegend)));
             this.aX.Clear();
             this.aSettleY.Clear();
             this.aResSettleY.Clear();
@@ -677,7 +677,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_CN1D_GRPRESULT* pData)
         {
-            this.strLegend = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            this.strLegend = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             this.aX.Clear();
             this.aY.Clear();
             int index = 0;
@@ -877,7 +877,7 @@ namespace gdbAdapter
             {
                 this.aValue[i] = *((double*)((byte*)pData + (i * 8)));
             }
-            this.strName = Module1.cpn(Module1.gij(&(pData->strName)));
+            this.strName = Module1.ToManagedString(Module1.GetString(&(pData->strName)));
         }
     }
 }

@@ -25,13 +25,13 @@ namespace gdbAdapter
         public void Convert2CS(T_GMTT_D* pData)
         {
             if (pData == null) return;
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             GmatK = (uint)pData->GmatK;
             nMethod = pData->nMethod;
             nLoadCond = pData->nLoadCond;
             dENDSTR = pData->dENDSTR;
             dSIGMI = pData->dSIGMI;
-            szWRORM = Module1.cpn(Module1.gij((ATL.CStringT*)(&pData->szWRORM)));
+            szWRORM = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)(&pData->szWRORM)));
             nLoad = (uint)pData->nLoad;
         }
     }

@@ -29,10 +29,10 @@ namespace gdbAdapter
         public void Convert2CS(T_SPRO_D* pData)
         {
             if (pData == null) return;
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             nElemType = (uint)pData->nElemType;
             nColor = (uint)pData->nColor;
-            strStandard = Module1.cpn(Module1.gij((ATL.CStringT*)(&pData->strStandard)));
+            strStandard = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)(&pData->strStandard)));
             Sect.Convert2CS(&pData->Sect);
             Matl.Convert2CS(&pData->Matl);
             FPile.Convert2CS(&pData->FPile);

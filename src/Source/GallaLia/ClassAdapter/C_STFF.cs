@@ -22,7 +22,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_STFF_D* pData)
         {
-            strName = Module1.cpn(Module1.gij((ATL.CStringT*)pData));
+            strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             nType = (uint)pData->nType;
             aElemK.Clear();
             for (int i = 0; i < Module1.cmm((CArray<int>*)(&pData->aElemK)); ++i)
