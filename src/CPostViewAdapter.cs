@@ -170,7 +170,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.khd(pC) != 0 ? true : false;
+            return GModule.khd(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -187,7 +187,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.kmj(pC, nGroupID) != 0 ? true : false;
+            return GModule.kmj(pC, nGroupID) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -204,7 +204,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.kmi(pC, nGroupID) != 0 ? true : false;
+            return GModule.kmi(pC, nGroupID) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -221,7 +221,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.khe(pC) != 0 ? true : false;
+            return GModule.khe(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -291,7 +291,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.kmv(pC) != 0 ? true : false;
+            return GModule.kmv(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -308,7 +308,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            return GModule.kmw(pC) != 0 ? true : false;
+            return GModule.kmw(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -474,7 +474,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            bMultiSelect = GModule.khi(pC) != 0 ? true : false;
+            bMultiSelect = GModule.khi(pC) != 0;
             return true;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -508,7 +508,7 @@ namespace gdbAdapter
             CPostSelectCtrl* pC = GModule.kix(pDoc);
             if (pC == null)
                 return false;
-            bShiftDeselect = GModule.khj(pC) != 0 ? true : false;
+            bShiftDeselect = GModule.khj(pC) != 0;
             return true;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -591,7 +591,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 1) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 1) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -609,7 +609,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 12) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 12) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -627,7 +627,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 13) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 13) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -645,7 +645,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 2) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 2) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -663,7 +663,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 10) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 10) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -681,7 +681,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 11) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 11) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -735,7 +735,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 5) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 5) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -753,7 +753,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bShow = (GModule.knu(m_pPostCtrl, 6) != 0) ? true : false;
+            bShow = GModule.knu(m_pPostCtrl, 6) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -771,7 +771,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            bNodalAvg = (GModule.knu(m_pPostCtrl, 14) != 0) ? true : false;
+            bNodalAvg = GModule.knu(m_pPostCtrl, 14) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -817,7 +817,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            return (GModule.knu(m_pPostCtrl, 9) != 0) ? true : false;
+            return GModule.knu(m_pPostCtrl, 9) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -1645,7 +1645,7 @@ namespace gdbAdapter
             if (pDoc == null)
                 return false;
             CFlowPathCtrl* pC = GModule.kiz(pDoc);
-            return GModule.kox(pC, x, z) != 0 ? true : false;
+            return GModule.kox(pC, x, z) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -2451,7 +2451,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            return (GModule.kol(m_pPostCtrl, key) != 0) ? true : false;
+            return GModule.kol(m_pPostCtrl, key) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
         public void LoadPostDisplayInfo(uint key)

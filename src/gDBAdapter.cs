@@ -62,7 +62,7 @@ namespace gdbAdapter
         unsafe public void Convert2CS(T_TRSM_D* pData)  // DB to CS
         {
             BsetK = (uint)pData->BsetK;
-            bLeftOrRight = pData->bLeftOrRight != 0 ? true : false;
+            bLeftOrRight = pData->bLeftOrRight != 0;
             ElemK = (uint)pData->ElemK;
             nEdgeSide = pData->nEdgeSide;
         }

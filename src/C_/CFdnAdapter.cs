@@ -53,7 +53,7 @@ namespace gdbAdapter
             dMatlStrengthSF = pData->dMatlStrengthSF;
             dSkinFriction = pData->dSkinFriction;
             dTipBearing = pData->dTipBearing;
-            bTipBearing = pData->bTipBearing == 0 ? false : true;
+            bTipBearing = pData->bTipBearing != 0;
             dPF_AllowComp = pData->dPF_AllowComp;
             dPF_AllowTens = pData->dPF_AllowTens;
             dPF_AllowShear = pData->dPF_AllowShear;

@@ -38,7 +38,7 @@ namespace gdbAdapter
 			}
 			aNodeK.TrimExcess();
 
-			bOutResult = (pData->nOutResult != 0 ? true : false);
+			bOutResult = pData->nOutResult != 0;
 			nResultType = (uint)pData->nResultType;
 			nResultComponent = (uint)pData->nResultComponent;
 			ThgoK = (uint)pData->ThgoK;
@@ -82,14 +82,14 @@ namespace gdbAdapter
 			}
 			aElemK.TrimExcess();
 
-			bOutResult = (pData->nOutResult != 0 ? true : false);
+			bOutResult = pData->nOutResult != 0;
 			nElemType = (uint)pData->nElemType;
 			nXResultType = (uint)pData->nXResultType;
 			nXResultComponent = (uint)pData->nXResultComponent;
 			nZResultType = (uint)pData->nZResultType;
 			nZResultComponent = (uint)pData->nZResultComponent;
 			ThgoK = (uint)pData->ThgoK;
-			b730 = (pData->n730 != 0 ? true : false);
+			b730 = pData->n730 != 0;
 		}
 	}
 
@@ -107,7 +107,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS( T_OCTL_BASE* pData )
     {
-      bOutput = (pData->nOutput != 0 ? true : false);
+      bOutput = pData->nOutput != 0;
       nOutIntv = (uint)pData->nOutputInterval;
       nOutNum = (uint)pData->nOutputNumber;
     }
@@ -264,18 +264,18 @@ namespace gdbAdapter
       dForcNormRatio = pData->ConvCrit_2;
       nConvergence = (uint)pData->Convergence;
       nDensMatrix = (uint)pData->DensMatrix;
-      bRayleigh = (pData->Rayleigh != 0 ? true : false);
+      bRayleigh = pData->Rayleigh != 0;
       dAlpha = pData->Alpha;
       dBeta = pData->Beta;
-      bInitWL = (pData->InitWL_i != 0 ? true : false);
+      bInitWL = pData->InitWL_i != 0;
       dInitWL = pData->InitWL_h;
       WlfcK = (uint)pData->WlfcK;
-      bDrain = (pData->Drain != 0 ? true : false);
-      bUseWaterDensity = (pData->UseWaterDensity != 0 ? true : false);
+      bDrain = pData->Drain != 0;
+      bUseWaterDensity = pData->UseWaterDensity != 0;
       dWaterDensity = pData->WaterDensity;
-      bIAABB = (pData->IAABB != 0 ? true : false);
+      bIAABB = pData->IAABB != 0;
       dP = pData->Press;                                                                      // 障碍单元压力 l_b1_press
-      bPermeability = (pData->Perm != 0 ? true : false);                                      // 是否使用渗流力 b_perm 
+      bPermeability = pData->Perm != 0;                                      // 是否使用渗流力 b_perm 
       dKwDensity = pData->KwDensity;
       nSSST = (uint)pData->EM_Solver;
       nSSLQ = (uint)pData->EM_Iter;
@@ -411,7 +411,7 @@ namespace gdbAdapter
 
     public unsafe void Convert2CS( T_SCTL_OCTL_BASE* pData )
     {
-      bOutput = (pData->nOutput != 0 ? true : false);
+      bOutput = pData->nOutput != 0;
       nOutIntv = (uint)pData->nOutputInterval;
       nOutNum = (uint)pData->nOutputNumber;
     }
@@ -432,7 +432,7 @@ namespace gdbAdapter
     public void Convert2Sctl( T_OCTL_BASE_CS Octl )
     {
       Initialize();
-      bOutput = Octl.bOutput ? true : false;
+      bOutput = Octl.bOutput;
       nOutIntv = Octl.nOutIntv;
       nOutNum = Octl.nOutNum;
     }
@@ -623,7 +623,7 @@ namespace gdbAdapter
     public unsafe void Convert2CS( T_ASET_BASE* pData )
     {
       AcasK = (uint)pData->nSupK;
-      bInitDisp = (pData->nInitDisp != 0 ? true : false);
+      bInitDisp = pData->nInitDisp != 0;
     }
     public unsafe void Convert2DB( T_ASET_BASE* pData )
     {

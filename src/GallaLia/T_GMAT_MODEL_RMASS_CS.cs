@@ -65,7 +65,7 @@ namespace gdbAdapter
 
             this.dElasticity = *(double*)(pData);
             this.dPoissonRatio = *(double*)((byte*)pData + 8);
-            this.bUserShearModulus = (*(int*)((byte*)pData + 16)) != 0 ? true : false;
+            this.bUserShearModulus = (*(int*)((byte*)pData + 16)) != 0;
             this.dShearModulus = *(double*)((byte*)pData + 20);
             this.dDeclination = *(double*)((byte*)pData + 28);
             this.nNumJoint = *(int*)((byte*)pData + 36);
@@ -140,13 +140,13 @@ namespace gdbAdapter
             this.dPowerLowQ                    = *(double*)((byte*)pData + 24);
             this.dPercentageOfVoid             = *(double*)((byte*)pData + 32);
             this.dNormalConsolStressRatio      = *(double*)((byte*)pData + 40);
-            this.bDilatancyAngle               = (*(int*)((byte*)pData + 48)) != 0 ? true : false;
+            this.bDilatancyAngle               = (*(int*)((byte*)pData + 48)) != 0;
             this.dDilatancyAngle               = *(double*)((byte*)pData + 52);
-            this.bConsiderCap                  = (*(int*)((byte*)pData + 60)) != 0 ? true : false;
+            this.bConsiderCap                  = (*(int*)((byte*)pData + 60)) != 0;
             this.dCompYieldStress              = *(double*)((byte*)pData + 64);
-            this.bCapCoeff                     = (*(int*)((byte*)pData + 72)) != 0 ? true : false;
+            this.bCapCoeff                     = (*(int*)((byte*)pData + 72)) != 0;
             this.dCapCoeff                     = *(double*)((byte*)pData + 76);
-            this.bSafetyFactor                 = (*(int*)((byte*)pData + 84)) != 0 ? true : false; 
+            this.bSafetyFactor                 = (*(int*)((byte*)pData + 84)) != 0; 
             this.dCohesion                     = *(double*)((byte*)pData + 88);
             this.dFrictionAngle                = *(double*)((byte*)pData + 96);
         }
@@ -217,7 +217,7 @@ namespace gdbAdapter
             this.dTensileStrength      = *(double*)((byte*)pData + 72);
             this.dMohrEnParam          = *(double*)((byte*)pData + 80);
             this.dRelaxFactor          = *(double*)((byte*)pData + 88);
-            this.bSafetyFactor                 = (*(int*)((byte*)pData + 96))!=0 ? true : false; 
+            this.bSafetyFactor                 = (*(int*)((byte*)pData + 96))!=0; 
             this.dCohesion             = *(double*)((byte*)pData + 100);
             this.dFrictionAngle        = *(double*)((byte*)pData + 108);
         }
@@ -300,15 +300,15 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_GMAT_MODEL_LEMMC* pData)
         {            
             this.dIncCohesion      = *(double*)(pData);
-            this.bAnisotropy       = (*(int*)((byte*)pData + 8)) != 0 ? true : false;
+            this.bAnisotropy       = (*(int*)((byte*)pData + 8)) != 0;
             this.AnfcK             = (uint)(*(int*)((byte*)pData + 12));
-            this.bNonlinear        = (*(int*)((byte*)pData + 16)) != 0 ? true : false;
+            this.bNonlinear        = (*(int*)((byte*)pData + 16)) != 0;
             this.NlfcK             = (uint)(*(int*)((byte*)pData + 20));
             this.dQS               = *(double*)((byte*)pData + 24);
             this.dLimitSoil        = *(double*)((byte*)pData + 32);
             this.dHoSoilElaCoeff   = *(double*)((byte*)pData + 40);
-            this.bNotWaterLevel          = (*(int*)((byte*)pData + 48)) != 0 ? true : false;
-            this.bPPCoeff          = (*(int*)((byte*)pData + 52)) != 0 ? true : false;
+            this.bNotWaterLevel          = (*(int*)((byte*)pData + 48)) != 0;
+            this.bPPCoeff          = (*(int*)((byte*)pData + 52)) != 0;
             this.dPPCoeff          = *(double*)((byte*)pData + 56);
         }
     };
@@ -477,7 +477,7 @@ namespace gdbAdapter
             this.dShearModulus    = *(double*)(pData);
             this.dPoissonRatio    = *(double*)((byte*)pData + 8);
             this.dDampingRatio    = *(double*)((byte*)pData + 16);
-            this.bStrainProperty  = (*(int*)((byte*)pData + 24))!=0 ? true : false;
+            this.bStrainProperty  = (*(int*)((byte*)pData + 24))!=0;
             this.StcoK            = (uint)*(int*)((byte*)pData + 28);
         }
     };
@@ -520,7 +520,7 @@ namespace gdbAdapter
             this.dUSideFriction = *(double*)((byte*)pData + 28);
             this.dUTipResistance = *(double*)((byte*)pData + 36);
             this.dRQD = *(double*)((byte*)pData + 44);
-            this.bSAP = (*(int*)((byte*)pData + 52))!=0 ? true : false; 
+            this.bSAP = (*(int*)((byte*)pData + 52))!=0; 
         }
     };
 
@@ -587,17 +587,17 @@ namespace gdbAdapter
             this.dKOc          = *(double*)((byte*)pData + 32);
             this.d2DDCoeff     = *(double*)((byte*)pData + 40);
             this.dInitVolModR  = *(double*)((byte*)pData + 48);
-            this.bAutoCalc     = (*(int*)((byte*)pData + 56))!=0 ? true : false; 
+            this.bAutoCalc     = (*(int*)((byte*)pData + 56))!=0; 
             this.nCalcMethod   = *(int*)((byte*)pData + 60);
             this.dIP           = *(double*)((byte*)pData + 64);
-            this.bCc           = (*(int*)((byte*)pData + 72))!=0 ? true : false; 
+            this.bCc           = (*(int*)((byte*)pData + 72))!=0; 
             this.dCc           = *(double*)((byte*)pData + 76);
             this.dDrainL       = *(double*)((byte*)pData + 84);
-            this.bCr           = (*(int*)((byte*)pData + 92))!=0 ? true : false; 
+            this.bCr           = (*(int*)((byte*)pData + 92))!=0; 
             this.dCr           = *(double*)((byte*)pData + 96);
-            this.bPcRatio      = (*(int*)((byte*)pData + 104))!=0 ? true : false; 
+            this.bPcRatio      = (*(int*)((byte*)pData + 104))!=0; 
             this.dPcRatio      = *(double*)((byte*)pData + 108);
-            this.bPHStress     = (*(int*)((byte*)pData + 116))!=0 ? true : false; 
+            this.bPHStress     = (*(int*)((byte*)pData + 116))!=0; 
             this.dPHStress     = *(double*)((byte*)pData + 120);
         }
 

@@ -33,7 +33,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pNodeC->DelNode(key) == 0 ? false : true;
+            return m_pNodeC->DelNode(key) != 0;
         }
 
         public uint GetNewKeyNode()
@@ -57,7 +57,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pNodeC->ExistNode(key) == 0 ? false : true;
+            return m_pNodeC->ExistNode(key) != 0;
         }
 
         public int GetNodeCount()
@@ -69,7 +69,7 @@ namespace gdbAdapter
 
         public bool GetFindFreeNode()
         {
-            return (m_pNodeC->MESH_FreeNodeFind()) == 0 ? false : true;
+            return (m_pNodeC->MESH_FreeNodeFind()) != 0;
         }
 
         // ELEM
@@ -101,7 +101,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pElemC->DelElem(key) == 0 ? false : true;
+            return m_pElemC->DelElem(key) != 0;
         }
 
         public uint GetNewKeyElem()
@@ -125,7 +125,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pElemC->ExistElem(key) == 0 ? false : true;
+            return m_pElemC->ExistElem(key) != 0;
         }
 
         public uint GetMeshKeyOfElem(uint ElemK)
@@ -142,7 +142,7 @@ namespace gdbAdapter
                 return false;
 
             CClassMesh* p = (CClassMesh*)m_pMeshC;
-            return p->GetUsedMesh(key) != 0 ? true : false;
+            return p->GetUsedMesh(key) != 0;
         }
 
         public double calcLAVElem(uint ElemK)
@@ -164,7 +164,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pCordC->DelCord(key) == 0 ? false : true;
+            return m_pCordC->DelCord(key) != 0;
         }
 
         // ECRD
@@ -173,7 +173,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pEcrdC->DelEcrd(key) == 0 ? false : true;
+            return m_pEcrdC->DelEcrd(key) != 0;
         }
 
         // MESH
@@ -182,7 +182,7 @@ namespace gdbAdapter
         {
             if (!(isConnect() || Connect()))
                 return false;
-            return m_pMeshC->DelMesh(key) == 0 ? false : true;
+            return m_pMeshC->DelMesh(key) != 0;
         }
 
         public bool DelAllMesh()
@@ -190,7 +190,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pMeshC->DelAllMesh() == 0 ? false : true;
+            return m_pMeshC->DelAllMesh() != 0;
         }
 
         public uint GetNewMeshKey()
@@ -221,12 +221,12 @@ namespace gdbAdapter
 
         public bool MeshPreviewClear()
         {
-            return m_pMeshC->MESH_PreviewClear() == 0 ? false : true;
+            return m_pMeshC->MESH_PreviewClear() != 0;
         }
 
         public bool IsMeshPreview()
         {
-            return m_pMeshC->IsMeshPreview() == 0 ? false : true;
+            return m_pMeshC->IsMeshPreview() != 0;
         }
 
         public bool MapMeshSeed(List<uint> aCurvK,
@@ -273,7 +273,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pGelmC->DelGelm(key) == 0 ? false : true;
+            return m_pGelmC->DelGelm(key) != 0;
         }
 
         // SEED
@@ -283,7 +283,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSeedC->DelSeed(key) == 0 ? false : true;
+            return m_pSeedC->DelSeed(key) != 0;
         }
 
         public bool DelAllSeed()
@@ -291,7 +291,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSeedC->DelAllSeed() == 0 ? false : true;
+            return m_pSeedC->DelAllSeed() != 0;
         }
 
         // Convert Array
@@ -324,7 +324,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSlyrC->DelSlyr() == 0 ? false : true;
+            return m_pSlyrC->DelSlyr() != 0;
         }
 
         // SBLN
@@ -334,7 +334,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSblnC->DelSbln() == 0 ? false : true;
+            return m_pSblnC->DelSbln() != 0;
         }
 
         // SBDL
@@ -344,7 +344,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSbdlC->DelSbdl(key) == 0 ? false : true;
+            return m_pSbdlC->DelSbdl(key) != 0;
         }
 
         public bool DelAllSbdl()
@@ -352,7 +352,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pSbdlC->DelAllSbdl() == 0 ? false : true;
+            return m_pSbdlC->DelAllSbdl() != 0;
         }
 
         // BANK
@@ -361,7 +361,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            return m_pBankC->DelBank() == 0 ? false : true;
+            return m_pBankC->DelBank() != 0;
         }
 
         protected virtual void Dispose(bool disposing)

@@ -21,7 +21,7 @@ namespace gdbAdapter
                 return false;
 
             bool bRevVal;
-            bRevVal = m_pDoc->GetMessageList()->IsEmpty() != 0 ? true : false;
+            bRevVal = m_pDoc->GetMessageList()->IsEmpty() != 0;
             return bRevVal;
 
         }

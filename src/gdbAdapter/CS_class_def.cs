@@ -93,12 +93,12 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_FTGA_D* pData)
         {
             XFtfcK = (uint)pData->XFtfcK;
-            bXDir = pData->nbXDir == 0 ? false : true;
+            bXDir = pData->nbXDir != 0;
             dX_TMST = pData->dX_TMST;
 
             dX_TMED = pData->dX_TMED;
             ZFtfcK = (uint)pData->ZFtfcK;
-            bZDir = pData->nbZDir == 0 ? false : true;
+            bZDir = pData->nbZDir != 0;
             dZ_TMST = pData->dZ_TMST;
 
             dZ_TMED = pData->dZ_TMED;
@@ -693,31 +693,31 @@ namespace gdbAdapter
             if (pData == null)
                 return;
 
-            dPhi = (pData->dPhi != 0) ? true : false;           // Дотоод үрэлтийн өнцөг (T)
-            dC = (pData->dC != 0) ? true : false;           // Эвдрэл бүтэцтэй ( тууралт багатай) зэврэлдэхүүний хөрсний шүргэлцэх хүчдэл (C)
-            dEs = (pData->dEs != 0) ? true : false;           // Хөрсийг хөдөлгөхтэй холбоотой модуль
-            dPoisson = (pData->dPoisson != 0) ? true : false;           // Пуассоны харьцаа
+            dPhi = pData->dPhi != 0;           // Дотоод үрэлтийн өнцөг (T)
+            dC = pData->dC != 0;           // Эвдрэл бүтэцтэй ( тууралт багатай) зэврэлдэхүүний хөрсний шүргэлцэх хүчдэл (C)
+            dEs = pData->dEs != 0;           // Хөрсийг хөдөлгөхтэй холбоотой модуль
+            dPoisson = pData->dPoisson != 0;           // Пуассоны харьцаа
 
-            bFriction = (pData->bFriction != 0) ? true : false;           // үндсийн доод талд үрэлтийн өнцөг 
-            dPhir = (pData->dPhir != 0) ? true : false;           // Цөм хайс шавар хөрсний үрэлтийн өнцөг(присын үндсэг дэвсэхдээ)
-            dPI = (pData->dPI != 0) ? true : false;           // соронзон оролтын температур 
-            dAlpha = (pData->dAlpha != 0) ? true : false;
-            dAlphap = (pData->dAlphap != 0) ? true : false;
+            bFriction = pData->bFriction != 0;           // үндсийн доод талд үрэлтийн өнцөг 
+            dPhir = pData->dPhir != 0;           // Цөм хайс шавар хөрсний үрэлтийн өнцөг(присын үндсэг дэвсэхдээ)
+            dPI = pData->dPI != 0;           // соронзон оролтын температур 
+            dAlpha = pData->dAlpha != 0;
+            dAlphap = pData->dAlphap != 0;
 
-            dLf = (pData->dLf != 0) ? true : false;           // Үндсийн суулгалт 
-            dOCR = (pData->dOCR != 0) ? true : false;           // OCR илүү даралт 
-            dKs = (pData->dKs != 0) ? true : false;           // Хөрсний хэвтээ коэффициэнт 
-            nSendDensity = (pData->nSendDensity != 0) ? true : false;           // Хөрсний нягт 
-            dQu = (pData->dQu != 0) ? true : false;           // Шахалт бат бэх байдлын тэлэлтягах хязгаар (үндэс 2-р давхрага)
-            dSd = (pData->dSd != 0) ? true : false;           // Хөрсний хэмжигдэхүүнгүй үзүүлэлт
-            dtd = (pData->dtd != 0) ? true : false;           // Цөм хайс шавар хөрсний зузаан
-            dRQD = (pData->dRQD != 0) ? true : false;           // RQD
-            dRMR = (pData->dRMR != 0) ? true : false;           // RMR
-            nRockGrade = (pData->nRockGrade != 0) ? true : false;           // Бохийны орт.
+            dLf = pData->dLf != 0;           // Үндсийн суулгалт 
+            dOCR = pData->dOCR != 0;           // OCR илүү даралт 
+            dKs = pData->dKs != 0;           // Хөрсний хэвтээ коэффициэнт 
+            nSendDensity = pData->nSendDensity != 0;           // Хөрсний нягт 
+            dQu = pData->dQu != 0;           // Шахалт бат бэх байдлын тэлэлтягах хязгаар (үндэс 2-р давхрага)
+            dSd = pData->dSd != 0;           // Хөрсний хэмжигдэхүүнгүй үзүүлэлт
+            dtd = pData->dtd != 0;           // Цөм хайс шавар хөрсний зузаан
+            dRQD = pData->dRQD != 0;           // RQD
+            dRMR = pData->dRMR != 0;           // RMR
+            nRockGrade = pData->nRockGrade != 0;           // Бохийны орт.
 
-            dBeta = (pData->dBeta != 0) ? true : false;           // хөрсний хүчлэг үзүүлэлт
-            dCp = (pData->dCp != 0) ? true : false;           // цөм хайс шавар хөрсний үйлчилгээ icoм 
-            dEu = (pData->dEu != 0) ? true : false;           // Цөм хайс шавар хөрсний кодлогоогүй өгөгдөл
+            dBeta = pData->dBeta != 0;           // хөрсний хүчлэг үзүүлэлт
+            dCp = pData->dCp != 0;           // цөм хайс шавар хөрсний үйлчилгээ icoм 
+            dEu = pData->dEu != 0;           // Цөм хайс шавар хөрсний кодлогоогүй өгөгдөл
         }
     }
 

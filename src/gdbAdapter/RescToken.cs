@@ -47,49 +47,49 @@ namespace gdbAdapter
         public bool IsValue()
         {
             bool val;
-            val = m_pToken->IsValue() == 0 ? false : true;
+            val = m_pToken->IsValue() != 0;
             return val;
         }
 
         public bool IsSymbol()
         {
             bool val;
-            val = m_pToken->IsSymbol() == 0 ? false : true;
+            val = m_pToken->IsSymbol() != 0;
             return val;
         }
 
         public bool IsOperator()
         {
             bool val;
-            val = m_pToken->IsOperator() == 0 ? false : true;
+            val = m_pToken->IsOperator() != 0;
             return val;
         }
 
         public bool IsParen()
         {
             bool val;
-            val = m_pToken->IsParen() == 0 ? false : true;
+            val = m_pToken->IsParen() != 0;
             return val;
         }
 
         public bool IsParenOpen()
         {
             bool val;
-            val = m_pToken->IsParenOpen() == 0 ? false : true;
+            val = m_pToken->IsParenOpen() != 0;
             return val;
         }
 
         public bool IsParenClose()
         {
             bool val;
-            val = m_pToken->IsParenClose() == 0 ? false : true;
+            val = m_pToken->IsParenClose() != 0;
             return val;
         }
 
         public bool IsFunction()
         {
             bool val;
-            val = m_pToken->IsFunction() == 0 ? false : true;
+            val = m_pToken->IsFunction() != 0;
             return val;
         }
 

@@ -503,7 +503,7 @@ namespace gdbAdapter
             dInertia_HU1 = pData->dInertia_HU1;
             dInertia_HU2 = pData->dInertia_HU2;
             dSubW = pData->dSubW;
-            bSubW = (pData->bSubW != 0) ? true : false;
+            bSubW = pData->bSubW != 0;
         }
     }
 
@@ -934,7 +934,7 @@ namespace gdbAdapter
             GmatK = (uint)pData->GmatK;
             dPPH = pData->dPPH;
             dPPV = pData->dPPV;
-            bUnLiq = (pData->bUnLiq != 0) ? true : false;
+            bUnLiq = pData->bUnLiq != 0;
         }
     }
 
@@ -1074,7 +1074,7 @@ namespace gdbAdapter
             Geom.dBu = pData->Geom.dBu;
             Geom.dHL = pData->Geom.dHL;
             Geom.dWlfcZ = pData->Geom.dWlfcZ;
-            Geom.bFront = (pData->Geom.bFront != 0) ? true : false;
+            Geom.bFront = pData->Geom.bFront != 0;
             aLayr.Clear();
             for (int i = 0; i < pData->aLayr.nCount; ++i)
             {
@@ -1092,12 +1092,12 @@ namespace gdbAdapter
                 oLayr.dKa1 = pData->aLayr.pFirst[i].dKa1;
                 oLayr.dKa2 = pData->aLayr.pFirst[i].dKa2;
                 oLayr.dKa3 = pData->aLayr.pFirst[i].dKa3;
-                oLayr.bEmbedded = (pData->aLayr.pFirst[i].bEmbedded != 0) ? true : false;
-                oLayr.bEmbank = (pData->aLayr.pFirst[i].bEmbank != 0) ? true : false;
+                oLayr.bEmbedded = pData->aLayr.pFirst[i].bEmbedded != 0;
+                oLayr.bEmbank = pData->aLayr.pFirst[i].bEmbank != 0;
                 oLayr.dL = pData->aLayr.pFirst[i].dL;
                 oLayr.dLmin = pData->aLayr.pFirst[i].dLmin;
                 oLayr.dBeta = pData->aLayr.pFirst[i].dBeta;
-                oLayr.bPrev = (pData->aLayr.pFirst[i].bPrev != 0) ? true : false;
+                oLayr.bPrev = pData->aLayr.pFirst[i].bPrev != 0;
                 oLayr.Angle1_A = pData->aLayr.pFirst[i].Angle1_A;
                 oLayr.Angle2_A = pData->aLayr.pFirst[i].Angle2_A;
                 oLayr.Angle3_A = pData->aLayr.pFirst[i].Angle3_A;
@@ -1210,7 +1210,7 @@ namespace gdbAdapter
             {
                 T_SDGN_EXTERN_CS oBase = new T_SDGN_EXTERN_CS();
                 oBase.GmatK = (uint)pData->aExtern.pFirst[i].GmatK;
-                oBase.bUnLiq = (pData->aExtern.pFirst[i].bUnLiq != 0) ? true : false;
+                oBase.bUnLiq = pData->aExtern.pFirst[i].bUnLiq != 0;
                 oBase.dPPH = pData->aExtern.pFirst[i].dPPH;
                 oBase.dPPV = pData->aExtern.pFirst[i].dPPV;
                 aExtern.Add(oBase);

@@ -67,13 +67,13 @@ namespace gdbAdapter
             nMethod = (pData->nMethod);
             dIncTngtRadius = (pData->dIncTngtRadius);
             nNumTngtRadius = (pData->nNumTngtRadius);
-            bSwitchDir = ((pData->bSwitchDir) == 0) ? false : true;
+            bSwitchDir = (pData->bSwitchDir) != 0;
             dRadiusInc = (pData->dRadiusInc);
             nNum_Range = (pData->nNum_Range);
-            bPassagePoint = ((pData->bPassagePoint) == 0) ? false : true;
+            bPassagePoint = (pData->bPassagePoint) != 0;
             dPassPointX = (pData->dPassPointX);
             dPassPointZ = (pData->dPassPointZ);
-            bBaseLayer = ((pData->bBaseLayer ) == 0) ? false : true;
+            bBaseLayer = (pData->bBaseLayer ) != 0;
             BaseLayerK = (uint)(pData->BaseLayerK);
 
             nGridType = pData->nGridType;

@@ -54,7 +54,7 @@ namespace gdbAdapter
 
             BsetK = (uint)(pData->BsetK);
             nCenterPointType = pData->nCenterPointType;
-            bUnlimitCircle = (pData->bUnlimitCircle != 0) ? true : false;
+            bUnlimitCircle = pData->bUnlimitCircle != 0;
             dCenterPointX = pData->dCenterPointX;
             dCenterPointZ = pData->dCenterPointZ;
             nFailureSurfaceType = pData->nFailureSurfaceType;

@@ -34,7 +34,7 @@ namespace gdbAdapter
             nType = *(int*)(&pData->nType);
             SefcK = (uint)(*(int*)(&pData->SefcK));
             BsetK = (uint)(*(int*)(&pData->BsetK));
-            this.bQ0 = (*(int*)(&pData->bQ0) == 0) ? false : true;
+            this.bQ0 = *(int*)(&pData->bQ0) != 0;
         }
     }
 }

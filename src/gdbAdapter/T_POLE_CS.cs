@@ -21,7 +21,7 @@ namespace gdbAdapter
 
         unsafe public void Convert2CS(T_POLE_D* pData)
         {
-                bUserInput = (*(int*)(&pData->bUserInput) == 0) ? false : true;
+                bUserInput = *(int*)(&pData->bUserInput) != 0;
                 dX = *(double*)(&pData->dX);
                 dZ = *(double*)(&pData->dZ);
         }

@@ -40,7 +40,7 @@ namespace gdbAdapter
                 dSrValue = *(double*)(&pData->dSrValue);
                 SrfcK = (uint)(*(int*)(&pData->SrfcK));
                 BsetK = (uint)(*(int*)(&pData->BsetK));
-                this.bQ0 = (*(int*)(&pData->bQ0) == 0) ? false : true;
+                this.bQ0 = *(int*)(&pData->bQ0) != 0;
         }
     }
 }

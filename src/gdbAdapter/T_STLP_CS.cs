@@ -13,7 +13,7 @@ namespace gdbAdapter
         unsafe public void Convert2CS(T_STLP_D* pData)
         {
             X = pData->X;
-            bCalc = (pData->bCalc == 1) ? true : false;
+            bCalc = pData->bCalc == 1;
         }
 
         unsafe public void Convert2DB(T_STLP_D* pData)

@@ -100,7 +100,7 @@ namespace gdbAdapter
             dM = *((double*)((byte*)pData + 40));
             dLW = *((double*)((byte*)pData + 48));
             dRW = *((double*)((byte*)pData + 56));
-            bConsiderOutOfPlane = ((*((int*)((byte*)pData + 64)) != 0) ? true : false);
+            bConsiderOutOfPlane = *((int*)((byte*)pData + 64)) != 0;
             nOutOfPlaneType = *((int*)((byte*)pData + 68));
             dOutOfPlaneLength = *((double*)((byte*)pData + 72));
             LsetK = (uint)(*((int*)((byte*)pData + 80)));
@@ -446,7 +446,7 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_SEISML_D* pData)
         {
             EarthQK = (uint)(*((int*)((byte*)pData + 4)));
-            bSetAnalTime = ((*((int*)((byte*)pData + 8)) != 0) ? true : false);
+            bSetAnalTime = *((int*)((byte*)pData + 8)) != 0;
             dStartTime = *((double*)((byte*)pData + 12));
             dEndTime = *((double*)((byte*)pData + 20));
             nSettingYield = *((int*)((byte*)pData + 28));
@@ -570,28 +570,28 @@ namespace gdbAdapter
             dCz = *((double*)((byte*)pData + 20));
             nCb = *((int*)((byte*)pData + 28));
             dCb = *((double*)((byte*)pData + 32));
-            bKH = ((*((int*)((byte*)pData + 40)) != 0) ? true : false);
+            bKH = *((int*)((byte*)pData + 40)) != 0;
             dKH = *((double*)((byte*)pData + 44));
             dAd = *((double*)((byte*)pData + 52));
-            bFEM = ((*((int*)((byte*)pData + 60)) != 0) ? true : false);
+            bFEM = *((int*)((byte*)pData + 60)) != 0;
             nSoilModel = *((int*)((byte*)pData + 64));
             dPI = *((double*)((byte*)pData + 68));
-            bPI = ((*((int*)((byte*)pData + 76)) != 0) ? true : false);
-            bSuction = ((*((int*)((byte*)pData + 80)) != 0) ? true : false);
+            bPI = *((int*)((byte*)pData + 76)) != 0;
+            bSuction = *((int*)((byte*)pData + 80)) != 0;
             dSuction = *((double*)((byte*)pData + 84));
             dA2 = *((double*)((byte*)pData + 92));
-            bA2 = ((*((int*)((byte*)pData + 100)) != 0) ? true : false);
+            bA2 = *((int*)((byte*)pData + 100)) != 0;
             dBu = *((double*)((byte*)pData + 104));
-            bBu = ((*((int*)((byte*)pData + 112)) != 0) ? true : false);
+            bBu = *((int*)((byte*)pData + 112)) != 0;
             dBb = *((double*)((byte*)pData + 116));
-            bBb = ((*((int*)((byte*)pData + 124)) != 0) ? true : false);
+            bBb = *((int*)((byte*)pData + 124)) != 0;
             dN1 = *((double*)((byte*)pData + 128));
             dSubW = *((double*)((byte*)pData + 136));
-            bChkSubW = ((*((int*)((byte*)pData + 144)) != 0) ? true : false);
-            bChkSurfLayrWP = ((*((int*)((byte*)pData + 148)) != 0) ? true : false);
-            bNoDepthAd = ((*((int*)((byte*)pData + 152)) != 0) ? true : false);
-            bPassAngZero = ((*((int*)((byte*)pData + 156)) != 0) ? true : false);
-            bEmbankW = ((*((int*)((byte*)pData + 160)) != 0) ? true : false);
+            bChkSubW = *((int*)((byte*)pData + 144)) != 0;
+            bChkSurfLayrWP = *((int*)((byte*)pData + 148)) != 0;
+            bNoDepthAd = *((int*)((byte*)pData + 152)) != 0;
+            bPassAngZero = *((int*)((byte*)pData + 156)) != 0;
+            bEmbankW = *((int*)((byte*)pData + 160)) != 0;
             dEmbankW = *((double*)((byte*)pData + 164));
         }
     };

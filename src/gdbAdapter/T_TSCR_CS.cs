@@ -21,7 +21,7 @@ namespace gdbAdapter {
             nType = pData->nType;
             dAngle = pData->dAngle;
             CurvK = (uint)pData->CurvK;
-            bConsiderPressure = (pData->bConsiderPressure != 0) ? true : false;
+            bConsiderPressure = pData->bConsiderPressure != 0;
             dDegreeOfSaturation = pData->dDegreeOfSaturation;
         }
 

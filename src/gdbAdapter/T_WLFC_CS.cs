@@ -30,7 +30,7 @@ namespace gdbAdapter
             }
 
             dInterval = pData->dInterval;
-            bInclude = (pData->bInclude == 0) ? false : true;
+            bInclude = pData->bInclude != 0;
         }
     }
 }

@@ -458,7 +458,7 @@ namespace gdbAdapter
 				*(double*)((nint)pData + 24) = dResidual_s;
 				*(double*)((nint)pData + 32) = dCompStrength;
 				bool flag = bSafetyFactor;
-				*(int*)((nint)pData + 40) = ((flag ? true : false) ? 1 : 0);
+				*(int*)((nint)pData + 40) = (flag ? 1 : 0);
 				*(double*)((nint)pData + 44) = dCohesion;
 				*(double*)((nint)pData + 52) = dFrictionAngle;
 			}

@@ -81,8 +81,8 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_SPLC_DAMP* pData)
         {
-            this.bMassProp = *(int*)(pData) == 0 ? false : true;
-            this.bStiffProp = *(int*)(((byte*)pData)+4) == 0 ? false : true;
+            this.bMassProp = *(int*)(pData) != 0;
+            this.bStiffProp = *(int*)(((byte*)pData)+4) != 0;
             this.nCoefDefine = *(int*)(((byte*)pData)+8);
             this.nFreqPeriod = *(int*)(((byte*)pData)+12);
             this.dRm = *(double*)(((byte*)pData)+16);
@@ -97,8 +97,8 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_THLC_DAMP* pData)
         {
-            this.bMassProp = *(int*)(pData) == 0 ? false : true;
-            this.bStiffProp = *(int*)(((byte*)pData)+4) == 0 ? false : true;
+            this.bMassProp = *(int*)(pData) != 0;
+            this.bStiffProp = *(int*)(((byte*)pData)+4) != 0;
             this.nCoefDefine = *(int*)(((byte*)pData)+8);
             this.nFreqPeriod = *(int*)(((byte*)pData)+12);
             this.dRm = *(double*)(((byte*)pData)+16);
@@ -261,11 +261,11 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_THGA_D* pData)
         {
-            this.bXDir = *(int*)(((byte*)pData)+4) == 0 ? false : true;
+            this.bXDir = *(int*)(((byte*)pData)+4) != 0;
             this.XThfcK = (uint)*(int*)(((byte*)pData)+8);
             this.dScaleFactorX = *(double*)(((byte*)pData)+12);
             this.dArrivalTimeX = *(double*)(((byte*)pData)+20);
-            this.bZDir =  *(int*)(((byte*)pData)+28) == 0 ? false : true;
+            this.bZDir =  *(int*)(((byte*)pData)+28) != 0;
             this.ZThfcK =  (uint)*(int*)(((byte*)pData)+32);
             this.dScaleFactorZ =  *(double*)(((byte*)pData)+36);
             this.dArrivalTimeZ = *(double*)(((byte*)pData)+44);
@@ -427,7 +427,7 @@ namespace gdbAdapter
 
         public unsafe void Convert2CS(T_THGO_D* pData)
         {
-            this.bUseMinMax = *(int*)(((byte*)pData)) == 0 ? false : true;
+            this.bUseMinMax = *(int*)(((byte*)pData)) != 0;
             this.dMinX = *(double*)(((byte*)pData)+4);
             this.dMinY = *(double*)(((byte*)pData)+12);
             this.dMaxX = *(double*)(((byte*)pData)+20);

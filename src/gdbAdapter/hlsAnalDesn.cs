@@ -77,7 +77,7 @@ namespace gdbAdapter
             this.nDirection = ((T_SPLC_D*)(pData))->nDirection;
             this.dFactor = ((T_SPLC_D*)(pData))->dFactor;
             this.dPeriodModFactor = ((T_SPLC_D*)(pData))->dPeriodModFactor;
-            this.bCorrectDamping = ((T_SPLC_D*)(pData))->bCorrectDamping == 0 ? false : true;
+            this.bCorrectDamping = ((T_SPLC_D*)(pData))->bCorrectDamping != 0;
             this.nDampingType = ((T_SPLC_D*)(pData))->nDampingType;
             this.dDampAll = ((T_SPLC_D*)(pData))->dDampAll;
             

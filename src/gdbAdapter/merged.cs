@@ -80,7 +80,7 @@ namespace gdbAdapter
             else
                 mode = 0;
 
-            bool bRet = CSelectCtrl_Ext_SetEXMode(pSelect, id, mode) != 0 ? true : false;
+            bool bRet = CSelectCtrl_Ext_SetEXMode(pSelect, id, mode) != 0;
             return bRet;
         }
 
@@ -98,7 +98,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_Ext_GetEXMode(pSelect) != 0 ? true : false;
+            bool bRet = CSelectCtrl_Ext_GetEXMode(pSelect) != 0;
             return bRet;
         }
 
@@ -196,7 +196,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_Ext_GetMultiSelectMode(pSelect) != 0 ? true : false;
+            bool bRet = CSelectCtrl_Ext_GetMultiSelectMode(pSelect) != 0;
             return bRet;
         }
         //2021.01.07 사각형 요소 활성화
@@ -234,7 +234,7 @@ namespace gdbAdapter
             if (pView == null)
                 return false;
 
-            bool bMAFView = CViewManager_IsMAFViewOnSelect(pView) != 0 ? true : false;
+            bool bMAFView = CViewManager_IsMAFViewOnSelect(pView) != 0;
             return bMAFView;
         }
 
@@ -267,7 +267,7 @@ namespace gdbAdapter
                 case EN_SELOPT_TYPE._FENCE: type = ICAD_SELECT_OPTION_TYPE.SEL_OPT_FENCE; break;
             }
 
-            bool bRet = CViewManager_SetMAFViewSelectOption(pView, type) != 0 ? true : false;
+            bool bRet = CViewManager_SetMAFViewSelectOption(pView, type) != 0;
             return bRet;
         }
 
@@ -334,7 +334,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_SelectAll(pSelect) != 0 ? true : false;
+            bool bRet = CSelectCtrl_SelectAll(pSelect) != 0;
             return bRet;
         }
 
@@ -352,7 +352,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_DeselectAll(pSelect) != 0 ? true : false;
+            bool bRet = CSelectCtrl_DeselectAll(pSelect) != 0;
             return bRet;
         }
         //2020.02.22 Select Notification 잠시 중지 설정(Model Tree로 Select 이벤트 전달 중지시)
@@ -433,7 +433,7 @@ namespace gdbAdapter
             CViewManager* pView = GetActiveView(m_pDoc);
             if (pView == null)
                 return false;
-            return CViewManager_GetEnableDrawingLimits(pView) != 0 ? true : false;
+            return CViewManager_GetEnableDrawingLimits(pView) != 0;
         }
         
         //2021.10.28 Zoom All 일 때의 범위 지정
@@ -553,7 +553,7 @@ namespace gdbAdapter
             if (pView == null)
                 return false;
 
-            bool bCAD = CViewManager_IsCADUndoCmd(pView) != 0 ? true : false;
+            bool bCAD = CViewManager_IsCADUndoCmd(pView) != 0;
             return bCAD;
         }
 
@@ -1481,7 +1481,7 @@ namespace gdbAdapter
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsExcuted_Report()
         {
-            bool bRet = *ReportExecutedFlag() != 0 ? true : false;
+            bool bRet = *ReportExecutedFlag() != 0;
 
             return bRet;
         }
@@ -1490,7 +1490,7 @@ namespace gdbAdapter
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsReportStop()
         {
-            bool bRet = *ReportStopFlag() != 0 ? true : false;
+            bool bRet = *ReportStopFlag() != 0;
 
             return bRet;
         }
@@ -1668,7 +1668,7 @@ namespace gdbAdapter
             CViewManager* pView = GetActiveView(m_pDoc);
             if (pView == null)
                 return false;
-            bool bRet = CViewManager_SaveImageClipboard(pView, bWindow, bMafView) != 0 ? true : false;
+            bool bRet = CViewManager_SaveImageClipboard(pView, bWindow, bMafView) != 0;
             return bRet;
         }
 
@@ -1688,7 +1688,7 @@ namespace gdbAdapter
         [return: MarshalAs(UnmanagedType.U1)]
         public bool TestCapture()
         {
-            bool bRet = XGvwIsCapturing() != 0 ? true : false;
+            bool bRet = XGvwIsCapturing() != 0;
             return bRet;
         }
         //2020.01.22 : Postprocess Mesh Manager
@@ -1741,7 +1741,7 @@ namespace gdbAdapter
             CClassVpnt* pCVpnt = (CClassVpnt*)CDataBase_CastObject(CDBDoc_m_pDataBase(m_pDoc), *VpntClassID());
 
             bRes = CClassVpnt_ApplyVpnt(pCVpnt, Key);
-            bool bRet = bRes != 0 ? true : false;
+            bool bRet = bRes != 0;
             return bRet;
         }
 

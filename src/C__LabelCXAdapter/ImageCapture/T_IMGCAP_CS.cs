@@ -41,9 +41,9 @@ namespace gdbAdapter
                 this.aObjK.Add((uint)(*pData->aObjK.GetAt(i)));
             }
             this.aObjK.TrimExcess();
-            this.bSupportDisplay = (pData->bSupportDisplay == 0) ? false : true;
-            this.bSpringDisplay = (pData->bSpringDisplay == 0) ? false : true;
-            this.bELinkDisplay = (pData->bELinkDisplay == 0) ? false : true;
+            this.bSupportDisplay = pData->bSupportDisplay != 0;
+            this.bSpringDisplay = pData->bSpringDisplay != 0;
+            this.bELinkDisplay = pData->bELinkDisplay != 0;
 
             this.aStlpK.Clear();
             for (int i = 0; i < pData->aStlpK.GetSize(); i++)

@@ -42,7 +42,7 @@ namespace gdbAdapter
             this.Center[1] = pData->Center[1];
 
             this.ZoomFactor = pData->ZoomFactor;
-            this.bPerspective = (pData->bPerspective == 0) ? false:true;
+            this.bPerspective = pData->bPerspective != 0;
         }
     }
 }

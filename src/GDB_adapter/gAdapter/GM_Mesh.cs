@@ -197,20 +197,20 @@ namespace gdbAdapter
             nDivision = (int)(*((int*)((byte*)pSrc + 16)));
             PropertyKey = (uint)(*((uint*)((byte*)pSrc + 20)));
             strMeshSetName = C_GDC_DataConverter.ConvertWStringByteArray2SystemByteString(gdbcdll.com_ATLAS_AFFY_Affy_Array((gdbcdll.AFYCA*)((byte*)pSrc + 24)));
-            bMeshInnerDomain = (*((byte*)pSrc + 28) != 0 ? true : false);
-            bIncludeInteriorEdge = (*((byte*)pSrc + 29) != 0 ? true : false);
+            bMeshInnerDomain = *((byte*)pSrc + 28) != 0;
+            bIncludeInteriorEdge = *((byte*)pSrc + 29) != 0;
             int i;
             for (i = 0; i < gdbcdll.com_ATLAS_Int_Array_Size((gdbcdll.ATLA*)((byte*)pSrc + 32)); i++)
                 aPontK.Add((uint)(*((int*)gdbcdll.com_ATLAS_Int_Array_Index((gdbcdll.ATLA*)((byte*)pSrc + 32), i))));
 
-            bNewName = (*((byte*)pSrc + 52) != 0 ? true : false);
+            bNewName = *((byte*)pSrc + 52) != 0;
             nMesher = (int)(*((int*)((byte*)pSrc + 56)));
             nMeshType = (int)(*((int*)((byte*)pSrc + 60)));
 
             dRefinementFactor = *((double*)((byte*)pSrc + 64));
-            bReisterEachSetIndpendently = (*((byte*)pSrc + 72) != 0 ? true : false);
-            bGenerateHighOrderElement = (*((byte*)pSrc + 73) != 0 ? true : false);
-            bApplyAssignedGmat = (*((byte*)pSrc + 74) != 0 ? true : false);
+            bReisterEachSetIndpendently = *((byte*)pSrc + 72) != 0;
+            bGenerateHighOrderElement = *((byte*)pSrc + 73) != 0;
+            bApplyAssignedGmat = *((byte*)pSrc + 74) != 0;
         }
     }
     #endregion

@@ -37,18 +37,18 @@ namespace gdbAdapter
             nIncLoad = (*pData).nIncLoad;
             nDepth = (*pData).nDepth;
             nCv = (*pData).nCv;
-            bNoneConsol = ((*pData).bNoneConsol != 0) ? true : false;
-            bSettleReduc = ((*pData).bSettleReduc != 0) ? true : false;
-            b2ndConsol = ((*pData).b2ndConsol != 0) ? true : false;
-            bInitWL = ((*pData).bInitWL != 0) ? true : false;
+            bNoneConsol = (*pData).bNoneConsol != 0;
+            bSettleReduc = (*pData).bSettleReduc != 0;
+            b2ndConsol = (*pData).b2ndConsol != 0;
+            bInitWL = (*pData).bInitWL != 0;
             dInitWL = (*pData).dInitWL;
             WlfcK = (uint)((*pData).WlfcK);
             dClayN = (*pData).dClayN;
             dSandN = (*pData).dSandN;
-            bVerticalDrain = ((*pData).bVerticalDrain != 0) ? true : false;
+            bVerticalDrain = (*pData).bVerticalDrain != 0;
             StlpK = (uint)((*pData).StlpK);
-            bUnloading = ((*pData).bUnloading != 0) ? true : false;
-            bExcaLoad = ((*pData).bExcaLoad != 0) ? true : false;
+            bUnloading = (*pData).bUnloading != 0;
+            bExcaLoad = (*pData).bExcaLoad != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_CN1D* pData)
@@ -107,7 +107,7 @@ namespace gdbAdapter
             nSubspaceDim = (*pData).nSubspaceDim;
             dConvTol = (*pData).dConvTol;
             dFreqShift = (*pData).dFreqShift;
-            bSkipEigen = ((*pData).bSkipEigen != 0) ? true : false;
+            bSkipEigen = (*pData).bSkipEigen != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_EIGV* pData)
@@ -164,8 +164,8 @@ namespace gdbAdapter
 
         unsafe public void Convert2CS(T_ACTL_EQLN* pData)
         {
-            bLeftTransBndr = ((*pData).bLeftTransBndr != 0) ? true : false;
-            bRightTransBndr = ((*pData).bRightTransBndr != 0) ? true : false;
+            bLeftTransBndr = (*pData).bLeftTransBndr != 0;
+            bRightTransBndr = (*pData).bRightTransBndr != 0;
             dEffectShearFactor = (*pData).dEffectShearFactor;
             nMaxShearStrain = (*pData).nMaxShearStrain;
             nMaxNumIter = (*pData).nMaxNumIter;
@@ -174,7 +174,7 @@ namespace gdbAdapter
             dFirstFreq = (*pData).dFirstFreq;
             dLastFreq = (*pData).dLastFreq;
             nTotalFreqStep = (*pData).nTotalFreqStep;
-            bResultExport = ((*pData).bResultExport != 0) ? true : false;
+            bResultExport = (*pData).bResultExport != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_EQLN* pData)
@@ -246,10 +246,10 @@ namespace gdbAdapter
             nNumDivide = (*pData).nNumDivide;
             nReductionLateral = (*pData).nReductionLateral;
             dReductionLateral = (*pData).dReductionLateral;
-            bReductionAxial = ((*pData).bReductionAxial != 0) ? true : false;
+            bReductionAxial = (*pData).bReductionAxial != 0;
             dReductionAxial = (*pData).dReductionAxial;
             nDgnCode = (*pData).nDgnCode;
-            bAccelTech = ((*pData).bAccelTech != 0) ? true : false;
+            bAccelTech = (*pData).bAccelTech != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_PLPY* pData)
@@ -317,18 +317,18 @@ namespace gdbAdapter
             dForcNormRatio = (*pData).dForcNormRatio;
             nConvergence = (uint)((*pData).nConvergence);
             nDensMatrix = (uint)((*pData).nDensMatrix);
-            bRayleigh = ((*pData).bRayleigh != 0) ? true : false;
+            bRayleigh = (*pData).bRayleigh != 0;
             dAlpha = (*pData).dAlpha;
             dBeta = (*pData).dBeta;
-            bInitWL = ((*pData).bInitWL != 0) ? true : false;
+            bInitWL = (*pData).bInitWL != 0;
             dInitWL = (*pData).dInitWL;
             WlfcK = (uint)((*pData).WlfcK);
-            bDrain = ((*pData).bDrain != 0) ? true : false;
-            bUseWaterDensity = ((*pData).bUseWaterDensity != 0) ? true : false;
+            bDrain = (*pData).bDrain != 0;
+            bUseWaterDensity = (*pData).bUseWaterDensity != 0;
             dWaterDensity = (*pData).dWaterDensity;
-            bIAABB = ((*pData).bIAABB != 0) ? true : false;
+            bIAABB = (*pData).bIAABB != 0;
             dP = (*pData).dP;
-            bPermeability = ((*pData).bPermeability != 0) ? true : false;
+            bPermeability = (*pData).bPermeability != 0;
             dKwDensity = (*pData).dKwDensity;
             nSSST = (uint)((*pData).nSSST);
             nSSLQ = (uint)((*pData).nSSLQ);
@@ -411,19 +411,19 @@ namespace gdbAdapter
             dDTOUT = (*pData).dDTOUT;
             dIntB = (*pData).dIntB;
             dIntG = (*pData).dIntG;
-            bBandW = ((*pData).bBandW != 0) ? true : false;
-            bRayleigh = ((*pData).bRayleigh != 0) ? true : false;
+            bBandW = (*pData).bBandW != 0;
+            bRayleigh = (*pData).bRayleigh != 0;
             dA0 = (*pData).dA0;
             dA1 = (*pData).dA1;
-            bAfterDyna = ((*pData).bAfterDyna != 0) ? true : false;
+            bAfterDyna = (*pData).bAfterDyna != 0;
             dSolIter = (*pData).dSolIter;
             nSolStep = (uint)((*pData).nSolStep);
             nSolOut = (*pData).nSolOut;
-            bInitWL = ((*pData).bInitWL != 0) ? true : false;
+            bInitWL = (*pData).bInitWL != 0;
             WlfcK = (uint)((*pData).WlfcK);
-            bWaterW = ((*pData).bWaterW != 0) ? true : false;
+            bWaterW = (*pData).bWaterW != 0;
             dWaterDensity = (*pData).dWaterDensity;
-            bCheckConvertFixedTensileF = ((*pData).bCheckConvertFixedTensileF != 0) ? true : false;
+            bCheckConvertFixedTensileF = (*pData).bCheckConvertFixedTensileF != 0;
             dSXX = (*pData).dSXX;
             dSYY = (*pData).dSYY;
             dSZZ = (*pData).dSZZ;
@@ -483,7 +483,7 @@ namespace gdbAdapter
             nTul = (*pData).nTul;
             dM = (*pData).dM;
             dTul = (*pData).dTul;
-            bTensE0 = ((*pData).bTensE0 != 0) ? true : false;
+            bTensE0 = (*pData).bTensE0 != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_SLFK* pData)
@@ -516,7 +516,7 @@ namespace gdbAdapter
             dInterval = (*pData).dInterval;
             dActivity = (*pData).dActivity;
             dBearCapa = (*pData).dBearCapa;
-            bBearCapaFix = ((*pData).bBearCapaFix != 0) ? true : false;
+            bBearCapaFix = (*pData).bBearCapaFix != 0;
         }
 
         unsafe public void Convert2DB(T_ACTL_SLFD* pData)
@@ -811,10 +811,10 @@ namespace gdbAdapter
             for (int i = 0; i < col; i++)
                 aEmabnkThick.Add(Module1.lcp((CArray<double>*)&pData->aEmbankThick, i)[0]);
             nTotalDate = (*pData).nTotalDate;
-            bWaterLevel = ((*pData).bWaterLevel != 0) ? true : false;
+            bWaterLevel = (*pData).bWaterLevel != 0;
             dClayN = (*pData).dClayN;
             dWaterLevel = (*pData).dWaterLevel;
-            bBuriedLayer = ((*pData).bBuriedLayer != 0) ? true : false;
+            bBuriedLayer = (*pData).bBuriedLayer != 0;
             dBuriedThick = (*pData).dBuriedThick;
             BuriedGmatK = (uint)((*pData).BuriedGmatK);
         }

@@ -118,7 +118,7 @@ namespace gdbAdapter
         unsafe public void Convert2CS(T_FPDGN_RES_D* pData)
         {
             strPileName = ToManagedString(GetString(&pData->s_PileName));
-            bAnalysisRes = pData->nAnaysisRes == 0 ? false : true;
+            bAnalysisRes = pData->nAnaysisRes != 0;
             for (int i = 0; i < 2; i++)
             {
                 dFx[i] = pData->dFx[i];
@@ -128,30 +128,30 @@ namespace gdbAdapter
             dDZ = pData->dDZ;
             dDX = pData->dDX;
             dDY = pData->dDY;
-            bBody_Allow = pData->nBody_Allow == 0 ? false : true;
+            bBody_Allow = pData->nBody_Allow != 0;
             dBody_Allow = pData->dBody_Allow;
 
             for (int i = 0; i < 3; i++)
             {
-                bBearing[i] = pData->nBearing[i] == 0 ? false : true;
+                bBearing[i] = pData->nBearing[i] != 0;
                 dBearing[i] = pData->dBearing[i];
 
-                bBearing_E[i] = pData->nBearing_E[i] == 0 ? false : true;
+                bBearing_E[i] = pData->nBearing_E[i] != 0;
                 dBearing_E[i] = pData->dBearing_E[i];
 
-                bNBear_Allow[i] = pData->nNBear_Allow[i] == 0 ? false : true;
+                bNBear_Allow[i] = pData->nNBear_Allow[i] != 0;
                 dNBear_Allow[i] = pData->dNBear_Allow[i];
             }
 
-            bCodeSettle_max = pData->nCodeSettle_max == 0 ? false : true;
+            bCodeSettle_max = pData->nCodeSettle_max != 0;
             dCodeSettle_max = pData->dCodeSettle_max;
-            bKh = pData->nKh == 0 ? false : true;
+            bKh = pData->nKh != 0;
             dKh = pData->dKh;
             dKh_E = pData->dKh_E;
 
             for(int i = 0; i < 2; i++)
             {
-                bHoriCapa[i] = pData->nHoriCapa[i] == 0 ? false : true;
+                bHoriCapa[i] = pData->nHoriCapa[i] != 0;
                 dHoriCapa[i] = pData->dHoriCapa[i];
             }
 
@@ -162,7 +162,7 @@ namespace gdbAdapter
             nCheck_Hori = pData->nCheck_Hori;
 
             dShear = pData->dShear;
-            bShear_Allow = pData->nShear_Allow == 0 ? false : true;
+            bShear_Allow = pData->nShear_Allow != 0;
             dShear_Allow = pData->dShear_Allow;
 
             nCheck_Foot = pData->Check_Foot;
@@ -260,38 +260,38 @@ namespace gdbAdapter
         {
             strPileName = ToManagedString(GetString(&pData->PileName));
 
-            bSapGrout = pData->nSapGrout == 0 ? false : true;
+            bSapGrout = pData->nSapGrout != 0;
             dSapGroutForcReq = pData->dSapGroutForcReq;
             dSapGroutForc = pData->dSapGroutForc;
 
-            bMatlStrength = pData->nMatlStrength == 0 ? false : true;
+            bMatlStrength = pData->nMatlStrength != 0;
             dMatlStrengthReq = pData->dMatlStrengthReq;
             dMatlStrength = pData->dMatlStrength;
 
-            bBearingCapa = pData->nBearingCapa == 0 ? false : true;
+            bBearingCapa = pData->nBearingCapa != 0;
             dBearingCapaReq = pData->dBearingCapaReq;
             dBearingCapa = pData->dBearingCapa;
 
-            bPunching = pData->nPunching == 0 ? false : true;
+            bPunching = pData->nPunching != 0;
             dPunchingReq = pData->dPunchingReq;
             dPunchingTvc = pData->dPunchingTvc;
             dPunchingTvs = pData->dPunchingTvs;
 
-            bBuckling = pData->nBuckling == 0 ? false : true;
+            bBuckling = pData->nBuckling != 0;
             dBucklingEsReq = pData->dBucklingEsReq;
             dBucklingEs = pData->dBucklingEs;
 
-            bSettle_max = pData->nSettle_max == 0 ? false : true;
+            bSettle_max = pData->nSettle_max != 0;
             dSettle_maxReq = pData->dSettle_maxReq;
             dSettle_max = pData->dSettle_max;
 
-            bKh = pData->nKh == 0 ? false : true;
+            bKh = pData->nKh != 0;
             dKh = pData->dKh;
             dKh_E = pData->dKh_E;
 
             for(int i = 0; i < 2; i++)
             {
-                bHoriChang[i] = pData->nHoriChang[i] == 0 ? false : true;
+                bHoriChang[i] = pData->nHoriChang[i] != 0;
                 dHoriChang[i] = pData->dHoriChang[i];
                 dHoriChangReq[i] = pData->dHoriChangReq[i];
             }

@@ -43,9 +43,9 @@ namespace gdbAdapter
         {
             if (pData == null)
                 return;
-            bDilatancyAngle = pData->bDilatancyAngle != 0 ? true : false;
-            bTensionCutOff = pData->bTensionCutOff != 0 ? true : false;
-            bBrittle = pData->bBrittle != 0 ? true : false;
+            bDilatancyAngle = pData->bDilatancyAngle != 0;
+            bTensionCutOff = pData->bTensionCutOff != 0;
+            bBrittle = pData->bBrittle != 0;
             dNormalStiff = pData->dNormalStiff;
             dShearStiff = pData->dShearStiff;
             dCohesion = pData->dCohesion;
@@ -109,11 +109,11 @@ namespace gdbAdapter
             dPShearStiff = pData->dPShearStiff;
             TZFuncK = (uint)pData->TZFuncK;
             dNormalStiff = pData->dNormalStiff;
-            bReferenceDepth = pData->bReferenceDepth != 0 ? true : false;
+            bReferenceDepth = pData->bReferenceDepth != 0;
             dReferenceDepth = pData->dReferenceDepth;
-            bSlopTZ = pData->bSlopTZ != 0 ? true : false;
+            bSlopTZ = pData->bSlopTZ != 0;
             dSlopTZ = pData->dSlopTZ;
-            bPileTip = pData->bPileTip != 0 ? true : false;
+            bPileTip = pData->bPileTip != 0;
             dTipCapa = pData->dTipCapa;
             nTipStiff = (uint)pData->nTipStiff;
             dTipStiff = pData->dTipStiff;
@@ -254,7 +254,7 @@ namespace gdbAdapter
             dDiffusionA = pData->dDiffusionA;
             dYieldF = pData->dYieldF;
             dEqRadius = pData->dEqRadius;
-            bShearVaraying = pData->bShearVaraying != 0 ? true : false;
+            bShearVaraying = pData->bShearVaraying != 0;
             dImposeSF = pData->dImposeSF;
             SffcK = (UInt32)pData->SffcK;
             dGroutLength = pData->dGroutLength;
@@ -262,7 +262,7 @@ namespace gdbAdapter
             dWidth = pData->dWidth;
             dBackFillDensity = pData->dBackFillDensity;
             dFrictionCoeff = pData->dFrictionCoeff;
-            bFromQS = pData->bFromQS != 0 ? true : false;
+            bFromQS = pData->bFromQS != 0;
             dRCS = pData->dRCS;
             nFixCheck = pData->nFixCheck;
             dMinLength = pData->dMinLength;
@@ -497,22 +497,22 @@ namespace gdbAdapter
             nReyleigh = pData->nReyleigh;
             dA = pData->dA;
             dB = pData->dB;
-            bNonLinear = pData->bUseMQ != 0 ? true : false;
+            bNonLinear = pData->bUseMQ != 0;
             nMPCurve = (UInt32)pData->nMPCurve;
-            bSymmetry = pData->bSymmetric != 0 ? true : false;
+            bSymmetry = pData->bSymmetric != 0;
             dMPStressP = pData->dMPStressP;
             dMPStressM = pData->dMPStressM;
             dMyP = pData->dMyP;
             dMyM = pData->dMyM;
             dMpP = pData->dMpP;
             dMpM = pData->dMpM;
-            bUseEI = pData->bUseEI != 0 ? true : false;
+            bUseEI = pData->bUseEI != 0;
             dE0I = pData->dElmEi;
             dE1I = pData->dElmEiDown;
             dE2I = pData->dElmEiUp;
-            bUseAxial = pData->bUseAxial > 0 ? true : false;
+            bUseAxial = pData->bUseAxial > 0;
             nAxial = (UInt32)pData->nAxial;
-            bAxialSectH = pData->bPMCurveAvailable != 0 ? true : false;
+            bAxialSectH = pData->bPMCurveAvailable != 0;
             dAxialComp = pData->dAxialComp;
             dAxialTens = pData->dAxialTens;
             nMNSymmetry = (UInt32)pData->nPMNType;
@@ -524,7 +524,7 @@ namespace gdbAdapter
                 dMy[i] = pData->dMy[i];
                 dNy[i] = pData->dNy[i];
             }
-            bTakedaModel = pData->bTCriterion != 0 ? true : false;
+            bTakedaModel = pData->bTCriterion != 0;
             dForceInit = pData->dForceBalance;
             nMQCurve = pData->nTakedaType;
             dMy0 = pData->dTMOMy0;
@@ -539,7 +539,7 @@ namespace gdbAdapter
             dUseEl2_1 = pData->dUnloadStiffUp1;
             dUseGAM_0 = pData->dUnloadGamma;
             dUseGAM_1 = pData->dUnloadGamma1;
-            bHabor2018 = pData->bUseHabor2018 != 0 ? true : false;
+            bHabor2018 = pData->bUseHabor2018 != 0;
             dRnc = pData->dRnc;
             dRnt = pData->dRnt;
             nPiPY = pData->nPiPY;
@@ -641,13 +641,13 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_SPRO_FLIP_NSPRING* pData)
         {
             dElemCord = pData->dElemCord;
-            bUseAxis = pData->bUseAxis != 0 ? true : false;
+            bUseAxis = pData->bUseAxis != 0;
             nAxis = pData->nAxis;
             AsftK = (UInt32)pData->AsftK;
-            bUseShear = pData->bUseShear != 0 ? true : false;
+            bUseShear = pData->bUseShear != 0;
             nShear = pData->nShear;
             SsftK = (UInt32)pData->SsftK;
-            bUseRotation = pData->bUseRotation != 0 ? true : false;
+            bUseRotation = pData->bUseRotation != 0;
             nRotation = pData->nRotation;
             RsftK = (UInt32)pData->RsftK;
             nRefDisp = (UInt32)pData->nRefDisp;

@@ -30,20 +30,20 @@ namespace gdbAdapter
         {
             this.nNumLoadStep = pData->number_of_load_step;
             this.nMaxLoadStep = pData->max_number_of_load_step;
-            this.bEnergyNorm = (pData->bool_energy_norm != 0) ? true : false;
-            this.bDisplNorm = (pData->bool_displ_norm != 0) ? true : false;
-            this.bForceNorm = (pData->bool_force_norm != 0) ? true : false;
+            this.bEnergyNorm = pData->bool_energy_norm != 0;
+            this.bDisplNorm = pData->bool_displ_norm != 0;
+            this.bForceNorm = pData->bool_force_norm != 0;
             this.dEnergyNorm = pData->energy_norm;
             this.dDisplNorm = pData->displ_norm;
             this.dForceNorm = pData->force_norm;
             this.nManual = pData->manual_setting;
-            this.bAutoLoadStep = (pData->bool_auto_load_step != 0) ? true : false;
+            this.bAutoLoadStep = pData->bool_auto_load_step != 0;
             this.dInitLoadF = pData->initial_load_factor;
             this.dMinLoadF = pData->min_load_factor;
-            this.bIncludeLineSearch = (pData->bool_include_line_search != 0) ? true : false;
-            this.bUserLoadStep = (pData->bool_user_load_step != 0) ? true : false;
+            this.bIncludeLineSearch = pData->bool_include_line_search != 0;
+            this.bUserLoadStep = pData->bool_user_load_step != 0;
             this.nSaveStep = pData->save_step_option;
-            this.bInitWL = (pData->bool_init_wl != 0) ? true : false;
+            this.bInitWL = pData->bool_init_wl != 0;
             this.dInitWL = pData->initial_water_level;
             this.WlfcK = (uint)pData->wlfc_key;
         }

@@ -39,7 +39,7 @@ namespace gdbAdapter
         {
             this.strName = XgPro.ToManagedString(XgPro.GetString(&pData->name));
             this.nType = (uint)pData->stage_type;
-            this.bLoadStep = (pData->bool_loading_step != 0) ? true : false;
+            this.bLoadStep = pData->bool_loading_step != 0;
             this.nNumStep = pData->number_of_step;
             this.nSaveStep = pData->number_of_save_step;
 
@@ -52,16 +52,16 @@ namespace gdbAdapter
                     T_STAG_STEP_CS newStep = new T_STAG_STEP_CS();
                     newStep.dTime = *(double*)XgPro.leb(&pData->array_of_time_step, i);
                     newStep.dFactor = *((double*)XgPro.leb(&pData->array_of_time_step, i) + 1);
-                    newStep.bSaveStep = (*(int*)((byte*)XgPro.leb(&pData->array_of_time_step, i) + 16) != 0) ? true : false;
+                    newStep.bSaveStep = *(int*)((byte*)XgPro.leb(&pData->array_of_time_step, i) + 16) != 0;
                     this.aTimeStep.Add(newStep);
                 }
                 this.aTimeStep.TrimExcess();
             }
 
-            this.bStagWL = (pData->bool_water_level != 0) ? true : false;
+            this.bStagWL = pData->bool_water_level != 0;
             this.dStagWL = pData->water_level;
             this.WlfcK = (uint)pData->water_loadcase_key;
-            this.bLDF = (pData->bool_use_LDF != 0) ? true : false;
+            this.bLDF = pData->bool_use_LDF != 0;
 
             this.aLDF.Clear();
             int numLDF = XgPro.fnc(&pData->array_of_LDF);
@@ -74,9 +74,9 @@ namespace gdbAdapter
             }
             this.aLDF.TrimExcess();
 
-            this.bClearDisp = (pData->bool_clear_disp != 0) ? true : false;
-            this.bUndrained = (pData->bool_undrained != 0) ? true : false;
-            this.bSaveRestart = (pData->bool_save_restart != 0) ? true : false;
+            this.bClearDisp = pData->bool_clear_disp != 0;
+            this.bUndrained = pData->bool_undrained != 0;
+            this.bSaveRestart = pData->bool_save_restart != 0;
             this.dConsDay = pData->consolidation_day;
             this.dLeavDay = pData->leaving_day;
             this.nLeavStd = pData->reference_standard;

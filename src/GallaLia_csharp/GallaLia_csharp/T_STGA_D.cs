@@ -41,7 +41,7 @@ namespace gdbAdapter
             this.strName = XgPro.ToManagedString(XgPro.GetString(&pData->name));
             this.strDesc = XgPro.ToManagedString(XgPro.GetString(&pData->desc));
             this.nAnalysisType = pData->analysis_type;
-            this.bSolveEachLset = (pData->one_solve_on_every_loadcase == 1) ? true : false;
+            this.bSolveEachLset = pData->one_solve_on_every_loadcase == 1;
 
             this.aActiveLayrK.Clear();
             this.aActiveMeshK.Clear();

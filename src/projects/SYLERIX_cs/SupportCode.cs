@@ -21,7 +21,7 @@ public class PROBE_TAG_CS
 
     unsafe public void Convert2CS(PROBE_TAG_D* pData)
     {
-        this.bShow = (*(int*)pData == 0 ? false : true);
+        this.bShow = *(int*)pData != 0;
         this.x = *((double*)pData + 1);
         this.z = *((double*)pData + 2);
         this.strInfo = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)((double*)pData + 3)));
@@ -84,7 +84,7 @@ public class ON_CURV_DIAG_CS
         this.lstHasVal.Clear();
         this.lstHasVal.Capacity = (Int32)ccsCount;
         for (Int32 i = 0; i < ccsCount; i++)
-            this.lstHasVal.Add(Module1.cmm((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0 ? true : false);
+            this.lstHasVal.Add(Module1.cmm((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0);
 
         this.lstPointX.Capacity = ccsCount;
         this.lstPointX.Clear();

@@ -102,10 +102,10 @@ namespace gdbAdapter
             dWkf = *(Double*)((byte*)pData + 88);
             dVelS = *(Double*)((byte*)pData + 96);
             dVelP = *(Double*)((byte*)pData + 104);
-            bRayLeigh = *(Int32*)((byte*)pData + 112) != 0 ? true : false;
+            bRayLeigh = *(Int32*)((byte*)pData + 112) != 0;
             dAlpha0 = *(Double*)((byte*)pData + 116);
             dAlpha1 = *(Double*)((byte*)pData + 124);
-            bMacro = *(Int32*)((byte*)pData + 132) != 0 ? true : false;
+            bMacro = *(Int32*)((byte*)pData + 132) != 0;
             dDrain = *(Double*)((byte*)pData + 136);
             dDrainEff = *(Double*)((byte*)pData + 144);
             dWellR = *(Double*)((byte*)pData + 152);

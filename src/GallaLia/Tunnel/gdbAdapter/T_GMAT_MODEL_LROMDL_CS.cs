@@ -102,10 +102,10 @@ namespace gdbAdapter
             dWkf = *(Double*)((byte*)pData + 148);
             dVelS = *(Double*)((byte*)pData + 156);
             dVelP = *(Double*)((byte*)pData + 164);
-            bRayLeigh = *(Int32*)((byte*)pData + 172) != 0 ? true : false;
+            bRayLeigh = *(Int32*)((byte*)pData + 172) != 0;
             dAlpha0 = *(Double*)((byte*)pData + 176);
             dAlpha1 = *(Double*)((byte*)pData + 184);
-            bMacro = *(Int32*)((byte*)pData + 192) != 0 ? true : false;
+            bMacro = *(Int32*)((byte*)pData + 192) != 0;
             dDrain = *(Double*)((byte*)pData + 196);
             dDrainEff = *(Double*)((byte*)pData + 204);
             dWellR = *(Double*)((byte*)pData + 212);

@@ -138,10 +138,10 @@ namespace gdbAdapter
             dWkf = *(double*)((byte*)(pData) + 104);
             dVelS = *(double*)((byte*)(pData) + 112);
             dVelP = *(double*)((byte*)(pData) + 120);
-            bRayleigh = (*(int*)((byte*)(pData) + 128) != 0) ? true : false;
+            bRayleigh = *(int*)((byte*)(pData) + 128) != 0;
             dAlpha0 = *(double*)((byte*)(pData) + 132);
             dAlpha1 = *(double*)((byte*)(pData) + 140);
-            bMacro = (*(int*)((byte*)(pData) + 148) != 0) ? true : false;
+            bMacro = *(int*)((byte*)(pData) + 148) != 0;
             dDrain = *(double*)((byte*)(pData) + 152);
             dDrainEff = *(double*)((byte*)(pData) + 160);
             dWellR = *(double*)((byte*)(pData) + 168);

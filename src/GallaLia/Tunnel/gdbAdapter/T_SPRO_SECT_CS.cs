@@ -116,7 +116,7 @@ namespace gdbAdapter
             nSubShape = (uint)(*(int *)((byte*)pData + 4));
             dSpacing = *(double *)((byte*)pData + 8);
             nOffset = *(int *)((byte*)pData + 16);
-            bTapered = *(int *)((byte*)pData + 20) != 0 ? true : false;
+            bTapered = *(int *)((byte*)pData + 20) != 0;
             Prop1.Convert2CS((T_SPRO_SECT_PROP *)((byte*)pData + 24));
             Prop2.Convert2CS((T_SPRO_SECT_PROP *)((byte*)pData + 308));
         }
@@ -310,7 +310,7 @@ namespace gdbAdapter
             dKZ = *(double *)((byte*)pData + 8);
             dKRY = *(double *)((byte*)pData + 16);
             nElnkType = *(int *)((byte*)pData + 24);
-            bDamping = *(int *)((byte*)pData + 28) != 0 ? true : false;
+            bDamping = *(int *)((byte*)pData + 28) != 0;
             dCX = *(double *)((byte*)pData + 32);
             dCZ = *(double *)((byte*)pData + 40);
             dCRY = *(double *)((byte*)pData + 48);

@@ -77,7 +77,7 @@ namespace gdbAdapter
             dA = pData->dA;
             dB = pData->dB;
             nKill = (uint)pData->nKill;
-            bFriction = pData->bFriction != 0 ? true:false;
+            bFriction = pData->bFriction != 0;
             nJKillElem = (uint)pData->nJKillElem;
             dKs = pData->dKs;
             dJCoh = pData->dJCoh;

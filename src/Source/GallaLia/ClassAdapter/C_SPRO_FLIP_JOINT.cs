@@ -55,7 +55,7 @@ namespace gdbAdapter
             dInterFriction = pData->dInterFriction;
             dWidth = pData->dWidth;
             nVStressMethod = pData->nVStressMethod;
-            bYmin = pData->bYmin != 0 ? true:false;
+            bYmin = pData->bYmin != 0;
             dFAABB = pData->dFAABB;
             dAA = pData->dAA;
             dBB = pData->dBB;

@@ -22,10 +22,10 @@ namespace gdbAdapter
 
         public void Convert2CS(T_SPRO_FLIP_MPC* pData)
         {
-            bDX = pData->bDX != 0 ? true : false;
-            bDZ = pData->bDZ != 0 ? true : false;
-            bRY = pData->bRY != 0 ? true : false;
-            bP = pData->bP != 0 ? true : false;
+            bDX = pData->bDX != 0;
+            bDZ = pData->bDZ != 0;
+            bRY = pData->bRY != 0;
+            bP = pData->bP != 0;
         }
     }
 }

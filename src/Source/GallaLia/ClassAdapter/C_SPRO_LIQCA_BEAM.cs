@@ -69,10 +69,10 @@ namespace gdbAdapter
         {
             dE = pData->dE;
             dMassD = pData->dMassD;
-            bRayLeigh = pData->bRayLeigh != 0 ? true : false;
+            bRayLeigh = pData->bRayLeigh != 0;
             dAlpha0 = pData->dAlpha0;
             dAlpha1 = pData->dAlpha1;
-            bNonlinear = pData->bNonlinear != 0 ? true : false;
+            bNonlinear = pData->bNonlinear != 0;
             nInputType = (uint)pData->nInputType;
             dYieldS = pData->dYieldS;
             dMf1 = pData->dMf1;

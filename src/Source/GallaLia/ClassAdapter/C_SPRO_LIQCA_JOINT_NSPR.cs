@@ -53,7 +53,7 @@ namespace gdbAdapter
 
         public void Convert2CS(T_SPRO_LJOINT_NSPR* pData)
         {
-            bRayLeigh = pData->bRayLeigh != 0 ? true : false;
+            bRayLeigh = pData->bRayLeigh != 0;
             dAlpha0 = pData->dAlpha0;
             dAlpha1 = pData->dAlpha1;
             dKs = pData->dKs;
