@@ -29,7 +29,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 88U);
 				num -= num3;
-				ptr = (T_CN1D_STAGDETAIL_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 88U)));
+				ptr = (T_CN1D_STAGDETAIL_D*)((byte*)ptr + num3 * 88U);
 			}
 		}
 		else
@@ -50,7 +50,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 88U);
 				num4 -= num6;
-				ptr2 = (T_CN1D_STAGDETAIL_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 88U)));
+				ptr2 = (T_CN1D_STAGDETAIL_D*)((byte*)ptr2 + num6 * 88U);
 			}
 		}
 	}
@@ -58,9 +58,9 @@ internal partial class Module1
 	internal static unsafe T_CN1D_RERPOT_RESULT* fgr(CArray<T_CN1D_RERPOT_RESULT>* b, int nIndex)
 	{
 		T_CN1D_RERPOT_RESULT* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_CN1D_RERPOT_RESULT*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 84);
+			result = (T_CN1D_RERPOT_RESULT*)(*(int*)((byte*)b + 4) + nIndex * 84);
 		}
 		else
 		{
@@ -93,7 +93,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 84U);
 				num -= num3;
-				ptr = (T_CN1D_RERPOT_RESULT*)((long)((ulong)ptr) + (long)((ulong)(num3 * 84U)));
+				ptr = (T_CN1D_RERPOT_RESULT*)((byte*)ptr + num3 * 84U);
 			}
 		}
 		else
@@ -114,7 +114,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 84U);
 				num4 -= num6;
-				ptr2 = (T_CN1D_RERPOT_RESULT*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 84U)));
+				ptr2 = (T_CN1D_RERPOT_RESULT*)((byte*)ptr2 + num6 * 84U);
 			}
 		}
 	}
@@ -122,9 +122,9 @@ internal partial class Module1
 	internal static unsafe T_CN1D_GRPRESULT* fgu(CArray<T_CN1D_GRPRESULT>* b, int nIndex)
 	{
 		T_CN1D_GRPRESULT* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_CN1D_GRPRESULT*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 44);
+			result = (T_CN1D_GRPRESULT*)(*(int*)((byte*)b + 4) + nIndex * 44);
 		}
 		else
 		{
@@ -157,7 +157,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 44U);
 				num -= num3;
-				ptr = (T_CN1D_GRPRESULT*)((long)((ulong)ptr) + (long)((ulong)(num3 * 44U)));
+				ptr = (T_CN1D_GRPRESULT*)((byte*)ptr + num3 * 44U);
 			}
 		}
 		else
@@ -178,7 +178,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 44U);
 				num4 -= num6;
-				ptr2 = (T_CN1D_GRPRESULT*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 44U)));
+				ptr2 = (T_CN1D_GRPRESULT*)((byte*)ptr2 + num6 * 44U);
 			}
 		}
 	}
@@ -191,59 +191,59 @@ internal partial class Module1
 		}
 		if (nGrowBy >= 0)
 		{
-			*(int*)((long)((ulong)b) + 16L) = nGrowBy;
+			*(int*)((byte*)b + 16) = nGrowBy;
 		}
 		if (nNewSize == 0)
 		{
-			if (*(int*)((long)((ulong)b) + 4L) != 0)
+			if (*(int*)((byte*)b + 4) != 0)
 			{
-				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-				*(int*)((long)((ulong)b) + 4L) = 0;
+				delete((void*)(*(int*)((byte*)b + 4)));
+				*(int*)((byte*)b + 4) = 0;
 			}
-			*(int*)((long)((ulong)b) + 12L) = 0;
-			*(int*)((long)((ulong)b) + 8L) = 0;
+			*(int*)((byte*)b + 12) = 0;
+			*(int*)((byte*)b + 8) = 0;
 			return;
 		}
-		if (*(int*)((long)((ulong)b) + 4L) == 0)
+		if (*(int*)((byte*)b + 4) == 0)
 		{
 			int num;
-			if (nNewSize > *(int*)((long)((ulong)b) + 16L))
+			if (nNewSize > *(int*)((byte*)b + 16))
 			{
 				num = nNewSize;
 			}
 			else
 			{
-				num = *(int*)((long)((ulong)b) + 16L);
+				num = *(int*)((byte*)b + 16);
 			}
 			uint num2 = (uint)num;
 			byte* ptr = (byte*)@new(num2 * 168U);
-			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
-			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 168U);
+			*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr));
+			Module1.memset((void*)(*(int*)((byte*)b + 4)), 0, num2 * 168U);
 			for (int j = 0; j < nNewSize; j++)
 			{
-				T_VELO_D* ptr2 = (T_VELO_D*)Module1.@new(168U, (void*)(*(int*)((long)((ulong)b) + 4L) + j * 168));
+				T_VELO_D* ptr2 = (T_VELO_D*)Module1.@new(168U, (void*)(*(int*)((byte*)b + 4) + j * 168));
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
-			*(int*)((long)((ulong)b) + 12L) = (int)num2;
+			*(int*)((byte*)b + 8) = nNewSize;
+			*(int*)((byte*)b + 12) = (int)num2;
 			return;
 		}
-		if (nNewSize <= *(int*)((long)((ulong)b) + 12L))
+		if (nNewSize <= *(int*)((byte*)b + 12))
 		{
-			if (nNewSize > *(int*)((long)((ulong)b) + 8L))
+			if (nNewSize > *(int*)((byte*)b + 8))
 			{
-				Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 168), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
-				for (int k = 0; k < nNewSize - *(int*)((long)((ulong)b) + 8L); k++)
+				Module1.memset((void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 168), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 168));
+				for (int k = 0; k < nNewSize - *(int*)((byte*)b + 8); k++)
 				{
-					T_VELO_D* ptr3 = (T_VELO_D*)Module1.@new(168U, (void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 168 + k * 168));
+					T_VELO_D* ptr3 = (T_VELO_D*)Module1.@new(168U, (void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 168 + k * 168));
 				}
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
+			*(int*)((byte*)b + 8) = nNewSize;
 			return;
 		}
-		nGrowBy = *(int*)((long)((ulong)b) + 16L);
+		nGrowBy = *(int*)((byte*)b + 16);
 		if (nGrowBy == 0)
 		{
-			nGrowBy = *(int*)((long)((ulong)b) + 8L) / 8;
+			nGrowBy = *(int*)((byte*)b + 8) / 8;
 			int num3;
 			if (nGrowBy < 4)
 			{
@@ -260,37 +260,37 @@ internal partial class Module1
 			nGrowBy = num3;
 		}
 		int num4;
-		if (nNewSize < *(int*)((long)((ulong)b) + 12L) + nGrowBy)
+		if (nNewSize < *(int*)((byte*)b + 12) + nGrowBy)
 		{
-			num4 = *(int*)((long)((ulong)b) + 12L) + nGrowBy;
+			num4 = *(int*)((byte*)b + 12) + nGrowBy;
 		}
 		else
 		{
 			num4 = nNewSize;
 		}
-		if (num4 < *(int*)((long)((ulong)b) + 12L))
+		if (num4 < *(int*)((byte*)b + 12))
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
 		T_VELO_D* ptr4 = (T_VELO_D*)@new((uint)(num4 * 168));
-		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
-		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
-		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 168));
+		Module1.memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 168), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 168));
+		for (int m = 0; m < nNewSize - *(int*)((byte*)b + 8); m++)
 		{
-			T_VELO_D* ptr5 = (T_VELO_D*)Module1.@new(168U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168)) + (long)((ulong)(m * 168))));
+			T_VELO_D* ptr5 = (T_VELO_D*)Module1.@new(168U, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 168 + m * 168));
 		}
-		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
-		*(int*)((long)((ulong)b) + 8L) = nNewSize;
-		*(int*)((long)((ulong)b) + 12L) = num4;
+		delete((void*)(*(int*)((byte*)b + 4)));
+		*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr4));
+		*(int*)((byte*)b + 8) = nNewSize;
+		*(int*)((byte*)b + 12) = num4;
 	}
 
 	internal static unsafe T_VELO_D* fgx(CArray<T_VELO_D>* b, int nIndex)
 	{
 		T_VELO_D* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_VELO_D*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 168);
+			result = (T_VELO_D*)(*(int*)((byte*)b + 4) + nIndex * 168);
 		}
 		else
 		{
@@ -323,7 +323,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 168U);
 				num -= num3;
-				ptr = (T_VELO_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 168U)));
+				ptr = (T_VELO_D*)((byte*)ptr + num3 * 168U);
 			}
 		}
 		else
@@ -344,7 +344,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 168U);
 				num4 -= num6;
-				ptr2 = (T_VELO_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 168U)));
+				ptr2 = (T_VELO_D*)((byte*)ptr2 + num6 * 168U);
 			}
 		}
 	}
@@ -357,59 +357,59 @@ internal partial class Module1
 		}
 		if (nGrowBy >= 0)
 		{
-			*(int*)((long)((ulong)b) + 16L) = nGrowBy;
+			*(int*)((byte*)b + 16) = nGrowBy;
 		}
 		if (nNewSize == 0)
 		{
-			if (*(int*)((long)((ulong)b) + 4L) != 0)
+			if (*(int*)((byte*)b + 4) != 0)
 			{
-				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-				*(int*)((long)((ulong)b) + 4L) = 0;
+				delete((void*)(*(int*)((byte*)b + 4)));
+				*(int*)((byte*)b + 4) = 0;
 			}
-			*(int*)((long)((ulong)b) + 12L) = 0;
-			*(int*)((long)((ulong)b) + 8L) = 0;
+			*(int*)((byte*)b + 12) = 0;
+			*(int*)((byte*)b + 8) = 0;
 			return;
 		}
-		if (*(int*)((long)((ulong)b) + 4L) == 0)
+		if (*(int*)((byte*)b + 4) == 0)
 		{
 			int num;
-			if (nNewSize > *(int*)((long)((ulong)b) + 16L))
+			if (nNewSize > *(int*)((byte*)b + 16))
 			{
 				num = nNewSize;
 			}
 			else
 			{
-				num = *(int*)((long)((ulong)b) + 16L);
+				num = *(int*)((byte*)b + 16);
 			}
 			uint num2 = (uint)num;
 			byte* ptr = (byte*)@new(num2 * 168U);
-			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
-			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 168U);
+			*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr));
+			Module1.memset((void*)(*(int*)((byte*)b + 4)), 0, num2 * 168U);
 			for (int j = 0; j < nNewSize; j++)
 			{
-				T_ACCL_D* ptr2 = (T_ACCL_D*)Module1.@new(168U, (void*)(*(int*)((long)((ulong)b) + 4L) + j * 168));
+				T_ACCL_D* ptr2 = (T_ACCL_D*)Module1.@new(168U, (void*)(*(int*)((byte*)b + 4) + j * 168));
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
-			*(int*)((long)((ulong)b) + 12L) = (int)num2;
+			*(int*)((byte*)b + 8) = nNewSize;
+			*(int*)((byte*)b + 12) = (int)num2;
 			return;
 		}
-		if (nNewSize <= *(int*)((long)((ulong)b) + 12L))
+		if (nNewSize <= *(int*)((byte*)b + 12))
 		{
-			if (nNewSize > *(int*)((long)((ulong)b) + 8L))
+			if (nNewSize > *(int*)((byte*)b + 8))
 			{
-				Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 168), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
-				for (int k = 0; k < nNewSize - *(int*)((long)((ulong)b) + 8L); k++)
+				Module1.memset((void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 168), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 168));
+				for (int k = 0; k < nNewSize - *(int*)((byte*)b + 8); k++)
 				{
-					T_ACCL_D* ptr3 = (T_ACCL_D*)Module1.@new(168U, (void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 168 + k * 168));
+					T_ACCL_D* ptr3 = (T_ACCL_D*)Module1.@new(168U, (void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 168 + k * 168));
 				}
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
+			*(int*)((byte*)b + 8) = nNewSize;
 			return;
 		}
-		nGrowBy = *(int*)((long)((ulong)b) + 16L);
+		nGrowBy = *(int*)((byte*)b + 16);
 		if (nGrowBy == 0)
 		{
-			nGrowBy = *(int*)((long)((ulong)b) + 8L) / 8;
+			nGrowBy = *(int*)((byte*)b + 8) / 8;
 			int num3;
 			if (nGrowBy < 4)
 			{
@@ -426,37 +426,37 @@ internal partial class Module1
 			nGrowBy = num3;
 		}
 		int num4;
-		if (nNewSize < *(int*)((long)((ulong)b) + 12L) + nGrowBy)
+		if (nNewSize < *(int*)((byte*)b + 12) + nGrowBy)
 		{
-			num4 = *(int*)((long)((ulong)b) + 12L) + nGrowBy;
+			num4 = *(int*)((byte*)b + 12) + nGrowBy;
 		}
 		else
 		{
 			num4 = nNewSize;
 		}
-		if (num4 < *(int*)((long)((ulong)b) + 12L))
+		if (num4 < *(int*)((byte*)b + 12))
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
 		T_ACCL_D* ptr4 = (T_ACCL_D*)@new((uint)(num4 * 168));
-		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 168));
-		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 168));
-		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 168), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 168));
+		Module1.memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 168), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 168));
+		for (int m = 0; m < nNewSize - *(int*)((byte*)b + 8); m++)
 		{
-			T_ACCL_D* ptr5 = (T_ACCL_D*)Module1.@new(168U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 168)) + (long)((ulong)(m * 168))));
+			T_ACCL_D* ptr5 = (T_ACCL_D*)Module1.@new(168U, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 168 + m * 168));
 		}
-		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
-		*(int*)((long)((ulong)b) + 8L) = nNewSize;
-		*(int*)((long)((ulong)b) + 12L) = num4;
+		delete((void*)(*(int*)((byte*)b + 4)));
+		*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr4));
+		*(int*)((byte*)b + 8) = nNewSize;
+		*(int*)((byte*)b + 12) = num4;
 	}
 
 	internal static unsafe T_ACCL_D* fha(CArray<T_ACCL_D>* b, int nIndex)
 	{
 		T_ACCL_D* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_ACCL_D*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 168);
+			result = (T_ACCL_D*)(*(int*)((byte*)b + 4) + nIndex * 168);
 		}
 		else
 		{
@@ -489,7 +489,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 168U);
 				num -= num3;
-				ptr = (T_ACCL_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 168U)));
+				ptr = (T_ACCL_D*)((byte*)ptr + num3 * 168U);
 			}
 		}
 		else
@@ -510,7 +510,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 168U);
 				num4 -= num6;
-				ptr2 = (T_ACCL_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 168U)));
+				ptr2 = (T_ACCL_D*)((byte*)ptr2 + num6 * 168U);
 			}
 		}
 	}
@@ -523,59 +523,59 @@ internal partial class Module1
 		}
 		if (nGrowBy >= 0)
 		{
-			*(int*)((long)((ulong)b) + 16L) = nGrowBy;
+			*(int*)((byte*)b + 16) = nGrowBy;
 		}
 		if (nNewSize == 0)
 		{
-			if (*(int*)((long)((ulong)b) + 4L) != 0)
+			if (*(int*)((byte*)b + 4) != 0)
 			{
-				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-				*(int*)((long)((ulong)b) + 4L) = 0;
+				delete((void*)(*(int*)((byte*)b + 4)));
+				*(int*)((byte*)b + 4) = 0;
 			}
-			*(int*)((long)((ulong)b) + 12L) = 0;
-			*(int*)((long)((ulong)b) + 8L) = 0;
+			*(int*)((byte*)b + 12) = 0;
+			*(int*)((byte*)b + 8) = 0;
 			return;
 		}
-		if (*(int*)((long)((ulong)b) + 4L) == 0)
+		if (*(int*)((byte*)b + 4) == 0)
 		{
 			int num;
-			if (nNewSize > *(int*)((long)((ulong)b) + 16L))
+			if (nNewSize > *(int*)((byte*)b + 16))
 			{
 				num = nNewSize;
 			}
 			else
 			{
-				num = *(int*)((long)((ulong)b) + 16L);
+				num = *(int*)((byte*)b + 16);
 			}
 			uint num2 = (uint)num;
 			byte* ptr = (byte*)@new(num2 * 56U);
-			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
-			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 56U);
+			*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr));
+			Module1.memset((void*)(*(int*)((byte*)b + 4)), 0, num2 * 56U);
 			for (int j = 0; j < nNewSize; j++)
 			{
-				T_EGVC_D* ptr2 = (T_EGVC_D*)Module1.@new(56U, (void*)(*(int*)((long)((ulong)b) + 4L) + j * 56));
+				T_EGVC_D* ptr2 = (T_EGVC_D*)Module1.@new(56U, (void*)(*(int*)((byte*)b + 4) + j * 56));
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
-			*(int*)((long)((ulong)b) + 12L) = (int)num2;
+			*(int*)((byte*)b + 8) = nNewSize;
+			*(int*)((byte*)b + 12) = (int)num2;
 			return;
 		}
-		if (nNewSize <= *(int*)((long)((ulong)b) + 12L))
+		if (nNewSize <= *(int*)((byte*)b + 12))
 		{
-			if (nNewSize > *(int*)((long)((ulong)b) + 8L))
+			if (nNewSize > *(int*)((byte*)b + 8))
 			{
-				Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 56), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 56));
-				for (int k = 0; k < nNewSize - *(int*)((long)((ulong)b) + 8L); k++)
+				Module1.memset((void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 56), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 56));
+				for (int k = 0; k < nNewSize - *(int*)((byte*)b + 8); k++)
 				{
-					T_EGVC_D* ptr3 = (T_EGVC_D*)Module1.@new(56U, (void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 56 + k * 56));
+					T_EGVC_D* ptr3 = (T_EGVC_D*)Module1.@new(56U, (void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 56 + k * 56));
 				}
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
+			*(int*)((byte*)b + 8) = nNewSize;
 			return;
 		}
-		nGrowBy = *(int*)((long)((ulong)b) + 16L);
+		nGrowBy = *(int*)((byte*)b + 16);
 		if (nGrowBy == 0)
 		{
-			nGrowBy = *(int*)((long)((ulong)b) + 8L) / 8;
+			nGrowBy = *(int*)((byte*)b + 8) / 8;
 			int num3;
 			if (nGrowBy < 4)
 			{
@@ -592,37 +592,37 @@ internal partial class Module1
 			nGrowBy = num3;
 		}
 		int num4;
-		if (nNewSize < *(int*)((long)((ulong)b) + 12L) + nGrowBy)
+		if (nNewSize < *(int*)((byte*)b + 12) + nGrowBy)
 		{
-			num4 = *(int*)((long)((ulong)b) + 12L) + nGrowBy;
+			num4 = *(int*)((byte*)b + 12) + nGrowBy;
 		}
 		else
 		{
 			num4 = nNewSize;
 		}
-		if (num4 < *(int*)((long)((ulong)b) + 12L))
+		if (num4 < *(int*)((byte*)b + 12))
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
 		T_EGVC_D* ptr4 = (T_EGVC_D*)@new((uint)(num4 * 56));
-		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 56), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 56));
-		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 56))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 56));
-		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 56), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 56));
+		Module1.memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 56), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 56));
+		for (int m = 0; m < nNewSize - *(int*)((byte*)b + 8); m++)
 		{
-			T_EGVC_D* ptr5 = (T_EGVC_D*)Module1.@new(56U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 56)) + (long)((ulong)(m * 56))));
+			T_EGVC_D* ptr5 = (T_EGVC_D*)Module1.@new(56U, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 56 + m * 56));
 		}
-		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
-		*(int*)((long)((ulong)b) + 8L) = nNewSize;
-		*(int*)((long)((ulong)b) + 12L) = num4;
+		delete((void*)(*(int*)((byte*)b + 4)));
+		*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr4));
+		*(int*)((byte*)b + 8) = nNewSize;
+		*(int*)((byte*)b + 12) = num4;
 	}
 
 	internal static unsafe T_EGVC_D* fhd(CArray<T_EGVC_D>* b, int nIndex)
 	{
 		T_EGVC_D* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_EGVC_D*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 56);
+			result = (T_EGVC_D*)(*(int*)((byte*)b + 4) + nIndex * 56);
 		}
 		else
 		{
@@ -655,7 +655,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 56U);
 				num -= num3;
-				ptr = (T_EGVC_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 56U)));
+				ptr = (T_EGVC_D*)((byte*)ptr + num3 * 56U);
 			}
 		}
 		else
@@ -676,7 +676,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 56U);
 				num4 -= num6;
-				ptr2 = (T_EGVC_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 56U)));
+				ptr2 = (T_EGVC_D*)((byte*)ptr2 + num6 * 56U);
 			}
 		}
 	}
@@ -689,59 +689,59 @@ internal partial class Module1
 		}
 		if (nGrowBy >= 0)
 		{
-			*(int*)((long)((ulong)b) + 16L) = nGrowBy;
+			*(int*)((byte*)b + 16) = nGrowBy;
 		}
 		if (nNewSize == 0)
 		{
-			if (*(int*)((long)((ulong)b) + 4L) != 0)
+			if (*(int*)((byte*)b + 4) != 0)
 			{
-				delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-				*(int*)((long)((ulong)b) + 4L) = 0;
+				delete((void*)(*(int*)((byte*)b + 4)));
+				*(int*)((byte*)b + 4) = 0;
 			}
-			*(int*)((long)((ulong)b) + 12L) = 0;
-			*(int*)((long)((ulong)b) + 8L) = 0;
+			*(int*)((byte*)b + 12) = 0;
+			*(int*)((byte*)b + 8) = 0;
 			return;
 		}
-		if (*(int*)((long)((ulong)b) + 4L) == 0)
+		if (*(int*)((byte*)b + 4) == 0)
 		{
 			int num;
-			if (nNewSize > *(int*)((long)((ulong)b) + 16L))
+			if (nNewSize > *(int*)((byte*)b + 16))
 			{
 				num = nNewSize;
 			}
 			else
 			{
-				num = *(int*)((long)((ulong)b) + 16L);
+				num = *(int*)((byte*)b + 16);
 			}
 			uint num2 = (uint)num;
 			byte* ptr = (byte*)@new(num2 * 280U);
-			*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr));
-			Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L)), 0, num2 * 280U);
+			*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr));
+			Module1.memset((void*)(*(int*)((byte*)b + 4)), 0, num2 * 280U);
 			for (int j = 0; j < nNewSize; j++)
 			{
-				T_PLSTRN_PROP_D* ptr2 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)(*(int*)((long)((ulong)b) + 4L) + j * 280));
+				T_PLSTRN_PROP_D* ptr2 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)(*(int*)((byte*)b + 4) + j * 280));
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
-			*(int*)((long)((ulong)b) + 12L) = (int)num2;
+			*(int*)((byte*)b + 8) = nNewSize;
+			*(int*)((byte*)b + 12) = (int)num2;
 			return;
 		}
-		if (nNewSize <= *(int*)((long)((ulong)b) + 12L))
+		if (nNewSize <= *(int*)((byte*)b + 12))
 		{
-			if (nNewSize > *(int*)((long)((ulong)b) + 8L))
+			if (nNewSize > *(int*)((byte*)b + 8))
 			{
-				Module1.memset((void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 280), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 280));
-				for (int k = 0; k < nNewSize - *(int*)((long)((ulong)b) + 8L); k++)
+				Module1.memset((void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 280), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 280));
+				for (int k = 0; k < nNewSize - *(int*)((byte*)b + 8); k++)
 				{
-					T_PLSTRN_PROP_D* ptr3 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)(*(int*)((long)((ulong)b) + 4L) + *(int*)((long)((ulong)b) + 8L) * 280 + k * 280));
+					T_PLSTRN_PROP_D* ptr3 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)(*(int*)((byte*)b + 4) + *(int*)((byte*)b + 8) * 280 + k * 280));
 				}
 			}
-			*(int*)((long)((ulong)b) + 8L) = nNewSize;
+			*(int*)((byte*)b + 8) = nNewSize;
 			return;
 		}
-		nGrowBy = *(int*)((long)((ulong)b) + 16L);
+		nGrowBy = *(int*)((byte*)b + 16);
 		if (nGrowBy == 0)
 		{
-			nGrowBy = *(int*)((long)((ulong)b) + 8L) / 8;
+			nGrowBy = *(int*)((byte*)b + 8) / 8;
 			int num3;
 			if (nGrowBy < 4)
 			{
@@ -758,37 +758,37 @@ internal partial class Module1
 			nGrowBy = num3;
 		}
 		int num4;
-		if (nNewSize < *(int*)((long)((ulong)b) + 12L) + nGrowBy)
+		if (nNewSize < *(int*)((byte*)b + 12) + nGrowBy)
 		{
-			num4 = *(int*)((long)((ulong)b) + 12L) + nGrowBy;
+			num4 = *(int*)((byte*)b + 12) + nGrowBy;
 		}
 		else
 		{
 			num4 = nNewSize;
 		}
-		if (num4 < *(int*)((long)((ulong)b) + 12L))
+		if (num4 < *(int*)((byte*)b + 12))
 		{
 			Module1.AfxThrowInvalidArgException();
 		}
 		T_PLSTRN_PROP_D* ptr4 = (T_PLSTRN_PROP_D*)@new((uint)(num4 * 280));
-		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 280), (void*)(*(int*)((long)((ulong)b) + 4L)), (uint)(*(int*)((long)((ulong)b) + 8L) * 280));
-		Module1.memset((void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 280))), 0, (uint)((nNewSize - *(int*)((long)((ulong)b) + 8L)) * 280));
-		for (int m = 0; m < nNewSize - *(int*)((long)((ulong)b) + 8L); m++)
+		Module1.memcpy_s((void*)ptr4, (uint)(num4 * 280), (void*)(*(int*)((byte*)b + 4)), (uint)(*(int*)((byte*)b + 8) * 280));
+		Module1.memset((void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 280), 0, (uint)((nNewSize - *(int*)((byte*)b + 8)) * 280));
+		for (int m = 0; m < nNewSize - *(int*)((byte*)b + 8); m++)
 		{
-			T_PLSTRN_PROP_D* ptr5 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)((long)((ulong)ptr4) + (long)((ulong)(*(int*)((long)((ulong)b) + 8L) * 280)) + (long)((ulong)(m * 280))));
+			T_PLSTRN_PROP_D* ptr5 = (T_PLSTRN_PROP_D*)Module1.@new(280U, (void*)((byte*)ptr4 + *(int*)((byte*)b + 8) * 280 + m * 280));
 		}
-		delete((void*)(*(int*)((long)((ulong)b) + 4L)));
-		*(int*)((long)((ulong)b) + 4L) = (int)((UIntPtr)((void*)ptr4));
-		*(int*)((long)((ulong)b) + 8L) = nNewSize;
-		*(int*)((long)((ulong)b) + 12L) = num4;
+		delete((void*)(*(int*)((byte*)b + 4)));
+		*(int*)((byte*)b + 4) = (int)((UIntPtr)((void*)ptr4));
+		*(int*)((byte*)b + 8) = nNewSize;
+		*(int*)((byte*)b + 12) = num4;
 	}
 
 	internal static unsafe T_PLSTRN_PROP_D* fhg(CArray<T_PLSTRN_PROP_D>* b, int nIndex)
 	{
 		T_PLSTRN_PROP_D* result = null;
-		if (nIndex >= 0 && nIndex < *(int*)((long)((ulong)b) + 8L))
+		if (nIndex >= 0 && nIndex < *(int*)((byte*)b + 8))
 		{
-			result = (T_PLSTRN_PROP_D*)(*(int*)((long)((ulong)b) + 4L) + nIndex * 280);
+			result = (T_PLSTRN_PROP_D*)(*(int*)((byte*)b + 4) + nIndex * 280);
 		}
 		else
 		{
@@ -821,7 +821,7 @@ internal partial class Module1
 				uint num3 = num2;
 				ar->Write((void*)ptr, num3 * 280U);
 				num -= num3;
-				ptr = (T_PLSTRN_PROP_D*)((long)((ulong)ptr) + (long)((ulong)(num3 * 280U)));
+				ptr = (T_PLSTRN_PROP_D*)((byte*)ptr + num3 * 280U);
 			}
 		}
 		else
@@ -842,7 +842,7 @@ internal partial class Module1
 				uint num6 = num5;
 				ar->Read((void*)ptr2, num6 * 280U);
 				num4 -= num6;
-				ptr2 = (T_PLSTRN_PROP_D*)((long)((ulong)ptr2) + (long)((ulong)(num6 * 280U)));
+				ptr2 = (T_PLSTRN_PROP_D*)((byte*)ptr2 + num6 * 280U);
 			}
 		}
 	}

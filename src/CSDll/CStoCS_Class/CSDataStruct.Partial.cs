@@ -7,10 +7,10 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FSLY_BASE* pData)
 		{
 			Module1.CStringT_Assign((ATL.CStringT*)pData, strName);
-			*(double*)((long)pData + (long)4) = dDepth;
-			*(int*)((long)pData + (long)12) = (int)GmatK_up;
-			*(int*)((long)pData + (long)16) = (int)GmatK_lw;
-			*(int*)((long)pData + (long)20) = (int)PyfcK;
+			*(double*)((byte*)pData + 4) = dDepth;
+			*(int*)((byte*)pData + 12) = (int)GmatK_up;
+			*(int*)((byte*)pData + 16) = (int)GmatK_lw;
+			*(int*)((byte*)pData + 20) = (int)PyfcK;
 		}
 
 		public void Initialize()

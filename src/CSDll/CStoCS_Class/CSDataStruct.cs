@@ -27,10 +27,10 @@ namespace gdbAdapter
 		public unsafe void Convert2CS(T_FSLY_BASE* pData)
 		{
 			strName = Module1.ToManagedString(Module1.GetString(pData));
-			dDepth = *(double*)((long)pData + (long)4);
-			GmatK_up = (uint)(*(int*)((long)pData + (long)12));
-			GmatK_lw = (uint)(*(int*)((long)pData + (long)16));
-			PyfcK = (uint)(*(int*)((long)pData + (long)20));
+			dDepth = *(double*)((byte*)pData + 4);
+			GmatK_up = (uint)(*(int*)((byte*)pData + 12));
+			GmatK_lw = (uint)(*(int*)((byte*)pData + 16));
+			PyfcK = (uint)(*(int*)((byte*)pData + 20));
 		}
 	}
     // Function T_FSLY
@@ -53,11 +53,11 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FSLY_D* pData)
 		{
 			*(int*)pData = nDataType;
-			*(int*)((long)pData + (long)4) = bUser_pyCurve;
-			Module1.cnt((CArray<T_FSLY_BASE>*)((long)pData + (long)8),aLayer.Count,-1);
+			*(int*)((byte*)pData + 4) = bUser_pyCurve;
+			Module1.cnt((CArray<T_FSLY_BASE>*)((byte*)pData + 8),aLayer.Count,-1);
 			for(int i=0;i<aLayer.Count;i++)
 			{
-				aLayer[i].Convert2DB(Module1.dlo((CArray<T_FSLY_BASE>*)((long)pData + (long)8),i));
+				aLayer[i].Convert2DB(Module1.dlo((CArray<T_FSLY_BASE>*)((byte*)pData + 8),i));
 			}
 		}
 		public unsafe void Convert2CS(T_FSLY_D* pData)
@@ -65,12 +65,12 @@ namespace gdbAdapter
             int i;
 			T_FSLY_BASE_CS pfsly = null;
 			nDataType = *(int*)pData;
-			bUser_pyCurve = *(int*)((long)pData + (long)4);
+			bUser_pyCurve = *(int*)((byte*)pData + 4);
 			aLayer.Clear();
-            for (i = 0; i < Module1.dln((CArray<T_FSLY_BASE>*)((long)pData + (long)8)); ++i)
+            for (i = 0; i < Module1.dln((CArray<T_FSLY_BASE>*)((byte*)pData + 8)); ++i)
 			{
 				pfsly = new T_FSLY_BASE_CS();
-				pfsly.Convert2CS(Module1.ldh((CArray<T_FSLY_BASE>*)((long)pData + (long)8),i));
+				pfsly.Convert2CS(Module1.ldh((CArray<T_FSLY_BASE>*)((byte*)pData + 8),i));
 				aLayer.Add(pfsly);
 			}
 		}
@@ -100,10 +100,10 @@ namespace gdbAdapter
 			strName = Module1.ToManagedString(Module1.GetString(pData));
 			aP.Clear();
 			aY.Clear();
-			for(int i=0;i<Module1.dlp((CArray<T_PYFC_BASE>*)((long)pData + (long)4));++i)
+			for(int i=0;i<Module1.dlp((CArray<T_PYFC_BASE>*)((byte*)pData + 4));++i)
 			{
-				aP.Add(*(double*)Module1.ldi((CArray<T_PYFC_BASE>*)((long)pData + (long)4),i));
-				aY.Add(*(double*)((long)Module1.ldi((CArray<T_PYFC_BASE>*)((long)pData + (long)4),i) + (long)8));
+				aP.Add(*(double*)Module1.ldi((CArray<T_PYFC_BASE>*)((byte*)pData + 4),i));
+				aY.Add(*(double*)((long)Module1.ldi((CArray<T_PYFC_BASE>*)((byte*)pData + 4),i) + (long)8));
 			}
 		}
 	}
@@ -130,28 +130,28 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FDNI_GRID* pData)
 		{
 			*(int*)pData = nCount;
-			*(int*)((long)pData + (long)4) = bEquallySpace;
-			*(double*)((long)pData + (long)8) = dEquallySpace;
-			*(int*)((long)pData + (long)16) = bSideSpace;
-			*(double*)((long)pData + (long)20) = dSideSpace;
-			Module1.cmx((CArray<double>*)((long)pData + (long)28),aSpace.Count,-1);
+			*(int*)((byte*)pData + 4) = bEquallySpace;
+			*(double*)((byte*)pData + 8) = dEquallySpace;
+			*(int*)((byte*)pData + 16) = bSideSpace;
+			*(double*)((byte*)pData + 20) = dSideSpace;
+			Module1.cmx((CArray<double>*)((byte*)pData + 28),aSpace.Count,-1);
 			for(int i=0;i<aSpace.Count;++i)
 			{
-				*Module1.css((CArray<double>*)((long)pData + (long)28),i) = aSpace[i];
+				*Module1.css((CArray<double>*)((byte*)pData + 28),i) = aSpace[i];
 			}
 		}
 		public unsafe void Convert2CS(T_FDNI_GRID* pData)
 		{
             int i;
 			nCount = *(int*)pData;
-			bEquallySpace = *(int*)((long)pData + (long)4);
-			dEquallySpace = *(double*)((long)pData + (long)8);
-			bSideSpace = *(int*)((long)pData + (long)16);
-			dSideSpace = *(double*)((long)pData + (long)20);
+			bEquallySpace = *(int*)((byte*)pData + 4);
+			dEquallySpace = *(double*)((byte*)pData + 8);
+			bSideSpace = *(int*)((byte*)pData + 16);
+			dSideSpace = *(double*)((byte*)pData + 20);
 			aSpace.Clear();
-            for (i = 0; i < Module1.csr((CArray<double>*)((long)pData + (long)28)); ++i)
+            for (i = 0; i < Module1.csr((CArray<double>*)((byte*)pData + 28)); ++i)
 			{
-				aSpace.Add(*Module1.lcp((CArray<double>*)((long)pData + (long)28),i));
+				aSpace.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 28),i));
 			}
 		}
 	}
@@ -201,17 +201,17 @@ namespace gdbAdapter
 		public unsafe void Convert2CS(T_FDNI_PILE* pData)
 		{
 			strName = Module1.ToManagedString(Module1.GetString(pData));
-			SproK = (uint)(*(int*)((long)pData + (long)4));
-			dX = *(double*)((long)pData + (long)8);
-			dY = *(double*)((long)pData + (long)16);
-			dLength = *(double*)((long)pData + (long)24);
-			dAlpha = *(double*)((long)pData + (long)32);
-			dBeta = *(double*)((long)pData + (long)40);
-			nTipType = *(int*)((long)pData + (long)48);
-			nHeadType = *(int*)((long)pData + (long)52);
-			dHeadElastic = *(double*)((long)pData + (long)56);
-			dScrewLength = *(double*)((long)pData + (long)64);
-			dHeadHeight = *(double*)((long)pData + (long)72);
+			SproK = (uint)(*(int*)((byte*)pData + 4));
+			dX = *(double*)((byte*)pData + 8);
+			dY = *(double*)((byte*)pData + 16);
+			dLength = *(double*)((byte*)pData + 24);
+			dAlpha = *(double*)((byte*)pData + 32);
+			dBeta = *(double*)((byte*)pData + 40);
+			nTipType = *(int*)((byte*)pData + 48);
+			nHeadType = *(int*)((byte*)pData + 52);
+			dHeadElastic = *(double*)((byte*)pData + 56);
+			dScrewLength = *(double*)((byte*)pData + 64);
+			dHeadHeight = *(double*)((byte*)pData + 72);
 		}
 	}
 	// Function T_FDNI
@@ -266,42 +266,42 @@ namespace gdbAdapter
 			T_FDNI_PILE_CS fdnipile = null;
 			bool bTemp;
 			strName = Module1.ToManagedString(Module1.GetString(pData));
-			dB = *(double*)((long)pData + (long)4);
-			dL = *(double*)((long)pData + (long)12);
-			dH = *(double*)((long)pData + (long)20);
-			dDepth = *(double*)((long)pData + (long)28);
-			deX = *(double*)((long)pData + (long)36);
-			deY = *(double*)((long)pData + (long)44);
-			XGrid.Convert2CS((T_FDNI_GRID*)((long)pData + (long)52));
-			YGrid.Convert2CS((T_FDNI_GRID*)((long)pData + (long)100));
-			nCoordType = *(int*)((long)pData + (long)148);
+			dB = *(double*)((byte*)pData + 4);
+			dL = *(double*)((byte*)pData + 12);
+			dH = *(double*)((byte*)pData + 20);
+			dDepth = *(double*)((byte*)pData + 28);
+			deX = *(double*)((byte*)pData + 36);
+			deY = *(double*)((byte*)pData + 44);
+			XGrid.Convert2CS((T_FDNI_GRID*)((byte*)pData + 52));
+			YGrid.Convert2CS((T_FDNI_GRID*)((byte*)pData + 100));
+			nCoordType = *(int*)((byte*)pData + 148);
 			aPile.Clear();
-            for (i = 0; i < Module1.dls((CArray<T_FDNI_PILE>*)((long)pData + (long)152)); ++i)
+            for (i = 0; i < Module1.dls((CArray<T_FDNI_PILE>*)((byte*)pData + 152)); ++i)
 			{
 				fdnipile = new T_FDNI_PILE_CS();
-				fdnipile.Convert2CS(Module1.ldj((CArray<T_FDNI_PILE>*)((long)pData + (long)152),i));
+				fdnipile.Convert2CS(Module1.ldj((CArray<T_FDNI_PILE>*)((byte*)pData + 152),i));
 				aPile.Add(fdnipile);
 			}
-			nType = *(int*)((long)pData + (long)172);
-			nFdniShape = *(int*)((long)pData + (long)176);
-			bTemp = (*(int*)((long)pData + (long)180) != 0);
+			nType = *(int*)((byte*)pData + 172);
+			nFdniShape = *(int*)((byte*)pData + 176);
+			bTemp = (*(int*)((byte*)pData + 180) != 0);
 			bInstallAntiActWall = bTemp;
-			nHorFDir = *(int*)((long)pData + (long)184);
-			dD = *(double*)((long)pData + (long)188);
-			db = *(double*)((long)pData + (long)196);
-			dB1 = *(double*)((long)pData + (long)204);
-			dB2 = *(double*)((long)pData + (long)212);
-			dB3 = *(double*)((long)pData + (long)220);
-			bTemp = (*(int*)((long)pData + (long)228) != 0);
+			nHorFDir = *(int*)((byte*)pData + 184);
+			dD = *(double*)((byte*)pData + 188);
+			db = *(double*)((byte*)pData + 196);
+			dB1 = *(double*)((byte*)pData + 204);
+			dB2 = *(double*)((byte*)pData + 212);
+			dB3 = *(double*)((byte*)pData + 220);
+			bTemp = (*(int*)((byte*)pData + 228) != 0);
 			bUseSAP = bTemp;
-			bTemp = (*(int*)((long)pData + (long)232) != 0);
+			bTemp = (*(int*)((byte*)pData + 232) != 0);
 			bGridLayout = bTemp;
-			bTemp = (*(int*)((long)pData + (long)236) != 0);
+			bTemp = (*(int*)((byte*)pData + 236) != 0);
 			bUsePF = bTemp;
-			PFSproK = (uint)(*(int*)((long)pData + (long)240));
-			dPF_T = *(double*)((long)pData + (long)244);
-			dPF_S = *(double*)((long)pData + (long)252);
-			nPF = *(int*)((long)pData + (long)260);
+			PFSproK = (uint)(*(int*)((byte*)pData + 240));
+			dPF_T = *(double*)((byte*)pData + 244);
+			dPF_S = *(double*)((byte*)pData + 252);
+			nPF = *(int*)((byte*)pData + 260);
 		}
 	}
 	//FDLD
@@ -329,24 +329,24 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FDLD_D* pData)
 		{
 			*(double*)pData = dFX;
-			*(double*)((long)pData + (long)8) = dFY;
-			*(double*)((long)pData + (long)16) = dFZ;
-			*(double*)((long)pData + (long)24) = dMX;
-			*(double*)((long)pData + (long)32) = dMY;
-			*(double*)((long)pData + (long)40) = dMZ;
-			*(int*)((long)pData + (long)48) = nNumCycle;
-			*(int*)((long)pData + (long)52) = (int)LsetK;
+			*(double*)((byte*)pData + 8) = dFY;
+			*(double*)((byte*)pData + 16) = dFZ;
+			*(double*)((byte*)pData + 24) = dMX;
+			*(double*)((byte*)pData + 32) = dMY;
+			*(double*)((byte*)pData + 40) = dMZ;
+			*(int*)((byte*)pData + 48) = nNumCycle;
+			*(int*)((byte*)pData + 52) = (int)LsetK;
 		}
 		public unsafe void Convert2CS(T_FDLD_D* pData)
 		{
 			dFX = *(double*)pData;
-			dFY = *(double*)((long)pData + (long)8);
-			dFZ = *(double*)((long)pData + (long)16);
-			dMX = *(double*)((long)pData + (long)24);
-			dMY = *(double*)((long)pData + (long)32);
-			dMZ = *(double*)((long)pData + (long)40);
-			nNumCycle = *(int*)((long)pData + (long)48);
-			LsetK = (uint)(*(int*)((long)pData + (long)52));
+			dFY = *(double*)((byte*)pData + 8);
+			dFZ = *(double*)((byte*)pData + 16);
+			dMX = *(double*)((byte*)pData + 24);
+			dMY = *(double*)((byte*)pData + 32);
+			dMZ = *(double*)((byte*)pData + 40);
+			nNumCycle = *(int*)((byte*)pData + 48);
+			LsetK = (uint)(*(int*)((byte*)pData + 52));
 		}
 	}
     // 实测数据SPT
@@ -367,12 +367,12 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_SPT_BASE* pData)
 		{
 			*(double*)pData = dDepth;
-			*(double*)((long)pData + (long)8) = dNValue;
+			*(double*)((byte*)pData + 8) = dNValue;
 		}
 		public unsafe void Convert2CS(T_SPT_BASE* pData)
 		{
 			dDepth = *(double*)pData;
-			dNValue = *(double*)((long)pData + (long)8);
+			dNValue = *(double*)((byte*)pData + 8);
 		}
 	}
     // 实测数据PMT
@@ -394,14 +394,14 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_PMT_BASE* pData)
 		{
 			*(double*)pData = dDepth;
-			*(double*)((long)pData + (long)8) = dPoh;
-			*(double*)((long)pData + (long)16) = dPL;
+			*(double*)((byte*)pData + 8) = dPoh;
+			*(double*)((byte*)pData + 16) = dPL;
 		}
 		public unsafe void Convert2CS(T_PMT_BASE* pData)
 		{
 			dDepth = *(double*)pData;
-			dPoh = *(double*)((long)pData + (long)8);
-			dPL = *(double*)((long)pData + (long)16);
+			dPoh = *(double*)((byte*)pData + 8);
+			dPL = *(double*)((byte*)pData + 16);
 		}
 	}
 	// 实测数据CPT
@@ -423,14 +423,14 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_CPT_BASE* pData)
 		{
 			*(double*)pData = dDepth;
-			*(double*)((long)pData + (long)8) = dQc;
-			*(double*)((long)pData + (long)16) = dFc;
+			*(double*)((byte*)pData + 8) = dQc;
+			*(double*)((byte*)pData + 16) = dFc;
 		}
 		public unsafe void Convert2CS(T_CPT_BASE* pData)
 		{
 			dDepth = *(double*)pData;
-			dQc = *(double*)((long)pData + (long)8);
-			dFc = *(double*)((long)pData + (long)16);
+			dQc = *(double*)((byte*)pData + 8);
+			dFc = *(double*)((byte*)pData + 16);
 		}
 	}
 	// 实测数据FVT
@@ -451,12 +451,12 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FVT_BASE* pData)
 		{
 			*(double*)pData = dDepth;
-			*(double*)((long)pData + (long)8) = dTu;
+			*(double*)((byte*)pData + 8) = dTu;
 		}
 		public unsafe void Convert2CS(T_FVT_BASE* pData)
 		{
 			dDepth = *(double*)pData;
-			dTu = *(double*)((long)pData + (long)8);
+			dTu = *(double*)((byte*)pData + 8);
 		}
 	}
 	// 实测数据PBT
@@ -485,14 +485,14 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_PBT_BASE* pData)
 		{
 			*(double*)pData = dQu;
-			*(double*)((long)pData + (long)8) = dS;
-			*(double*)((long)pData + (long)16) = dB;
+			*(double*)((byte*)pData + 8) = dS;
+			*(double*)((byte*)pData + 16) = dB;
 		}
 		public unsafe void Convert2CS(T_PBT_BASE* pData)
 		{
 			dQu = *(double*)pData;
-			dS = *(double*)((long)pData + (long)8);
-			dB = *(double*)((long)pData + (long)16);
+			dS = *(double*)((byte*)pData + 8);
+			dB = *(double*)((byte*)pData + 16);
 		}
 	}
 	// Function T_ISTE
@@ -526,39 +526,39 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_ISTE_D* pData)
 		{
 			*(int*)pData = bSPT ? 1:0;
-			*(int*)((long)pData + (long)4) = bPMT ? 1:0;
-			*(int*)((long)pData + (long)8) = bCPT ? 1:0;
-			*(int*)((long)pData + (long)72) = bFVT ? 1:0;
-			*(int*)((long)pData + (long)76) = bPBT ? 1:0;
-			Module1.dlv((CArray<T_SPT_BASE>*)((long)pData + (long)12),aSPT.Count,-1);
+			*(int*)((byte*)pData + 4) = bPMT ? 1:0;
+			*(int*)((byte*)pData + 8) = bCPT ? 1:0;
+			*(int*)((byte*)pData + 72) = bFVT ? 1:0;
+			*(int*)((byte*)pData + 76) = bPBT ? 1:0;
+			Module1.dlv((CArray<T_SPT_BASE>*)((byte*)pData + 12),aSPT.Count,-1);
 			for(int k=0;k<aSPT.Count;k++)
 			{
-				*(double*)Module1.dlw((CArray<T_SPT_BASE>*)((long)pData + (long)12),k) = aSPT[k].dDepth;
-				*(double*)((long)Module1.dlw((CArray<T_SPT_BASE>*)((long)pData + (long)12),k) + (long)8) = aSPT[k].dNValue;
+				*(double*)Module1.dlw((CArray<T_SPT_BASE>*)((byte*)pData + 12),k) = aSPT[k].dDepth;
+				*(double*)((long)Module1.dlw((CArray<T_SPT_BASE>*)((byte*)pData + 12),k) + (long)8) = aSPT[k].dNValue;
 			}
-			Module1.dly((CArray<T_PMT_BASE>*)((long)pData + (long)32),aPMT.Count,-1);
+			Module1.dly((CArray<T_PMT_BASE>*)((byte*)pData + 32),aPMT.Count,-1);
 			for(int l=0;l<aPMT.Count;l++)
 			{
-				*(double*)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) = aPMT[l].dDepth;
-				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) + (long)8) = aPMT[l].dPoh;
-				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((long)pData + (long)32),l) + (long)16) = aPMT[l].dPL;
+				*(double*)Module1.dlz((CArray<T_PMT_BASE>*)((byte*)pData + 32),l) = aPMT[l].dDepth;
+				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((byte*)pData + 32),l) + (long)8) = aPMT[l].dPoh;
+				*(double*)((long)Module1.dlz((CArray<T_PMT_BASE>*)((byte*)pData + 32),l) + (long)16) = aPMT[l].dPL;
 			}
-			Module1.dmb((CArray<T_CPT_BASE>*)((long)pData + (long)52),aCPT.Count,-1);
+			Module1.dmb((CArray<T_CPT_BASE>*)((byte*)pData + 52),aCPT.Count,-1);
 			for(int m=0;m<aCPT.Count;m++)
 			{
-				*(double*)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) = aCPT[m].dDepth;
-				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) + (long)8) = aCPT[m].dQc;
-				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((long)pData + (long)52),m) + (long)16) = aCPT[m].dFc;
+				*(double*)Module1.dmc((CArray<T_CPT_BASE>*)((byte*)pData + 52),m) = aCPT[m].dDepth;
+				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((byte*)pData + 52),m) + (long)8) = aCPT[m].dQc;
+				*(double*)((long)Module1.dmc((CArray<T_CPT_BASE>*)((byte*)pData + 52),m) + (long)16) = aCPT[m].dFc;
 			}
-			Module1.dme((CArray<T_FVT_BASE>*)((long)pData + (long)80),aFVT.Count,-1);
+			Module1.dme((CArray<T_FVT_BASE>*)((byte*)pData + 80),aFVT.Count,-1);
 			for(int n=0;n<aFVT.Count;n++)
 			{
-				*(double*)Module1.dmf((CArray<T_FVT_BASE>*)((long)pData + (long)80),n) = aFVT[n].dDepth;
-				*(double*)((long)Module1.dmf((CArray<T_FVT_BASE>*)((long)pData + (long)80),n) + (long)8) = aFVT[n].dTu;
+				*(double*)Module1.dmf((CArray<T_FVT_BASE>*)((byte*)pData + 80),n) = aFVT[n].dDepth;
+				*(double*)((long)Module1.dmf((CArray<T_FVT_BASE>*)((byte*)pData + 80),n) + (long)8) = aFVT[n].dTu;
 			}
-			*(double*)((long)pData + (long)100) = PBT.dQu;
-			*(double*)((long)pData + (long)108) = PBT.dS;
-			*(double*)((long)pData + (long)116) = PBT.dB;
+			*(double*)((byte*)pData + 100) = PBT.dQu;
+			*(double*)((byte*)pData + 108) = PBT.dS;
+			*(double*)((byte*)pData + 116) = PBT.dB;
 		}
 		public unsafe void Convert2CS(T_ISTE_D* pData)
 		{
@@ -569,51 +569,51 @@ namespace gdbAdapter
 			bool bTemp;
 			bTemp = (*(int*)pData != 0);
 			bSPT = bTemp;
-			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bTemp = (*(int*)((byte*)pData + 4) != 0);
 			bPMT = bTemp;
-			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bTemp = (*(int*)((byte*)pData + 8) != 0);
 			bCPT = bTemp;
-			bTemp = (*(int*)((long)pData + (long)72) != 0);
+			bTemp = (*(int*)((byte*)pData + 72) != 0);
 			bFVT = bTemp;
-			bTemp = (*(int*)((long)pData + (long)76) != 0);
+			bTemp = (*(int*)((byte*)pData + 76) != 0);
 			bPBT = bTemp;
 			aSPT.Clear();
-            for (int i = 0; i < Module1.dlu((CArray<T_SPT_BASE>*)((long)pData + (long)12)); ++i)
+            for (int i = 0; i < Module1.dlu((CArray<T_SPT_BASE>*)((byte*)pData + 12)); ++i)
 			{
 				spt = new T_SPT_BASE_CS();
-				spt.dDepth = *(double*)Module1.ldk((CArray<T_SPT_BASE>*)((long)pData + (long)12),i);
-				spt.dNValue = *(double*)((long)Module1.ldk((CArray<T_SPT_BASE>*)((long)pData + (long)12),i) + (long)8);
+				spt.dDepth = *(double*)Module1.ldk((CArray<T_SPT_BASE>*)((byte*)pData + 12),i);
+				spt.dNValue = *(double*)((long)Module1.ldk((CArray<T_SPT_BASE>*)((byte*)pData + 12),i) + (long)8);
 				aSPT.Add(spt);
 			}
 			aPMT.Clear();
-            for (int j = 0; j < Module1.dlx((CArray<T_PMT_BASE>*)((long)pData + (long)32)); ++j)
+            for (int j = 0; j < Module1.dlx((CArray<T_PMT_BASE>*)((byte*)pData + 32)); ++j)
 			{
 				pmt = new T_PMT_BASE_CS();
-				pmt.dDepth = *(double*)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j);
-				pmt.dPoh = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j) + (long)8);
-				pmt.dPL = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((long)pData + (long)32),j) + (long)16);
+				pmt.dDepth = *(double*)Module1.ldl((CArray<T_PMT_BASE>*)((byte*)pData + 32),j);
+				pmt.dPoh = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((byte*)pData + 32),j) + (long)8);
+				pmt.dPL = *(double*)((long)Module1.ldl((CArray<T_PMT_BASE>*)((byte*)pData + 32),j) + (long)16);
 				aPMT.Add(pmt);
 			}
 			aCPT.Clear();
-            for (int k = 0; k < Module1.dma((CArray<T_CPT_BASE>*)((long)pData + (long)52)); ++k)
+            for (int k = 0; k < Module1.dma((CArray<T_CPT_BASE>*)((byte*)pData + 52)); ++k)
 			{
 				cpt = new T_CPT_BASE_CS();
-				cpt.dDepth = *(double*)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k);
-				cpt.dQc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k) + (long)8);
-				cpt.dFc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((long)pData + (long)52),k) + (long)16);
+				cpt.dDepth = *(double*)Module1.ldm((CArray<T_CPT_BASE>*)((byte*)pData + 52),k);
+				cpt.dQc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((byte*)pData + 52),k) + (long)8);
+				cpt.dFc = *(double*)((long)Module1.ldm((CArray<T_CPT_BASE>*)((byte*)pData + 52),k) + (long)16);
 				aCPT.Add(cpt);
 			}
 			aFVT.Clear();
-            for (int l = 0; l < Module1.dmd((CArray<T_FVT_BASE>*)((long)pData + (long)80)); ++l)
+            for (int l = 0; l < Module1.dmd((CArray<T_FVT_BASE>*)((byte*)pData + 80)); ++l)
 			{
 				fvt = new T_FVT_BASE_CS();
-				fvt.dDepth = *(double*)Module1.ldn((CArray<T_FVT_BASE>*)((long)pData + (long)80),l);
-				fvt.dTu = *(double*)((long)Module1.ldn((CArray<T_FVT_BASE>*)((long)pData + (long)80),l) + (long)8);
+				fvt.dDepth = *(double*)Module1.ldn((CArray<T_FVT_BASE>*)((byte*)pData + 80),l);
+				fvt.dTu = *(double*)((long)Module1.ldn((CArray<T_FVT_BASE>*)((byte*)pData + 80),l) + (long)8);
 				aFVT.Add(fvt);
 			}
-			PBT.dQu = *(double*)((long)pData + (long)100);
-			PBT.dS = *(double*)((long)pData + (long)108);
-			PBT.dB = *(double*)((long)pData + (long)116);
+			PBT.dQu = *(double*)((byte*)pData + 100);
+			PBT.dS = *(double*)((byte*)pData + 108);
+			PBT.dB = *(double*)((byte*)pData + 116);
 		}
 	}
 	// Watertable CS类
@@ -634,12 +634,12 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_WTLV_D* pData)
 		{
 			*(double*)pData = dLevel;
-			*(int*)((long)pData + (long)8) = (int)BsetK;
+			*(int*)((byte*)pData + 8) = (int)BsetK;
 		}
 		public unsafe void Convert2CS(T_WTLV_D* pData)
 		{
 			dLevel = *(double*)pData;
-			BsetK = (uint)(*(int*)((long)pData + (long)8));
+			BsetK = (uint)(*(int*)((byte*)pData + 8));
 		}
 	}
 	// T_FBCK_STRUCT_CS
@@ -668,36 +668,36 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FBCK_STRUCT* pData)
 		{
 			*(int*)pData = bBearingCheck ? 1:0;
-			*(int*)((long)pData + (long)4) = bBearingCheck_Static ? 1:0;
-			*(int*)((long)pData + (long)8) = bBearingCheck_InSituTest ? 1:0;
-			*(int*)((long)pData + (long)12) = bBearingCheck_Rock ? 1:0;
-			*(int*)((long)pData + (long)16) = bNegSkinFrictionCheck ? 1:0;
-			*(int*)((long)pData + (long)20) = bSettlementCheck ? 1:0;
-			*(int*)((long)pData + (long)24) = bHorizBearingCheck ? 1:0;
-			*(int*)((long)pData + (long)28) = nSocketType_FHWA;
-			*(int*)((long)pData + (long)32) = nSocketType_Canada;
-			*(int*)((long)pData + (long)36) = nSideResistanceType;
+			*(int*)((byte*)pData + 4) = bBearingCheck_Static ? 1:0;
+			*(int*)((byte*)pData + 8) = bBearingCheck_InSituTest ? 1:0;
+			*(int*)((byte*)pData + 12) = bBearingCheck_Rock ? 1:0;
+			*(int*)((byte*)pData + 16) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((byte*)pData + 20) = bSettlementCheck ? 1:0;
+			*(int*)((byte*)pData + 24) = bHorizBearingCheck ? 1:0;
+			*(int*)((byte*)pData + 28) = nSocketType_FHWA;
+			*(int*)((byte*)pData + 32) = nSocketType_Canada;
+			*(int*)((byte*)pData + 36) = nSideResistanceType;
 		}
 		public unsafe void Convert2CS(T_FBCK_STRUCT* pData)
 		{
 			bool bTemp;
 			bTemp = (*(int*)pData != 0);
 			bBearingCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bTemp = (*(int*)((byte*)pData + 4) != 0);
 			bBearingCheck_Static = bTemp;
-			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bTemp = (*(int*)((byte*)pData + 8) != 0);
 			bBearingCheck_InSituTest = bTemp;
-			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bTemp = (*(int*)((byte*)pData + 12) != 0);
 			bBearingCheck_Rock = bTemp;
-			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bTemp = (*(int*)((byte*)pData + 16) != 0);
 			bNegSkinFrictionCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bTemp = (*(int*)((byte*)pData + 20) != 0);
 			bSettlementCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)24) != 0);
+			bTemp = (*(int*)((byte*)pData + 24) != 0);
 			bHorizBearingCheck = bTemp;
-			nSocketType_FHWA = *(int*)((long)pData + (long)28);
-			nSocketType_Canada = *(int*)((long)pData + (long)32);
-			nSideResistanceType = *(int*)((long)pData + (long)36);
+			nSocketType_FHWA = *(int*)((byte*)pData + 28);
+			nSocketType_Canada = *(int*)((byte*)pData + 32);
+			nSideResistanceType = *(int*)((byte*)pData + 36);
 		}
 	}
 	// T_FBCK_RAIL_CS
@@ -723,29 +723,29 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FBCK_RAIL* pData)
 		{
 			*(int*)pData = bBearingCheck ? 1:0;
-			*(int*)((long)pData + (long)4) = bBearingCheck_Driven ? 1:0;
-			*(int*)((long)pData + (long)8) = bBearingCheck_Drilled ? 1:0;
-			*(int*)((long)pData + (long)12) = bBearingCheck_InSitu ? 1:0;
-			*(int*)((long)pData + (long)16) = bNegSkinFrictionCheck ? 1:0;
-			*(int*)((long)pData + (long)20) = bHorizBearingCheck ? 1:0;
-			*(int*)((long)pData + (long)24) = nInSituPileBentonite;
+			*(int*)((byte*)pData + 4) = bBearingCheck_Driven ? 1:0;
+			*(int*)((byte*)pData + 8) = bBearingCheck_Drilled ? 1:0;
+			*(int*)((byte*)pData + 12) = bBearingCheck_InSitu ? 1:0;
+			*(int*)((byte*)pData + 16) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((byte*)pData + 20) = bHorizBearingCheck ? 1:0;
+			*(int*)((byte*)pData + 24) = nInSituPileBentonite;
 		}
 		public unsafe void Convert2CS(T_FBCK_RAIL* pData)
 		{
 			bool bTemp;
 			bTemp = (*(int*)pData != 0);
 			bBearingCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bTemp = (*(int*)((byte*)pData + 4) != 0);
 			bBearingCheck_Driven = bTemp;
-			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bTemp = (*(int*)((byte*)pData + 8) != 0);
 			bBearingCheck_Drilled = bTemp;
-			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bTemp = (*(int*)((byte*)pData + 12) != 0);
 			bBearingCheck_InSitu = bTemp;
-			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bTemp = (*(int*)((byte*)pData + 16) != 0);
 			bNegSkinFrictionCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bTemp = (*(int*)((byte*)pData + 20) != 0);
 			bHorizBearingCheck = bTemp;
-			nInSituPileBentonite = *(int*)((long)pData + (long)24);
+			nInSituPileBentonite = *(int*)((byte*)pData + 24);
 		}
 	}
 	// T_FBCK_ROAD_CS
@@ -773,35 +773,35 @@ namespace gdbAdapter
 		public unsafe void Convert2DB(T_FBCK_ROAD* pData)
 		{
 			*(int*)pData = bBearingCheck ? 1:0;
-			*(int*)((long)pData + (long)4) = bBearingCheck_JpRoad ? 1:0;
-			*(int*)((long)pData + (long)8) = bBearingCheck_ASSHTO ? 1:0;
-			*(int*)((long)pData + (long)12) = bBearingCheck_Meyerhof ? 1:0;
-			*(int*)((long)pData + (long)16) = bBearingCheck_JpArch ? 1:0;
-			*(int*)((long)pData + (long)20) = bBearingCheck_Rock ? 1:0;
-			*(int*)((long)pData + (long)24) = bNegSkinFrictionCheck ? 1:0;
-			*(int*)((long)pData + (long)28) = bSettlementCheck ? 1:0;
-			*(int*)((long)pData + (long)32) = bHorizBearingCheck ? 1:0;
+			*(int*)((byte*)pData + 4) = bBearingCheck_JpRoad ? 1:0;
+			*(int*)((byte*)pData + 8) = bBearingCheck_ASSHTO ? 1:0;
+			*(int*)((byte*)pData + 12) = bBearingCheck_Meyerhof ? 1:0;
+			*(int*)((byte*)pData + 16) = bBearingCheck_JpArch ? 1:0;
+			*(int*)((byte*)pData + 20) = bBearingCheck_Rock ? 1:0;
+			*(int*)((byte*)pData + 24) = bNegSkinFrictionCheck ? 1:0;
+			*(int*)((byte*)pData + 28) = bSettlementCheck ? 1:0;
+			*(int*)((byte*)pData + 32) = bHorizBearingCheck ? 1:0;
 		}
 		public unsafe void Convert2CS(T_FBCK_ROAD* pData)
 		{
 			bool bTemp;
 			bTemp = (*(int*)pData != 0);
 			bBearingCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)4) != 0);
+			bTemp = (*(int*)((byte*)pData + 4) != 0);
 			bBearingCheck_JpRoad = bTemp;
-			bTemp = (*(int*)((long)pData + (long)8) != 0);
+			bTemp = (*(int*)((byte*)pData + 8) != 0);
 			bBearingCheck_ASSHTO = bTemp;
-			bTemp = (*(int*)((long)pData + (long)12) != 0);
+			bTemp = (*(int*)((byte*)pData + 12) != 0);
 			bBearingCheck_Meyerhof = bTemp;
-			bTemp = (*(int*)((long)pData + (long)16) != 0);
+			bTemp = (*(int*)((byte*)pData + 16) != 0);
 			bBearingCheck_JpArch = bTemp;
-			bTemp = (*(int*)((long)pData + (long)20) != 0);
+			bTemp = (*(int*)((byte*)pData + 20) != 0);
 			bBearingCheck_Rock = bTemp;
-			bTemp = (*(int*)((long)pData + (long)24) != 0);
+			bTemp = (*(int*)((byte*)pData + 24) != 0);
 			bNegSkinFrictionCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)28) != 0);
+			bTemp = (*(int*)((byte*)pData + 28) != 0);
 			bSettlementCheck = bTemp;
-			bTemp = (*(int*)((long)pData + (long)32) != 0);
+			bTemp = (*(int*)((byte*)pData + 32) != 0);
 			bHorizBearingCheck = bTemp;
 		}
 	}
