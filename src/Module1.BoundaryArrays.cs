@@ -1304,8 +1304,7 @@ internal partial class Module1
 
     internal static unsafe int dhv(CArray<T_CAOP_GRAPH_D>* b)
     {
-        int result = *(int*)((nint)b + 8);
-        return result;
+        return *(int*)((nint)b + 8);
     }
 
     internal static unsafe void dhx(CArray<T_CAOP_GRAPH_D>* b)

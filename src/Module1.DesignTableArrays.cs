@@ -6,8 +6,7 @@ internal partial class Module1
 {
     internal static unsafe int GetSize(CArray<T_DCON_PARAM_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe T_DCON_PARAM_BASE* GetAt(CArray<T_DCON_PARAM_BASE>* b, int nIndex)
@@ -24,8 +23,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_DCON_CPAC>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe T_DCON_CPAC* GetAt(CArray<T_DCON_CPAC>* b, int nIndex)
@@ -42,8 +40,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe RPT_FOUNDATION_IMAGE_PILE_D* GetAt(CArray<RPT_FOUNDATION_IMAGE_PILE_D>* b, int nIndex)
@@ -541,8 +538,7 @@ internal partial class Module1
 
     internal static double pow(double _X, int _Y)
     {
-        double result = PowInt(_X, _Y);
-        return result;
+        return PowInt(_X, _Y);
     }
 
     internal static double PowInt(double _X, int _Y)
@@ -574,8 +570,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_THFC_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe T_THFC_BASE* GetAt(CArray<T_THFC_BASE>* b, int nIndex)
@@ -592,8 +587,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_THLC_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe void SetSize(CArray<T_THLC_BASE>* b, int nNewSize, int nGrowBy)
@@ -723,8 +717,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_SPFC_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe void SetSize(CArray<T_SPFC_BASE>* b, int nNewSize, int nGrowBy)
@@ -854,8 +847,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_SPLC_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe void SetSize(CArray<T_SPLC_BASE>* b, int nNewSize, int nGrowBy)
@@ -985,8 +977,7 @@ internal partial class Module1
 
     internal static unsafe int GetSize(CArray<T_FTFC_BASE>* b)
     {
-        int num = *(int*)((byte*)b + 8);
-        return num;
+        return *(int*)((byte*)b + 8);
     }
 
     internal static unsafe T_FTFC_BASE* GetAt(CArray<T_FTFC_BASE>* b, int nIndex)

@@ -35,8 +35,7 @@ internal partial class Module1
 
     internal static unsafe int eqb(CArray<T_CN1D_STAGDETAIL_D>* array)
     {
-        int count = *(int*)((nint)array + 8);
-        return count;
+        return *(int*)((nint)array + 8);
     }
 
     internal static unsafe T_CN1D_STAGDETAIL_D* eqc(CArray<T_CN1D_STAGDETAIL_D>* array, int nIndex)
@@ -63,8 +62,7 @@ internal partial class Module1
 
     internal static unsafe int eqg(CArray<T_CN1D_RERPOT_RESULT>* array)
     {
-        int count = *(int*)((nint)array + 8);
-        return count;
+        return *(int*)((nint)array + 8);
     }
 
     internal static unsafe T_CN1D_RERPOT_RESULT* eqh(CArray<T_CN1D_RERPOT_RESULT>* array, int nIndex)
@@ -861,8 +859,7 @@ internal partial class Module1
 
     internal static unsafe int evv(CArray<T_FPEL_D>* array)
     {
-        int count = *(int*)((nint)array + 8);
-        return count;
+        return *(int*)((nint)array + 8);
     }
 
     internal static unsafe T_FPEL_D* evw(CArray<T_FPEL_D>* array, int nIndex)
@@ -898,8 +895,7 @@ internal partial class Module1
 
     internal static unsafe int ewa(CArray<T_FPND_D>* array)
     {
-        int count = *(int*)((nint)array + 8);
-        return count;
+        return *(int*)((nint)array + 8);
     }
 
     internal static unsafe T_FPND_D* ewb(CArray<T_FPND_D>* array, int nIndex)
@@ -1159,8 +1155,7 @@ internal partial class Module1
 
     internal static unsafe int fal(bj* list)
     {
-        int count = *(int*)((nint)list + 12);
-        return count;
+        return *(int*)((nint)list + 12);
     }
 
     internal static unsafe T_UNIT_INDEX* fam(CArray<T_UNIT_INDEX>* array, int nIndex)

@@ -402,8 +402,7 @@ internal partial class Module1
     }
     internal static unsafe int dos(CArray<T_LCOM_BASE>* b)
     {
-        int e = ((int*)b)[2];
-        return e;
+        return ((int*)b)[2];
     }
     internal static unsafe void dot(CArray<T_LCOM_BASE>* b)
     {
@@ -480,15 +479,13 @@ internal partial class Module1
     }
     internal static unsafe int dph(CArray<T_PNLD_D>* b) 
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dpj(CArray<T_PNLD_D>* b, T_PNLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwi(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_PNLD_D* dpk(CArray<T_PNLD_D>* b, int nIndex)
     {
@@ -520,8 +517,7 @@ internal partial class Module1
     }
     internal static unsafe int dpo(CArray<T_PRES_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe T_PRES_D* dpq(CArray<T_PRES_D>* b, int nIndex)
     {
@@ -553,15 +549,13 @@ internal partial class Module1
     }
     internal static unsafe int dpu(CArray<T_SELF_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dpw(CArray<T_SELF_D>* b, T_SELF_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwl(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_SELF_D* dpx(CArray<T_SELF_D>* b, int nIndex)
     {
@@ -593,8 +587,7 @@ internal partial class Module1
     }
     internal static unsafe int dqb(CArray<T_LBLD_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe T_LBLD_D* dqd(CArray<T_LBLD_D>* b, int nIndex)
     {
@@ -626,15 +619,13 @@ internal partial class Module1
     }
     internal static unsafe int dqh(CArray<T_PDIS_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dqj(CArray<T_PDIS_D>* b, T_PDIS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwo(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_PDIS_D* dqk(CArray<T_PDIS_D>* b, int nIndex)
     {
@@ -666,15 +657,13 @@ internal partial class Module1
     }
     internal static unsafe int dqo(CArray<T_PRST_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dqq(CArray<T_PRST_D>* b, T_PRST_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwq(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_PRST_D* dqr(CArray<T_PRST_D>* b, int nIndex)
     {
@@ -706,15 +695,13 @@ internal partial class Module1
     }
     internal static unsafe int dqv(CArray<T_INST_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dqx(CArray<T_INST_D>* b, T_INST_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dws(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_INST_D* dqy(CArray<T_INST_D>* b, int nIndex)
     {
@@ -746,15 +733,13 @@ internal partial class Module1
     }
     internal static unsafe int drc(CArray<T_NDTP_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dre(CArray<T_NDTP_D>* b, T_NDTP_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwu(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_NDTP_D* drf(CArray<T_NDTP_D>* b, int nIndex)
     {
@@ -786,15 +771,13 @@ internal partial class Module1
     }
     internal static unsafe int drj(CArray<T_ELTP_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int drl(CArray<T_ELTP_D>* b, T_ELTP_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dww(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_ELTP_D* drm(CArray<T_ELTP_D>* b, int nIndex)
     {
@@ -826,15 +809,13 @@ internal partial class Module1
     }
     internal static unsafe int drq(CArray<T_TPGR_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int drs(CArray<T_TPGR_D>* b, T_TPGR_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dwy(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_TPGR_D* drt(CArray<T_TPGR_D>* b, int nIndex)
     {
@@ -866,15 +847,13 @@ internal partial class Module1
     }
     internal static unsafe int drx(CArray<T_SEIS_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int drz(CArray<T_SEIS_D>* b, T_SEIS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxa(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_SEIS_D* dsa(CArray<T_SEIS_D>* b, int nIndex)
     {
@@ -906,15 +885,13 @@ internal partial class Module1
     }
     internal static unsafe int dse(CArray<T_CVLD_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dsg(CArray<T_CVLD_D>* b, T_CVLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxc(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_CVLD_D* dsh(CArray<T_CVLD_D>* b, int nIndex)
     {
@@ -946,15 +923,13 @@ internal partial class Module1
     }
     internal static unsafe int dsl(CArray<T_CSLD_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dsn(CArray<T_CSLD_D>* b, T_CSLD_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxe(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_CSLD_D* dso(CArray<T_CSLD_D>* b, int nIndex)
     {
@@ -986,15 +961,13 @@ internal partial class Module1
     }
     internal static unsafe int dss(CArray<T_NMAS_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dsu(CArray<T_NMAS_D>* b, T_NMAS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxg(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_NMAS_D* dsv(CArray<T_NMAS_D>* b, int nIndex)
     {
@@ -1026,8 +999,7 @@ internal partial class Module1
     }
     internal static unsafe int dsz(CArray<T_FPRS_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe T_FPRS_D* dtb(CArray<T_FPRS_D>* b, int nIndex)
     {
@@ -1059,15 +1031,13 @@ internal partial class Module1
     }
     internal static unsafe int dtg(CArray<T_LINS_D>* b)
     {
-        int l_iWeight = ((int*)b)[2];
-        return l_iWeight;
+        return ((int*)b)[2];
     }
     internal static unsafe int dti(CArray<T_LINS_D>* b, T_LINS_D* newElement)
     {
         int nIndex = ((int*)b)[2];
         dxj(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_LINS_D* dtj(CArray<T_LINS_D>* b, int nIndex)
     {
@@ -1101,8 +1071,7 @@ internal partial class Module1
     {
         int nIndex = ((int*)b)[2];
         dxl(b, nIndex, newElement);
-        int l_iWeight = nIndex;
-        return l_iWeight;
+        return nIndex;
     }
     internal static unsafe T_FNDFL_D* dtp(CArray<T_FNDFL_D>* b, int nIndex)
     {

@@ -28,9 +28,7 @@ internal unsafe partial class Module1
 
     internal static int ehk(CArray<T_CONS_TIME_SETTLE_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void ehl(CArray<T_CONS_TIME_SETTLE_RES>* b)
@@ -55,9 +53,7 @@ internal unsafe partial class Module1
 
     internal static int ehn(CArray<T_CONS_WEAKLAYER_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void eho(CArray<T_CONS_WEAKLAYER_RES>* b)
@@ -82,9 +78,7 @@ internal unsafe partial class Module1
 
     internal static int ehq(CArray<T_CONS_STAGE_EMBANK_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void ehr(CArray<T_CONS_STAGE_EMBANK_RES>* b)
@@ -109,9 +103,7 @@ internal unsafe partial class Module1
 
     internal static int eht(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void ehu(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b)
@@ -136,9 +128,7 @@ internal unsafe partial class Module1
 
     internal static int ehw(CArray<T_CONS_STRE_STAGE_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void ehx(CArray<T_CONS_STRE_STAGE_RES>* b)
@@ -163,9 +153,7 @@ internal unsafe partial class Module1
 
     internal static int ehz(CArray<T_CONS_SLOPE_STAGE_RES>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void eia(CArray<T_CONS_SLOPE_STAGE_RES>* b)
@@ -211,9 +199,7 @@ internal unsafe partial class Module1
 
     internal static int eih(ku* b)
     {
-        int rv;
-        rv = (((int*)b)[3]);
-        return rv;
+        return (((int*)b)[3]);
     }
 
     internal static __POSITION* eii(ku* b)
@@ -1301,16 +1287,12 @@ internal unsafe partial class Module1
 
     internal static int eoj(CArray<T_PSTSE_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static int eok(CArray<T_PSTSE_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void eol(CArray<T_PSTSE_D>* b)
@@ -1356,16 +1338,12 @@ internal unsafe partial class Module1
 
     internal static int eoq(CArray<T_PSTPR_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static int eor(CArray<T_PSTPR_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static void eos(CArray<T_PSTPR_D>* b)
@@ -1411,9 +1389,7 @@ internal unsafe partial class Module1
 
     internal static int eox(CArray<T_CN1D_RESULT_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static T_CN1D_RESULT_D* eoy(CArray<T_CN1D_RESULT_D>* b, int nIndex)
@@ -1446,9 +1422,7 @@ internal unsafe partial class Module1
 
     internal static int epc(CArray<T_CN1D_RESULT_SETTLE_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static T_CN1D_RESULT_SETTLE_D* epd(CArray<T_CN1D_RESULT_SETTLE_D>* b, int nIndex)
@@ -1481,9 +1455,7 @@ internal unsafe partial class Module1
 
     internal static int eph(CArray<T_CN1D_STAG_LSETTLE_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static T_CN1D_STAG_LSETTLE_D* epi(CArray<T_CN1D_STAG_LSETTLE_D>* b, int nIndex)
@@ -1516,9 +1488,7 @@ internal unsafe partial class Module1
 
     internal static int epm(CArray<T_CN1D_STAG_LCOMPAC_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static T_CN1D_STAG_LCOMPAC_D* epn(CArray<T_CN1D_STAG_LCOMPAC_D>* b, int nIndex)
@@ -1551,9 +1521,7 @@ internal unsafe partial class Module1
 
     internal static int epr(CArray<T_CN1D_INCSTRESS_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 
     internal static T_CN1D_INCSTRESS_D* eps(CArray<T_CN1D_INCSTRESS_D>* b, int nIndex)
@@ -1586,8 +1554,6 @@ internal unsafe partial class Module1
 
     internal static int epw(CArray<T_CN1D_INCSTRENGTH_D>* b)
     {
-        int rv;
-        rv = (((int*)b)[2]);
-        return rv;
+        return (((int*)b)[2]);
     }
 }

@@ -43,14 +43,12 @@ internal static unsafe partial class Module1
 	{
 		int e = b->@m_nSize;
 		ksf(b, e, newElement);
-		int g = e;
-		return g;
+		return e;
 	}
 
 	internal static int fmx(T_STGM_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static void fmy(T_STGM_COMP_D* b)
@@ -72,8 +70,7 @@ internal static unsafe partial class Module1
 
 	internal static int fna(T_STAG_STEP_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_STAG_STEP* fnb(T_STAG_STEP_COMP_D* b, int nIndex)
@@ -90,8 +87,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnc(T_STAG_LDF_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_STAG_LDF* fnd(T_STAG_LDF_COMP_D* b, int nIndex)
@@ -108,8 +104,7 @@ internal static unsafe partial class Module1
 
 	internal static int fne(T_ACTL_STEP_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static void fnf(T_ACTL_STEP_COMP_D* b)
@@ -125,8 +120,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnh(T_EQLN_STEP_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_EQLN_STEP* fni(T_EQLN_STEP_COMP_D* b, int nIndex)
@@ -137,8 +131,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnj(T_SNEW_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SNEW_GMAT* fnk(T_SNEW_COMP_D* b, int nIndex)
@@ -149,8 +142,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnl(T_ASHW_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SLFK_REGION* fnm(T_ASHW_COMP_D* b, int nIndex)
@@ -161,8 +153,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnn(T_LIQC_COMB_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_LIQC_COMB* fno(T_LIQC_COMB_D* b, int nIndex)
@@ -173,8 +164,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnp(T_LIQC_WDAT_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_LIQC_WDAT* fnq(T_LIQC_WDAT_D* b, int nIndex)
@@ -185,8 +175,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnr(T_ASET_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_ASET_BASE* fns(T_ASET_COMP_D* b, int nIndex)
@@ -203,8 +192,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnt(SDESCON_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_LAYR* fnu(SDESCON_COMP_D* b, int nIndex)
@@ -215,8 +203,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnv(T_SDGC_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_COMP_RATIO* fnw(T_SDGC_COMP_D* b, int nIndex)
@@ -227,8 +214,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnx(T_SDGC_WP_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_CONS_WP* fny(T_SDGC_WP_COMP_D* b, int nIndex)
@@ -239,8 +225,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnz(T_SDGC_SHEAR_SCOMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_SHEAR_DATA* foa(T_SDGC_SHEAR_SCOMP_D* b, int nIndex)
@@ -251,8 +236,7 @@ internal static unsafe partial class Module1
 
 	internal static int fob(T_SDGC_VSHEAR_SCOMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_VSHEAR_DATA* foc(T_SDGC_VSHEAR_SCOMP_D* b, int nIndex)
@@ -263,8 +247,7 @@ internal static unsafe partial class Module1
 
 	internal static int fod(T_SDGC_SMEMB_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_STEL_MEMB* foe(T_SDGC_SMEMB_COMP_D* b, int nIndex)
@@ -275,8 +258,7 @@ internal static unsafe partial class Module1
 
 	internal static int fof(T_SDGC_EXTERN_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_SDGN_EXTERN* fog(T_SDGC_EXTERN_COMP_D* b, int nIndex)
@@ -287,8 +269,7 @@ internal static unsafe partial class Module1
 
 	internal static int foh(T_PAFT_COMP_D* b)
 	{
-		int e = b->@m_nSize;
-		return e;
+		return b->@m_nSize;
 	}
 
 	internal static T_PAFT_LOAD* foj(T_PAFT_COMP_D* b, int nIndex)
@@ -328,8 +309,7 @@ internal static unsafe partial class Module1
 	{
 		int e = b->@m_nSize;
 		fqv(b, e, newElement);
-		int g = e;
-		return g;
+		return e;
 	}
 
 	internal static void fot(Jtbl_COMP_D* b, CArchive* e)
@@ -1201,8 +1181,7 @@ internal static unsafe partial class Module1
 
 	internal static string frf(sbyte** _from_object)
 	{
-		string b = marshal_as(_from_object);
-		return b;
+		return marshal_as(_from_object);
 	}
 
 	internal static void fxn(INDBInterfaceImpl* b,

@@ -526,8 +526,7 @@ namespace gdbAdapter
         }
         public static int ImportEarthQData(string strDesc, List<double> aTime, List<double> aValue)
         {
-            int nRet = 0;
-            return nRet;
+            return 0;
         }
 
         ////////////////////////////////////////////////////////////////////////////

@@ -93,9 +93,7 @@ public int GetGMatNewKey() {
 			return 0;
 		}
 	}
-	int nKey;
-	nKey = (int)gml_GetGMatNewKey(m_pGmatC);
-	return nKey;
+	return (int)gml_GetGMatNewKey(m_pGmatC);
 }
 
 public uint GetGMatLargeKey() {
@@ -106,9 +104,7 @@ public uint GetGMatLargeKey() {
 			return (0);
 		}
 	}
-	uint nKey;
-	nKey = gml_GetGMatLargeKey(m_pGmatC);
-	return nKey;
+	return gml_GetGMatLargeKey(m_pGmatC);
 }
 
 public bool ExistGmat(uint key) {
@@ -165,9 +161,7 @@ public uint GetSproNewKey() {
 			return (0);
 		}
 	}
-	uint nKey;
-	nKey = gml_GetSproNewKey(m_pSproC);
-	return nKey;
+	return gml_GetSproNewKey(m_pSproC);
 }
 
 public uint GetSproLargeKey() {
@@ -178,9 +172,7 @@ public uint GetSproLargeKey() {
 			return (0);
 		}
 	}
-	uint nKey;
-	nKey = gml_GetSproLargeKey(m_pSproC);
-	return nKey;
+	return gml_GetSproLargeKey(m_pSproC);
 }
 
 public uint GetSproNewColor(uint nElemType) {
@@ -248,9 +240,7 @@ public int GetGmttNewKey() {
 			return (0);
 		}
 	}
-	int nKey;
-	nKey = (int)gml_GetGmttNewKey(m_pGmttC);
-	return nKey;
+	return (int)gml_GetGmttNewKey(m_pGmttC);
 }
 
 public bool ExistGmtt(uint key) {

@@ -62,9 +62,7 @@ namespace gdbAdapter
 
         public int GetNodeCount()
         {
-            int retVal;
-            retVal = m_pNodeC->GetNodeCount();
-            return retVal;
+            return m_pNodeC->GetNodeCount();
         }
 
         public bool GetFindFreeNode()
@@ -244,8 +242,7 @@ namespace gdbAdapter
             string MeshName,
             bool bGenerateMid)
         {
-            bool bRev = false;
-            return bRev;
+            return false;
         }
 
         public bool HyperMesh(bool bHighOrder,

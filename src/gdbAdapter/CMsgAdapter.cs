@@ -20,9 +20,7 @@ namespace gdbAdapter
             if (!(isConnect() || Connect()))
                 return false;
 
-            bool bRevVal;
-            bRevVal = m_pDoc->GetMessageList()->IsEmpty() != 0;
-            return bRevVal;
+            return m_pDoc->GetMessageList()->IsEmpty() != 0;
 
         }
 

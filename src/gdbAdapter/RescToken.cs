@@ -46,51 +46,37 @@ namespace gdbAdapter
 
         public bool IsValue()
         {
-            bool val;
-            val = m_pToken->IsValue() != 0;
-            return val;
+            return m_pToken->IsValue() != 0;
         }
 
         public bool IsSymbol()
         {
-            bool val;
-            val = m_pToken->IsSymbol() != 0;
-            return val;
+            return m_pToken->IsSymbol() != 0;
         }
 
         public bool IsOperator()
         {
-            bool val;
-            val = m_pToken->IsOperator() != 0;
-            return val;
+            return m_pToken->IsOperator() != 0;
         }
 
         public bool IsParen()
         {
-            bool val;
-            val = m_pToken->IsParen() != 0;
-            return val;
+            return m_pToken->IsParen() != 0;
         }
 
         public bool IsParenOpen()
         {
-            bool val;
-            val = m_pToken->IsParenOpen() != 0;
-            return val;
+            return m_pToken->IsParenOpen() != 0;
         }
 
         public bool IsParenClose()
         {
-            bool val;
-            val = m_pToken->IsParenClose() != 0;
-            return val;
+            return m_pToken->IsParenClose() != 0;
         }
 
         public bool IsFunction()
         {
-            bool val;
-            val = m_pToken->IsFunction() != 0;
-            return val;
+            return m_pToken->IsFunction() != 0;
         }
 
         protected virtual void Dispose(bool disposing)

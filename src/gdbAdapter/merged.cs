@@ -80,8 +80,7 @@ namespace gdbAdapter
             else
                 mode = 0;
 
-            bool bRet = CSelectCtrl_Ext_SetEXMode(pSelect, id, mode) != 0;
-            return bRet;
+            return CSelectCtrl_Ext_SetEXMode(pSelect, id, mode) != 0;
         }
 
         //2024.07.09 EX. Select를 위한 mode 생성
@@ -98,8 +97,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_Ext_GetEXMode(pSelect) != 0;
-            return bRet;
+            return CSelectCtrl_Ext_GetEXMode(pSelect) != 0;
         }
 
         //Current filter 지정
@@ -196,8 +194,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_Ext_GetMultiSelectMode(pSelect) != 0;
-            return bRet;
+            return CSelectCtrl_Ext_GetMultiSelectMode(pSelect) != 0;
         }
         //2021.01.07 사각형 요소 활성화
         public unsafe void SetQuadElemMode(bool bMode)
@@ -234,8 +231,7 @@ namespace gdbAdapter
             if (pView == null)
                 return false;
 
-            bool bMAFView = CViewManager_IsMAFViewOnSelect(pView) != 0;
-            return bMAFView;
+            return CViewManager_IsMAFViewOnSelect(pView) != 0;
         }
 
         //2022.05.13 MAFView에서 Select 옵션 설정
@@ -267,8 +263,7 @@ namespace gdbAdapter
                 case EN_SELOPT_TYPE._FENCE: type = ICAD_SELECT_OPTION_TYPE.SEL_OPT_FENCE; break;
             }
 
-            bool bRet = CViewManager_SetMAFViewSelectOption(pView, type) != 0;
-            return bRet;
+            return CViewManager_SetMAFViewSelectOption(pView, type) != 0;
         }
 
         //2022.05.13 MAFView에서 Select 옵션 반환
@@ -334,8 +329,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_SelectAll(pSelect) != 0;
-            return bRet;
+            return CSelectCtrl_SelectAll(pSelect) != 0;
         }
 
         //2020.10.21 Deselect All 실행
@@ -352,8 +346,7 @@ namespace gdbAdapter
             if (pSelect == null)
                 return false;
 
-            bool bRet = CSelectCtrl_DeselectAll(pSelect) != 0;
-            return bRet;
+            return CSelectCtrl_DeselectAll(pSelect) != 0;
         }
         //2020.02.22 Select Notification 잠시 중지 설정(Model Tree로 Select 이벤트 전달 중지시)
         public unsafe void SuspendNotifySelect(bool bSuspend)
@@ -553,8 +546,7 @@ namespace gdbAdapter
             if (pView == null)
                 return false;
 
-            bool bCAD = CViewManager_IsCADUndoCmd(pView) != 0;
-            return bCAD;
+            return CViewManager_IsCADUndoCmd(pView) != 0;
         }
 
         //2020.11.24. From Model Tree
@@ -1668,8 +1660,7 @@ namespace gdbAdapter
             CViewManager* pView = GetActiveView(m_pDoc);
             if (pView == null)
                 return false;
-            bool bRet = CViewManager_SaveImageClipboard(pView, bWindow, bMafView) != 0;
-            return bRet;
+            return CViewManager_SaveImageClipboard(pView, bWindow, bMafView) != 0;
         }
 
         public unsafe void ConvertList2CArray(List<uint> list, CArray_int* arr)
@@ -1688,8 +1679,7 @@ namespace gdbAdapter
         [return: MarshalAs(UnmanagedType.U1)]
         public bool TestCapture()
         {
-            bool bRet = XGvwIsCapturing() != 0;
-            return bRet;
+            return XGvwIsCapturing() != 0;
         }
         //2020.01.22 : Postprocess Mesh Manager
 
@@ -1741,8 +1731,7 @@ namespace gdbAdapter
             CClassVpnt* pCVpnt = (CClassVpnt*)CDataBase_CastObject(CDBDoc_m_pDataBase(m_pDoc), *VpntClassID());
 
             bRes = CClassVpnt_ApplyVpnt(pCVpnt, Key);
-            bool bRet = bRes != 0;
-            return bRet;
+            return bRes != 0;
         }
 
         //2023.12.07 staged 저장 관련

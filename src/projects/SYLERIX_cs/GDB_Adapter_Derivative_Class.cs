@@ -826,8 +826,7 @@ namespace gdbAdapter
         /// <returns>파일말뚝 설계결과 개수</returns>
         public int GetFPileDgnResult(UInt32 FdniK, List<T_FPDGN_RES_CS> aResultD)
         {
-            int ret = GetFPileDgnResult(FdniK, aResultD, 0);
-            return ret;
+            return GetFPileDgnResult(FdniK, aResultD, 0);
         }
         unsafe public void CancelResultFilePrintOutput()
         {

@@ -150,8 +150,7 @@ namespace GTS2D_db
        [return: MarshalAs(UnmanagedType.U1)]
        protected override bool ProcessDialogKey(Keys keyData)
         {
-            bool b = base.ProcessDialogKey(keyData);
-            return b;
+            return base.ProcessDialogKey(keyData);
         }
 
        [return: MarshalAs(UnmanagedType.U1)]
