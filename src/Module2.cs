@@ -14,9 +14,9 @@ internal static unsafe partial class Module1
 	internal static ON_CURV_ELEMS* fmt(T_BOUNDARY_COMP_D* b, int nIndex)
 	{
 		ON_CURV_ELEMS* e = default(ON_CURV_ELEMS*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -28,9 +28,9 @@ internal static unsafe partial class Module1
 	internal static double* fmu(CDoubleArray* b, int nIndex)
 	{
 		double* e = default(double*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -41,14 +41,14 @@ internal static unsafe partial class Module1
 
 	internal static int fmv(CStringArray* b, ATL.CStringT* newElement)
 	{
-		int e = b->@m_nSize;
+		int e = b->m_nSize;
 		ksf(b, e, newElement);
 		return e;
 	}
 
 	internal static int fmx(T_STGM_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static void fmy(T_STGM_COMP_D* b)
@@ -70,7 +70,7 @@ internal static unsafe partial class Module1
 
 	internal static int fna(T_STAG_STEP_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_STAG_STEP* fnb(T_STAG_STEP_COMP_D* b, int nIndex)
@@ -87,7 +87,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnc(T_STAG_LDF_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_STAG_LDF* fnd(T_STAG_LDF_COMP_D* b, int nIndex)
@@ -104,7 +104,7 @@ internal static unsafe partial class Module1
 
 	internal static int fne(T_ACTL_STEP_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static void fnf(T_ACTL_STEP_COMP_D* b)
@@ -120,7 +120,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnh(T_EQLN_STEP_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_EQLN_STEP* fni(T_EQLN_STEP_COMP_D* b, int nIndex)
@@ -131,7 +131,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnj(T_SNEW_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SNEW_GMAT* fnk(T_SNEW_COMP_D* b, int nIndex)
@@ -142,7 +142,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnl(T_ASHW_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SLFK_REGION* fnm(T_ASHW_COMP_D* b, int nIndex)
@@ -153,7 +153,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnn(T_LIQC_COMB_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_LIQC_COMB* fno(T_LIQC_COMB_D* b, int nIndex)
@@ -164,7 +164,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnp(T_LIQC_WDAT_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_LIQC_WDAT* fnq(T_LIQC_WDAT_D* b, int nIndex)
@@ -175,7 +175,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnr(T_ASET_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_ASET_BASE* fns(T_ASET_COMP_D* b, int nIndex)
@@ -192,7 +192,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnt(SDESCON_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_LAYR* fnu(SDESCON_COMP_D* b, int nIndex)
@@ -203,7 +203,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnv(T_SDGC_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_COMP_RATIO* fnw(T_SDGC_COMP_D* b, int nIndex)
@@ -214,7 +214,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnx(T_SDGC_WP_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_CONS_WP* fny(T_SDGC_WP_COMP_D* b, int nIndex)
@@ -225,7 +225,7 @@ internal static unsafe partial class Module1
 
 	internal static int fnz(T_SDGC_SHEAR_SCOMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_SHEAR_DATA* foa(T_SDGC_SHEAR_SCOMP_D* b, int nIndex)
@@ -236,7 +236,7 @@ internal static unsafe partial class Module1
 
 	internal static int fob(T_SDGC_VSHEAR_SCOMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_VSHEAR_DATA* foc(T_SDGC_VSHEAR_SCOMP_D* b, int nIndex)
@@ -247,7 +247,7 @@ internal static unsafe partial class Module1
 
 	internal static int fod(T_SDGC_SMEMB_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_STEL_MEMB* foe(T_SDGC_SMEMB_COMP_D* b, int nIndex)
@@ -258,7 +258,7 @@ internal static unsafe partial class Module1
 
 	internal static int fof(T_SDGC_EXTERN_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_SDGN_EXTERN* fog(T_SDGC_EXTERN_COMP_D* b, int nIndex)
@@ -269,7 +269,7 @@ internal static unsafe partial class Module1
 
 	internal static int foh(T_PAFT_COMP_D* b)
 	{
-		return b->@m_nSize;
+		return b->m_nSize;
 	}
 
 	internal static T_PAFT_LOAD* foj(T_PAFT_COMP_D* b, int nIndex)
@@ -295,19 +295,19 @@ internal static unsafe partial class Module1
 		((CObject*)b)->Serialize(e);
 		if (e->IsStoring)
 		{
-			e->WriteCount((uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->m_nSize));
 		}
 		else
 		{
 			uint g = e->ReadCount();
 			fol(b, (int)g, -1);
 		}
-		fpv(e, b->@m_pData, b->@m_nSize);
+		fpv(e, b->m_pData, b->m_nSize);
 	}
 
 	internal static int foq(Jtbl_COMP_D* b, T_ACAS_D* newElement)
 	{
-		int e = b->@m_nSize;
+		int e = b->m_nSize;
 		fqv(b, e, newElement);
 		return e;
 	}
@@ -317,14 +317,14 @@ internal static unsafe partial class Module1
 		((CObject*)b)->Serialize(e);
 		if (e->IsStoring)
 		{
-			e->WriteCount((uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->m_nSize));
 		}
 		else
 		{
 			uint g = e->ReadCount();
 			fqu(b, (int)g, -1);
 		}
-		fps(e, b->@m_pData, b->@m_nSize);
+		fps(e, b->m_pData, b->m_nSize);
 	}
 
 	internal static T_ACTL_D* fow(Jtbl_COMP_DB* b, int nIndex)
@@ -338,14 +338,14 @@ internal static unsafe partial class Module1
 		((CObject*)b)->Serialize(e);
 		if (e->IsStoring)
 		{
-			e->WriteCount((uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->m_nSize));
 		}
 		else
 		{
 			uint g = e->ReadCount();
 			fov(b, (int)g, -1);
 		}
-		fqg(e, b->@m_pData, b->@m_nSize);
+		fqg(e, b->m_pData, b->m_nSize);
 	}
 
 	internal static T_CPAC_CHART_RESULT* fpa(T_CPAC_CHART_RESULT_COMP_D* b, int nIndex)
@@ -359,14 +359,14 @@ internal static unsafe partial class Module1
 		((CObject*)b)->Serialize(e);
 		if (e->IsStoring)
 		{
-			e->WriteCount((uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->m_nSize));
 		}
 		else
 		{
 			uint g = e->ReadCount();
 			fqx(b, (int)g, -1);
 		}
-		fqz(e, b->@m_pData, b->@m_nSize);
+		fqz(e, b->m_pData, b->m_nSize);
 	}
 
 	internal static T_ASET_D* fpf(T_ASET_COMP_DB* b, int nIndex)
@@ -380,14 +380,14 @@ internal static unsafe partial class Module1
 		((CObject*)b)->Serialize(e);
 		if (e->IsStoring)
 		{
-			e->WriteCount((uint)(b->@m_nSize));
+			e->WriteCount((uint)(b->m_nSize));
 		}
 		else
 		{
 			uint g = e->ReadCount();
 			fpe(b, (int)g, -1);
 		}
-		fqj(e, b->@m_pData, b->@m_nSize);
+		fqj(e, b->m_pData, b->m_nSize);
 	}
 
 	internal static void* fpj(T_STGM_D* b, uint e)
@@ -514,9 +514,9 @@ internal static unsafe partial class Module1
 	internal static T_STGM_MESH_D* fpt(T_STGM_COMP_D* b, int nIndex)
 	{
 		T_STGM_MESH_D* e = default(T_STGM_MESH_D*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -528,9 +528,9 @@ internal static unsafe partial class Module1
 	internal static T_STGM_MESH_D* fpu(T_STGM_COMP_D* b, int nIndex)
 	{
 		T_STGM_MESH_D* e = default(T_STGM_MESH_D*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -608,9 +608,9 @@ internal static unsafe partial class Module1
 	internal static T_STAG_STEP* fpw(T_STAG_STEP_COMP_D* b, int nIndex)
 	{
 		T_STAG_STEP* e = default(T_STAG_STEP*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -622,9 +622,9 @@ internal static unsafe partial class Module1
 	internal static T_STAG_STEP* fpx(T_STAG_STEP_COMP_D* b, int nIndex)
 	{
 		T_STAG_STEP* e = default(T_STAG_STEP*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -636,9 +636,9 @@ internal static unsafe partial class Module1
 	internal static T_STAG_LDF* fpy(T_STAG_LDF_COMP_D* b, int nIndex)
 	{
 		T_STAG_LDF* e = default(T_STAG_LDF*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -650,9 +650,9 @@ internal static unsafe partial class Module1
 	internal static T_STAG_LDF* fpz(T_STAG_LDF_COMP_D* b, int nIndex)
 	{
 		T_STAG_LDF* e = default(T_STAG_LDF*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -664,9 +664,9 @@ internal static unsafe partial class Module1
 	internal static T_ACTL_STEP* fqa(T_ACTL_STEP_COMP_D* b, int nIndex)
 	{
 		T_ACTL_STEP* e = default(T_ACTL_STEP*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -678,9 +678,9 @@ internal static unsafe partial class Module1
 	internal static T_EQLN_STEP* fqb(T_EQLN_STEP_COMP_D* b, int nIndex)
 	{
 		T_EQLN_STEP* e = default(T_EQLN_STEP*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -692,9 +692,9 @@ internal static unsafe partial class Module1
 	internal static T_SNEW_GMAT* fqc(T_SNEW_COMP_D* b, int nIndex)
 	{
 		T_SNEW_GMAT* e = default(T_SNEW_GMAT*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -706,9 +706,9 @@ internal static unsafe partial class Module1
 	internal static T_SLFK_REGION* fqd(T_ASHW_COMP_D* b, int nIndex)
 	{
 		T_SLFK_REGION* e = default(T_SLFK_REGION*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -720,9 +720,9 @@ internal static unsafe partial class Module1
 	internal static T_LIQC_COMB* fqe(T_LIQC_COMB_D* b, int nIndex)
 	{
 		T_LIQC_COMB* e = default(T_LIQC_COMB*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -734,9 +734,9 @@ internal static unsafe partial class Module1
 	internal static T_LIQC_WDAT* fqf(T_LIQC_WDAT_D* b, int nIndex)
 	{
 		T_LIQC_WDAT* e = default(T_LIQC_WDAT*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -814,9 +814,9 @@ internal static unsafe partial class Module1
 	internal static T_ASET_BASE* fqh(T_ASET_COMP_D* b, int nIndex)
 	{
 		T_ASET_BASE* e = default(T_ASET_BASE*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -828,9 +828,9 @@ internal static unsafe partial class Module1
 	internal static T_ASET_BASE* fqi(T_ASET_COMP_D* b, int nIndex)
 	{
 		T_ASET_BASE* e = default(T_ASET_BASE*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -908,9 +908,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_LAYR* fqk(SDESCON_COMP_D* b, int nIndex)
 	{
 		T_SDGN_LAYR* e = default(T_SDGN_LAYR*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -922,9 +922,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_COMP_RATIO* fql(T_SDGC_COMP_D* b, int nIndex)
 	{
 		T_SDGN_COMP_RATIO* e = default(T_SDGN_COMP_RATIO*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -936,9 +936,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_CONS_WP* fqm(T_SDGC_WP_COMP_D* b, int nIndex)
 	{
 		T_SDGN_CONS_WP* e = default(T_SDGN_CONS_WP*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -950,9 +950,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_SHEAR_DATA* fqn(T_SDGC_SHEAR_SCOMP_D* b, int nIndex)
 	{
 		T_SDGN_SHEAR_DATA* e = default(T_SDGN_SHEAR_DATA*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -964,9 +964,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_VSHEAR_DATA* fqo(T_SDGC_VSHEAR_SCOMP_D* b, int nIndex)
 	{
 		T_SDGN_VSHEAR_DATA* e = default(T_SDGN_VSHEAR_DATA*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -978,9 +978,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_STEL_MEMB* fqp(T_SDGC_SMEMB_COMP_D* b, int nIndex)
 	{
 		T_SDGN_STEL_MEMB* e = default(T_SDGN_STEL_MEMB*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -992,9 +992,9 @@ internal static unsafe partial class Module1
 	internal static T_SDGN_EXTERN* fqq(T_SDGC_EXTERN_COMP_D* b, int nIndex)
 	{
 		T_SDGN_EXTERN* e = default(T_SDGN_EXTERN*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1006,9 +1006,9 @@ internal static unsafe partial class Module1
 	internal static T_PAFT_LOAD* fqr(T_PAFT_COMP_D* b, int nIndex)
 	{
 		T_PAFT_LOAD* e = default(T_PAFT_LOAD*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1020,9 +1020,9 @@ internal static unsafe partial class Module1
 	internal static T_PAFT_LOAD* fqs(T_PAFT_COMP_D* b, int nIndex)
 	{
 		T_PAFT_LOAD* e = default(T_PAFT_LOAD*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1034,9 +1034,9 @@ internal static unsafe partial class Module1
 	internal static T_STGM_D* fqt(T_STGM_COMP_DB* b, int nIndex)
 	{
 		T_STGM_D* e = default(T_STGM_D*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1051,19 +1051,19 @@ internal static unsafe partial class Module1
 		{
 			AfxThrowInvalidArgException();
 		}
-		if (nIndex >= b->@m_nSize)
+		if (nIndex >= b->m_nSize)
 		{
 			fqu(b, nIndex + 1, -1);
 		}
-		kpj((T_ACAS_D*)((byte*)b->@m_pData + nIndex * 220), newElement);
+		kpj((T_ACAS_D*)((byte*)b->m_pData + nIndex * 220), newElement);
 	}
 
 	internal static T_ACTL_D* fqw(Jtbl_COMP_DB* b, int nIndex)
 	{
 		T_ACTL_D* e = default(T_ACTL_D*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1075,9 +1075,9 @@ internal static unsafe partial class Module1
 	internal static T_CPAC_CHART_RESULT* fqy(T_CPAC_CHART_RESULT_COMP_D* b, int nIndex)
 	{
 		T_CPAC_CHART_RESULT* e = default(T_CPAC_CHART_RESULT*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
@@ -1155,9 +1155,9 @@ internal static unsafe partial class Module1
 	internal static T_ASET_D* fra(T_ASET_COMP_DB* b, int nIndex)
 	{
 		T_ASET_D* e = default(T_ASET_D*);
-		if ((nIndex >= 0) && (nIndex < b->@m_nSize))
+		if ((nIndex >= 0) && (nIndex < b->m_nSize))
 		{
-			e = (b->@m_pData + nIndex);
+			e = (b->m_pData + nIndex);
 		}
 		else
 		{
