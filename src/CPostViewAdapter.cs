@@ -35,50 +35,50 @@ namespace gdbAdapter
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Connect()
         {
-            this.m_pDoc = GModule.ggk();
+            this.m_pDoc = GModule.GetActiveDoc();
             if (this.m_pDoc == null)
                 return false;
-            DB.CDataBase* pDB = GModule.jtc(GModule.grs(m_pDoc));
+            DB.CDataBase* pDB = GModule.AsDataBase(GModule.GetDataBase(m_pDoc));
             if (pDB == null)
             {
                 return false;
             }
-            this.m_pNodeC = (CClassNode*)GModule.gua((DB.CDataBase*)pDB, *GModule.cgy);
+            this.m_pNodeC = (CClassNode*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cgy);
             if (this.m_pNodeC == null)
             {
                 return false;
             }
-            this.m_pElemC = (CClassElem*)GModule.gua((DB.CDataBase*)pDB, *GModule.cdh);
+            this.m_pElemC = (CClassElem*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cdh);
             if (this.m_pElemC == null)
             {
                 return false;
             }
-            this.m_pMeshC = (CClassMesh*)GModule.gua((DB.CDataBase*)pDB, *GModule.cip);
+            this.m_pMeshC = (CClassMesh*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cip);
             if (this.m_pMeshC == null)
             {
                 return false;
             }
-            this.m_pAcasC = (CClassAcas*)GModule.gua((DB.CDataBase*)pDB, *GModule.ciz);
+            this.m_pAcasC = (CClassAcas*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.ciz);
             if (this.m_pAcasC == null)
             {
                 return false;
             }
-            this.m_pActlC = (CClassActl*)GModule.gua((DB.CDataBase*)pDB, *GModule.ciw);
+            this.m_pActlC = (CClassActl*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.ciw);
             if (this.m_pActlC == null)
             {
                 return false;
             }
-            this.m_pStagC = (CClassStag*)GModule.gua((DB.CDataBase*)pDB, *GModule.cja);
+            this.m_pStagC = (CClassStag*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cja);
             if (this.m_pStagC == null)
             {
                 return false;
             }
-            this.m_pStgmC = (CClassStgm*)GModule.gua((DB.CDataBase*)pDB, *GModule.cjc);
+            this.m_pStgmC = (CClassStgm*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cjc);
             if (this.m_pStgmC == null)
             {
                 return false;
             }
-            this.m_pThrdC = (CClassThrd*)GModule.gua((DB.CDataBase*)pDB, *GModule.cgf);
+            this.m_pThrdC = (CClassThrd*)GModule.GetClass((DB.CDataBase*)pDB, *GModule.cgf);
             if (this.m_pThrdC == null)
             {
                 return false;
@@ -104,10 +104,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return GModule.kiu(GModule.ghx(pDoc));
+            return GModule.kiu(GModule.GetMeshManager(pDoc));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -118,10 +118,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return GModule.kiv(GModule.ghx(pDoc));
+            return GModule.kiv(GModule.GetMeshManager(pDoc));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -132,10 +132,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return GModule.kiw(GModule.ghx(pDoc));
+            return GModule.kiw(GModule.GetMeshManager(pDoc));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -145,11 +145,11 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(this.m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(this.m_pDoc);
             if (pDoc == null)
                 return;
 
-            I_PostViewWnd* pWnd = GModule.kmx(GModule.ggl(m_pDoc));
+            I_PostViewWnd* pWnd = GModule.GetPostViewWnd(GModule.GetMEGDoc(m_pDoc));
             if (pWnd == null)
                 return;
 
@@ -164,10 +164,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.khd(pC) != 0;
@@ -181,10 +181,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.kmj(pC, nGroupID) != 0;
@@ -198,10 +198,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.kmi(pC, nGroupID) != 0;
@@ -215,10 +215,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.khe(pC) != 0;
@@ -231,10 +231,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return -1;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return -1;
             return GModule.khf(pC);
@@ -248,10 +248,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             int* pArraySelType = GModule.khk(pC);
@@ -285,10 +285,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.kmv(pC) != 0;
@@ -302,10 +302,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             return GModule.kmw(pC) != 0;
@@ -318,10 +318,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             GModule.kmr(pC, bSuspend ? 1 : 0);
@@ -334,10 +334,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             GModule.kml(pC, nFilter, -1);
@@ -351,10 +351,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             nFilter = GModule.khg(pC);
@@ -368,10 +368,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             switch (nMethod)
@@ -400,10 +400,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             nMethod = GModule.kmq(pC);
@@ -417,10 +417,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             GModule.kmm(pC, nBoolOp);
@@ -434,10 +434,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             nBoolOp = GModule.khh(pC);
@@ -451,10 +451,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             GModule.kmn(pC, bMultiSelect ? 1 : 0);
@@ -468,10 +468,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             bMultiSelect = GModule.khi(pC) != 0;
@@ -485,10 +485,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return;
             GModule.kmo(pC, bShiftDeselect ? 1 : 0);
@@ -502,10 +502,10 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
 
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CPostSelectCtrl* pC = GModule.kix(pDoc);
+            CPostSelectCtrl* pC = GModule.GetPostSelectCtrl(pDoc);
             if (pC == null)
                 return false;
             bShiftDeselect = GModule.khj(pC) != 0;
@@ -871,10 +871,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kko(pWnd, AcasK);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -884,10 +884,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkp(pWnd, CateK);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -897,10 +897,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             if (bShow)
                 GModule.kkq(pWnd, 1);
             else
@@ -915,10 +915,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             if (bShow)
                 GModule.kkr(pWnd, 1);
             else
@@ -1077,10 +1077,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return GModule.kjo(GModule.kiy(pDoc)) != 0;
+            return GModule.kjo(GModule.GetProbeResultCtrl(pDoc)) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -1090,10 +1090,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return GModule.kjp(GModule.kiy(pDoc)) != 0;
+            return GModule.kjp(GModule.GetProbeResultCtrl(pDoc)) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -1102,10 +1102,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            GModule.kjq(GModule.kiy(pDoc), bMode ? 1 : 0);
+            GModule.kjq(GModule.GetProbeResultCtrl(pDoc), bMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -1114,10 +1114,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kjr(pC, nEntityType);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1127,11 +1127,11 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
 
             if (pDoc == null)
                 return -1;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             return GModule.kho(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1142,10 +1142,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             nKind = GModule.khp(pC);
             return true;
             /////////////////////////////  Posec3-Mess1-PV031  //
@@ -1157,10 +1157,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             return GModule.kjw(pC, nEntityType, Key, 0) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1171,10 +1171,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             return GModule.kjx(pC, 0) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1185,10 +1185,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             return GModule.kjy(pC, nEntityType, Key, bVisible ? 1 : 0, 0) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1198,10 +1198,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kka(pC, nTagType);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1212,10 +1212,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             nTagType = GModule.khq(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
 
@@ -1227,10 +1227,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kkb(pC, nSize);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1241,10 +1241,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             nSize = GModule.khr(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
 
@@ -1256,10 +1256,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             uint nR = color.R;
             uint nG = (uint)color.G;
             uint nB = (uint)color.B;
@@ -1273,10 +1273,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             uint nColor = GModule.khs(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
 
@@ -1290,10 +1290,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             uint nR = color.R;
             uint nG = (uint)color.G;
             uint nB = (uint)color.B;
@@ -1307,10 +1307,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             uint nColor = GModule.kht(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
 
@@ -1324,10 +1324,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kke(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1337,10 +1337,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kkf(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1350,10 +1350,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kkg(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1363,10 +1363,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CProbeResultCtrl* pC = GModule.kiy(pDoc);
+            CProbeResultCtrl* pC = GModule.GetProbeResultCtrl(pDoc);
             GModule.kkh(pC, 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1376,10 +1376,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klj(pWnd, dLeft, dTop, dRight, dBottom, (bRealCoord ? 1 : 0));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1389,10 +1389,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kks(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1402,10 +1402,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkt(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1415,10 +1415,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kku(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1428,10 +1428,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkv(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1441,10 +1441,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klk(pWnd, dFactor);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1454,10 +1454,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kll(pWnd, x, z, dFactor);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1467,10 +1467,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            MeshManager* pPlant = GModule.ghx(pDoc);
+            MeshManager* pPlant = GModule.GetMeshManager(pDoc);
             if (pPlant == null)
                 return;
             if (GModule.kkj(pPlant) == IsOn)
@@ -1485,10 +1485,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            MeshManager* pPlant = GModule.ghx(pDoc);
+            MeshManager* pPlant = GModule.GetMeshManager(pDoc);
             if (pPlant == null)
                 return false;
             return GModule.kkn(pPlant, nMpuElemType);
@@ -1501,10 +1501,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.koo(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1515,10 +1515,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kop(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1528,10 +1528,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.koq(pC, bMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1541,10 +1541,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.khw(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1555,10 +1555,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.khv(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1568,10 +1568,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kor(pC, bFlowPathSelectMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1582,10 +1582,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kos(pC, CurPLsifK, bUpdateFlowPath ? 1 : 0) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1601,10 +1601,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return 0u;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return 0u;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.khx(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1614,10 +1614,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kot(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1627,10 +1627,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kow(pC, 1);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1641,10 +1641,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kox(pC, x, z) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1655,10 +1655,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.koz(pC, Key, 1) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1668,10 +1668,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.koy(pC, nKey, 1);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1681,10 +1681,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return 0u;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return 0u;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.khy(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1695,10 +1695,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return true;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.khz(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1708,10 +1708,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpb(pC, bUsePreView ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1721,10 +1721,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kia(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1734,10 +1734,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpc(pC, nPathThick);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1747,10 +1747,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return 0u;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return 0u;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kib(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1760,10 +1760,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpd(pC, nColor);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1773,10 +1773,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kic(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1786,10 +1786,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpe(pC, nArrowSize);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1799,10 +1799,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kid(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1812,10 +1812,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpf(pC, nArrowCount);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1825,10 +1825,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kie(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1838,10 +1838,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpg(pC, nCurveType);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1852,10 +1852,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return true;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kif(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1865,10 +1865,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kph(pC, bUseNurbsCurve ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1879,10 +1879,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return true;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kig(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1892,10 +1892,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             GModule.kpi(pC, bSingleMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1905,10 +1905,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            CFlowPathCtrl* pC = GModule.kiz(pDoc);
+            CFlowPathCtrl* pC = GModule.GetFlowPathCtrl(pDoc);
             return GModule.kih(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1919,7 +1919,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
             CFlowArbitraryCtrl* pC = GModule.jru(pDoc);
@@ -1932,7 +1932,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
             CFlowArbitraryCtrl* pC = GModule.jru(pDoc);
@@ -1945,7 +1945,7 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
             CFlowArbitraryCtrl* pC = GModule.jru(pDoc);
@@ -1959,10 +1959,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.klo(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1972,10 +1972,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             GModule.kln(pC, bMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1986,10 +1986,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kij(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -1999,10 +1999,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             GModule.klp(pC, bDiagEditMode ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2013,10 +2013,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.klq(pC, nSelectedDiagKey) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2026,10 +2026,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return 0u;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return 0u;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kik(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2040,10 +2040,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.klr(pC, (COnCurvDiagCtrl.SetMode)nSetMode) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2053,10 +2053,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return (int)GModule.kil(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2067,10 +2067,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kip(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2080,10 +2080,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             GModule.klx(pC, bUsePreview ? 1 : 0);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2093,10 +2093,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             GModule.klv(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2107,10 +2107,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.klw(pC, nCurvK) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2120,10 +2120,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return uint.MaxValue;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return uint.MaxValue;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kio(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2134,10 +2134,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.klz(pC, nType) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2147,10 +2147,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kiq(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2161,10 +2161,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kmb(pC, nDirection) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2174,10 +2174,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kis(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2188,10 +2188,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kmc(pC, nDivision) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2201,10 +2201,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return -1;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return -1;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kit(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2214,10 +2214,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             GModule.kly(pC);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2228,10 +2228,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kmd(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2242,10 +2242,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            COnCurvDiagCtrl* pC = GModule.kja(pDoc);
+            COnCurvDiagCtrl* pC = GModule.GetOnCurvDiagCtrl(pDoc);
             return GModule.kme(pC) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2256,10 +2256,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             return GModule.kjf(pWnd) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2270,10 +2270,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return false;
-            return *(int*)(((byte*)GModule.ghx(pDoc)) + 63912) != 0;
+            return *(int*)(((byte*)GModule.GetMeshManager(pDoc)) + 63912) != 0;
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
 
@@ -2282,10 +2282,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kla(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2295,10 +2295,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klb(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2308,10 +2308,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klc(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2321,10 +2321,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kld(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2334,10 +2334,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kle(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2347,10 +2347,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klf(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2360,10 +2360,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klg(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2373,10 +2373,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.klh(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2386,10 +2386,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kli(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2399,10 +2399,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkw(pWnd, 1, (bDetachToolBar ? 1 : 0), (bResetToolBar ? 1 : 0));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2412,10 +2412,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkx(pWnd, nPos);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2425,10 +2425,10 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
             if (pDoc == null)
                 return;
-            PostViewWnd* pWnd = (PostViewWnd*)GModule.kmx(pDoc);
+            PostViewWnd* pWnd = (PostViewWnd*)GModule.GetPostViewWnd(pDoc);
             GModule.kkz(pWnd);
             /////////////////////////////  Posec3-Mess1-PV031  //
         }
@@ -2439,8 +2439,8 @@ namespace gdbAdapter
             //  Posec3-Mess1-PV031  ///////////////////////////
             if (!isConnect() && !Connect())
                 return false;
-            DB.CMEGDocImpl* pDoc = GModule.ggl(m_pDoc);
-            MeshManager* pPlant = GModule.ghx(pDoc);
+            DB.CMEGDocImpl* pDoc = GModule.GetMEGDoc(m_pDoc);
+            MeshManager* pPlant = GModule.GetMeshManager(pDoc);
             return GModule.kkk(pPlant, dValue, PVtifK, (bWithCont ? 1 : 0));
             /////////////////////////////  Posec3-Mess1-PV031  //
         }

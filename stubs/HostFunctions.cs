@@ -371,15 +371,15 @@ internal static unsafe partial class Module1
 // the host's document getters: the open document, its database and its record tables by class id
 public static unsafe partial class GModule
 {
-    internal static CDBDoc* ggk() { return HostDocument.Active == null ? null : HostDocument.Active.Doc; }
-    internal static void* grs(CDBDoc* pDoc) { return pDoc; }
-    internal static DB.CDataBase* jtc(void* p) { return (DB.CDataBase*)p; }
-    internal static void* gua(DB.CDataBase* pDB, int nClassId) { return pDB == null ? null : HostDocument.Active[HostDocument.KindOf(nClassId)].Handle; }
+    internal static CDBDoc* GetActiveDoc() { return HostDocument.Active == null ? null : HostDocument.Active.Doc; }
+    internal static void* GetDataBase(CDBDoc* pDoc) { return pDoc; }
+    internal static DB.CDataBase* AsDataBase(void* p) { return (DB.CDataBase*)p; }
+    internal static void* GetClass(DB.CDataBase* pDB, int nClassId) { return pDB == null ? null : HostDocument.Active[HostDocument.KindOf(nClassId)].Handle; }
 
     // the table of a class of record (CClassGmat -> Gmat)
     internal static T* Table<T>(DB.CDataBase* pDB) where T : unmanaged
     {
-        return (T*)gua(pDB, HostDocument.ClassId(typeof(T).Name.Substring("CClass".Length)));
+        return (T*)GetClass(pDB, HostDocument.ClassId(typeof(T).Name.Substring("CClass".Length)));
     }
 }
 

@@ -12,17 +12,17 @@ public static unsafe partial class GModule
     internal static readonly int* cgy = HostPost.ClassId("Node"), cdh = HostPost.ClassId("Elem"), cip = HostPost.ClassId("Mesh"),
         ciz = HostPost.ClassId("Acas"), ciw = HostPost.ClassId("Actl"), cja = HostPost.ClassId("Stag"), cjc = HostPost.ClassId("Stgm"), cgf = HostPost.ClassId("Thrd");
     internal static int cmm(CArrayKeyDB* a0) { return a0->m_nSize; }
-    internal static Bridge.Snappy.VisModeler.MeshManager* ghx(DB.CMEGDocImpl* a0) { return HostPost.Handle<Bridge.Snappy.VisModeler.MeshManager>(); }
+    internal static Bridge.Snappy.VisModeler.MeshManager* GetMeshManager(DB.CMEGDocImpl* a0) { return HostPost.Handle<Bridge.Snappy.VisModeler.MeshManager>(); }
     internal static CArrayKeyDB* khl(CPostSelectCtrl* a0) { return HostPost.Array("PostSelKey"); }
     internal static CFlowArbitraryCtrl* jru(DB.CMEGDocImpl* a0) { return HostPost.Handle<CFlowArbitraryCtrl>(); }
-    internal static CFlowPathCtrl* kiz(DB.CMEGDocImpl* a0) { return HostPost.Handle<CFlowPathCtrl>(); }
-    internal static COnCurvDiagCtrl* kja(DB.CMEGDocImpl* a0) { return HostPost.Handle<COnCurvDiagCtrl>(); }
+    internal static CFlowPathCtrl* GetFlowPathCtrl(DB.CMEGDocImpl* a0) { return HostPost.Handle<CFlowPathCtrl>(); }
+    internal static COnCurvDiagCtrl* GetOnCurvDiagCtrl(DB.CMEGDocImpl* a0) { return HostPost.Handle<COnCurvDiagCtrl>(); }
     internal static CPostAttrCtrl* jrr(DB.CMEGDocImpl* a0) { return HostPost.Handle<CPostAttrCtrl>(); }
-    internal static CPostSelectCtrl* kix(DB.CMEGDocImpl* a0) { return HostPost.Handle<CPostSelectCtrl>(); }
-    internal static CProbeResultCtrl* kiy(DB.CMEGDocImpl* a0) { return HostPost.Handle<CProbeResultCtrl>(); }
-    internal static DB.CMEGDocImpl* ggl(CDBDoc* a0) { return HostPost.Handle<DB.CMEGDocImpl>(); }
+    internal static CPostSelectCtrl* GetPostSelectCtrl(DB.CMEGDocImpl* a0) { return HostPost.Handle<CPostSelectCtrl>(); }
+    internal static CProbeResultCtrl* GetProbeResultCtrl(DB.CMEGDocImpl* a0) { return HostPost.Handle<CProbeResultCtrl>(); }
+    internal static DB.CMEGDocImpl* GetMEGDoc(CDBDoc* a0) { return HostPost.Handle<DB.CMEGDocImpl>(); }
     internal static DB.CMEGDocImpl* kgl(CDBDoc* a0) { return HostPost.Handle<DB.CMEGDocImpl>(); }
-    internal static I_PostViewWnd* kmx(DB.CMEGDocImpl* a0) { return HostPost.Handle<I_PostViewWnd>(); }
+    internal static I_PostViewWnd* GetPostViewWnd(DB.CMEGDocImpl* a0) { return HostPost.Handle<I_PostViewWnd>(); }
     internal static bool kiu(Bridge.Snappy.VisModeler.MeshManager* a0) { return HostPost.Get<bool>("HasFEMResult"); }
     internal static bool kiv(Bridge.Snappy.VisModeler.MeshManager* a0) { return HostPost.Get<bool>("HasGridResult"); }
     internal static bool kiw(Bridge.Snappy.VisModeler.MeshManager* a0) { return HostPost.Get<bool>("Has1DCsolResult"); }
@@ -188,7 +188,7 @@ public static unsafe partial class GModule
 internal static unsafe partial class Module1
 {
     internal static readonly int* cix = HostPost.ClassId("Ocuv");
-    internal static CDataBase* ggm(void* a0) { return (CDataBase*)a0; }
+    internal static CDataBase* AsDataBase(void* a0) { return (CDataBase*)a0; }
     internal static CPostResultFileManager* kgm(CDBDoc* a0) { return HostPost.Handle<CPostResultFileManager>(); }
     internal static CUPFComp2ResultType* jsh(CPostCtrlUPF* a0) { return HostPost.Handle<CUPFComp2ResultType>(); }
     internal static int juc(CClassOcuv* a0, uint a1) { return HostDocument.Of(a0).Delete(a1) ? 1 : 0; }
@@ -204,8 +204,8 @@ internal static unsafe partial class Module1
     internal static int kgf(CUPFComp2ResultType* a0, int a1) { return HostPost.Get<int>("CalculationComp:" + a1); }
     internal static uint egy(void* a0) { return HostPost.Get<uint>("FlipSolverVersion"); }
     internal static void kev(CPostResultFileManager* a0) { HostPost.Call("CancelResultFilePrintOutput"); }
-    internal static void* grs(CDBDoc* a0) { return GModule.grs(a0); }
-    internal static void* gua(DB_CDataBase* a0, int a1) { return GModule.gua(a0, a1); }
+    internal static void* GetDataBase(CDBDoc* a0) { return GModule.GetDataBase(a0); }
+    internal static void* GetClass(DB_CDataBase* a0, int a1) { return GModule.GetClass(a0, a1); }
     internal static void* kgk(CDBDoc* a0) { return HostPost.Handle<CPostResultFileManager>(); }
 }
 
@@ -344,7 +344,7 @@ public static unsafe partial class HostApi
     internal static void cAdapter_SeeElementDetailDlg(CDBDoc* a0) { HostPost.Call("cAdapter_SeeElementDetailDlg"); }
     internal static void cAdapter_TimeHistoryGraphDlg(CDBDoc* a0) { HostPost.Call("cAdapter_TimeHistoryGraphDlg"); }
     internal static void* CArray_int_at(CArray_int* a0, int a1) { return a0->GetAt(a1); }
-    internal static void* CDataBase_CastObject(CDataBase* a0, int a1) { return GModule.gua((DB.CDataBase*)a0, a1); }
+    internal static void* CDataBase_CastObject(CDataBase* a0, int a1) { return GModule.GetClass((DB.CDataBase*)a0, a1); }
 }
 
 // the post document's model queries, on the stand-in document's tables: a position analysis

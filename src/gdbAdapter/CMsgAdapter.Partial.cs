@@ -12,7 +12,7 @@ namespace gdbAdapter
         // gets the open document from the host; false when none is open
         public bool Connect()
         {
-            m_pDoc = GModule.ggk();
+            m_pDoc = GModule.GetActiveDoc();
             if (m_pDoc == null)
                 return false;
             m_bConnected = true;

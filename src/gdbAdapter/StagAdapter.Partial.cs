@@ -12,10 +12,10 @@ namespace gdbAdapter
         // gets the open document and its record tables from the host; false when none is open
         public bool Connect()
         {
-            CDBDoc* pDoc = GModule.ggk();
+            CDBDoc* pDoc = GModule.GetActiveDoc();
             if (pDoc == null)
                 return false;
-            DB.CDataBase* pDB = GModule.jtc(GModule.grs(pDoc));
+            DB.CDataBase* pDB = GModule.AsDataBase(GModule.GetDataBase(pDoc));
             if (pDB == null)
                 return false;
             m_pStagC = GModule.Table<CClassStag>(pDB);

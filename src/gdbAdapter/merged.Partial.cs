@@ -13,7 +13,7 @@ namespace gdbAdapter
         // gets the open document from the host; false when none is open
         public unsafe bool Connect()
         {
-            m_pDoc = GModule.ggk();
+            m_pDoc = GModule.GetActiveDoc();
             m_bConnected = m_pDoc != null;
             return m_bConnected;
         }

@@ -327,8 +327,8 @@ namespace gdbAdapter
                 return -1;
 
             CClassOcuv* pOcuvC;
-            CDataBase* pDataBase = Module1.ggm(Module1.grs(m_pDoc));
-            pOcuvC = (CClassOcuv*)Module1.gua((DB_CDataBase*)pDataBase, (*Module1.cix));
+            CDataBase* pDataBase = Module1.AsDataBase(Module1.GetDataBase(m_pDoc));
+            pOcuvC = (CClassOcuv*)Module1.GetClass((DB_CDataBase*)pDataBase, (*Module1.cix));
 
             return Module1.juh(pOcuvC);
         }
@@ -342,8 +342,8 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
             CClassOcuv* pOcuvC;
-            CDataBase* pDataBase = Module1.ggm(Module1.grs(m_pDoc));
-            pOcuvC = (CClassOcuv*)Module1.gua((DB_CDataBase*)pDataBase, (*Module1.cix));
+            CDataBase* pDataBase = Module1.AsDataBase(Module1.GetDataBase(m_pDoc));
+            pOcuvC = (CClassOcuv*)Module1.GetClass((DB_CDataBase*)pDataBase, (*Module1.cix));
 
             int visiable;
             if (bVisible)
@@ -363,8 +363,8 @@ namespace gdbAdapter
                 return false;
 			
             CClassOcuv* pOcuvC;
-            CDataBase* pDataBase = Module1.ggm(Module1.grs(m_pDoc));
-            pOcuvC = (CClassOcuv*)Module1.gua((DB_CDataBase*)pDataBase, (*Module1.cix));
+            CDataBase* pDataBase = Module1.AsDataBase(Module1.GetDataBase(m_pDoc));
+            pOcuvC = (CClassOcuv*)Module1.GetClass((DB_CDataBase*)pDataBase, (*Module1.cix));
 
             int visiable;
             if (bVisible)
@@ -388,8 +388,8 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
             CClassOcuv* pOcuvC;
-            CDataBase* pDataBase = Module1.ggm(Module1.grs(m_pDoc));
-            pOcuvC = (CClassOcuv*)Module1.gua((DB_CDataBase*)pDataBase, (*Module1.cix));
+            CDataBase* pDataBase = Module1.AsDataBase(Module1.GetDataBase(m_pDoc));
+            pOcuvC = (CClassOcuv*)Module1.GetClass((DB_CDataBase*)pDataBase, (*Module1.cix));
             if (Module1.juc(pOcuvC, (UInt32)Key) != 0)
                 return true;
             else
@@ -402,8 +402,8 @@ namespace gdbAdapter
             if (!isConnect() && !Connect())
                 return false;
             CClassOcuv* pOcuvC;
-            CDataBase* pDataBase = Module1.ggm(Module1.grs(m_pDoc));
-            pOcuvC = (CClassOcuv*)Module1.gua((DB_CDataBase*)pDataBase, (*Module1.cix));
+            CDataBase* pDataBase = Module1.AsDataBase(Module1.GetDataBase(m_pDoc));
+            pOcuvC = (CClassOcuv*)Module1.GetClass((DB_CDataBase*)pDataBase, (*Module1.cix));
             if (Module1.jud(pOcuvC) != 0)
                 return true;
             else

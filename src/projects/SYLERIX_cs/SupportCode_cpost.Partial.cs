@@ -13,10 +13,10 @@ namespace gdbAdapter
         // gets the open document, its record tables and its post controllers from the host
         public bool Connect()
         {
-            m_pDoc = GModule.ggk();
+            m_pDoc = GModule.GetActiveDoc();
             if (m_pDoc == null)
                 return false;
-            DB.CDataBase* pDB = GModule.jtc(GModule.grs(m_pDoc));
+            DB.CDataBase* pDB = GModule.AsDataBase(GModule.GetDataBase(m_pDoc));
             if (pDB == null)
                 return false;
             m_pNodeC = GModule.Table<CClassNode>(pDB);
