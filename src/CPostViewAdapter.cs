@@ -257,8 +257,8 @@ namespace gdbAdapter
             int* pArraySelType = GModule.khk(pC);
             CArrayKeyDB* pKeyArray = GModule.khl(pC);
             int* pArraySelSide = GModule.khm(pC);
-            int nKeyCnt = GModule.cmm(pKeyArray);
-            int nSideCnt = GModule.cmf(pArraySelSide);
+            int nKeyCnt = GModule.GetSize(pKeyArray);
+            int nSideCnt = GModule.GetSize(pArraySelSide);
             aType.Capacity = nKeyCnt;
             aKey.Capacity = nKeyCnt;
             aSide.Capacity = nSideCnt;

@@ -690,7 +690,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dpi(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         irt((T_PNLD_D*)((byte*)b->m_pData + nIndex * 52), newElement);
     }
@@ -731,7 +731,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dpv(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         irz((T_SELF_D*)((byte*)b->m_pData + nIndex * 20), newElement);
     }
@@ -772,7 +772,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dqi(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isd((T_PDIS_D*)((byte*)b->m_pData + nIndex * 48), newElement);
     }
@@ -799,7 +799,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dqp(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isf((T_PRST_D*)((byte*)b->m_pData + nIndex * 56), newElement);
     }
@@ -826,7 +826,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dqw(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         ish((T_INST_D*)((byte*)b->m_pData + nIndex * 60), newElement);
     }
@@ -853,7 +853,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            drd(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isj((T_NDTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
     }
@@ -880,7 +880,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            drk(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isl((T_ELTP_D*)((byte*)b->m_pData + nIndex * 24), newElement);
     }
@@ -907,7 +907,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            drr(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isn((T_TPGR_D*)((byte*)b->m_pData + nIndex * 52), newElement);
     }
@@ -934,7 +934,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dry(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isp((T_SEIS_D*)((byte*)b->m_pData + nIndex * 20), newElement);
     }
@@ -961,7 +961,7 @@ internal partial class Module1
         }
         if (nIndex >= b->m_nSize)
         {
-            dsf(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         isr((T_CVLD_D*)((byte*)b->m_pData + nIndex * 84), newElement);
     }

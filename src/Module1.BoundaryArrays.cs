@@ -204,7 +204,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            cpg(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         cll((RadiusTableD*)(*(int*)((nint)b + 4) + nIndex * 32), newElement);
     }
@@ -923,7 +923,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            czg(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hkk((T_SPPT_D*)(*(int*)((nint)b + 4) + nIndex * 28), newElement);
     }
@@ -950,7 +950,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            czm(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hkm((T_NDHD_D*)(*(int*)((nint)b + 4) + nIndex * 32), newElement);
     }
@@ -977,7 +977,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            czs(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hmh((T_REBN_D*)(*(int*)((nint)b + 4) + nIndex * 12), newElement);
     }
@@ -1004,7 +1004,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            czy(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hko((T_NDFL_D*)(*(int*)((nint)b + 4) + nIndex * 24), newElement);
     }
@@ -1157,7 +1157,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dcb(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hmb((T_BEUN_D*)(*(int*)((nint)b + 4) + nIndex * 12), newElement);
     }
@@ -1212,7 +1212,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dcr(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hmj((T_IFBN_D*)(*(int*)((nint)b + 4) + nIndex * 16), newElement);
     }
@@ -1239,7 +1239,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dhl(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hlg((T_FSPL_D*)(*(int*)((nint)b + 4) + nIndex * 96), newElement);
     }
@@ -1252,7 +1252,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dhn(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hlj((T_FSCR_D*)(*(int*)((nint)b + 4) + nIndex * 212), newElement);
     }
@@ -1265,7 +1265,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dhp(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hlr((T_CPBL_D*)(*(int*)((nint)b + 4) + nIndex * 48), newElement);
     }
@@ -1278,7 +1278,7 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dhr(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hlu((T_LCCS_D*)(*(int*)((nint)b + 4) + nIndex * 40), newElement);
     }
@@ -1291,14 +1291,14 @@ internal partial class Module1
         }
         if (nIndex >= *(int*)((nint)b + 8))
         {
-            dht(b, nIndex + 1, -1);
+            SetSize(b, nIndex + 1, -1);
         }
         hlw((T_TSCR_D*)(*(int*)((nint)b + 4) + nIndex * 32), newElement);
     }
 
     internal static unsafe int* lci(CArray<int>* b, int nIndex)
     {
-        int* result = lce(b, nIndex);
+        int* result = ElementAt(b, nIndex);
         return result;
     }
 
@@ -1309,18 +1309,18 @@ internal partial class Module1
 
     internal static unsafe void dhx(CArray<T_CAOP_GRAPH_D>* b)
     {
-        dhw(b, 0, -1);
+        SetSize(b, 0, -1);
     }
 
     internal static unsafe T_CAOP_GRAPH_D* dhy(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
-        T_CAOP_GRAPH_D* result = dji(b, nIndex);
+        T_CAOP_GRAPH_D* result = GetAt(b, nIndex);
         return result;
     }
 
     internal static unsafe T_CAOP_GRAPH_D* lcy(CArray<T_CAOP_GRAPH_D>* b, int nIndex)
     {
-        T_CAOP_GRAPH_D* result = djh(b, nIndex);
+        T_CAOP_GRAPH_D* result = GetAt(b, nIndex);
         return result;
     }
 }

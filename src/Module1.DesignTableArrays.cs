@@ -71,7 +71,7 @@ internal partial class Module1
         else
         {
             uint num = e->ReadCount();
-            dii((CArray<T_DGRP_D>*)b, (int)num, -1);
+            SetSize((CArray<T_DGRP_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DGRP_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
@@ -92,7 +92,7 @@ internal partial class Module1
         else
         {
             uint num = e->ReadCount();
-            din((CArray<T_DTNL_D>*)b, (int)num, -1);
+            SetSize((CArray<T_DTNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_DTNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
@@ -113,7 +113,7 @@ internal partial class Module1
         else
         {
             uint num = e->ReadCount();
-            dis((CArray<T_ABLD_D>*)b, (int)num, -1);
+            SetSize((CArray<T_ABLD_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_ABLD_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
@@ -1008,7 +1008,7 @@ internal partial class Module1
         else
         {
             uint num = e->ReadCount();
-            dki((CArray<T_THNL_D>*)b, (int)num, -1);
+            SetSize((CArray<T_THNL_D>*)b, (int)num, -1);
         }
         SerializeElements((CArchive*)e, (T_THNL_D*)(*(int*)((byte*)b + 4)), *(int*)((byte*)b + 8));
     }
@@ -1029,7 +1029,7 @@ internal partial class Module1
         else
         {
             uint num = e->ReadCount();
-            dkn((CArray<T_THRD_D>*)b, (int)num, -1);
+            SetSize((CArray<T_THRD_D>*)b, (int)num, -1);
         }
         dkz((CArchive*)e, (T_THRD_D*)*(int*)((byte*)b + 4), *(int*)((byte*)b + 8));
     }

@@ -13,7 +13,7 @@ internal partial class Module1
 {
     internal static unsafe T_CN1D_INCSTRENGTH_D* epx(CArray<T_CN1D_INCSTRENGTH_D>* array, int nIndex)
     {
-        T_CN1D_INCSTRENGTH_D* element = fgl(array, nIndex);
+        T_CN1D_INCSTRENGTH_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -27,7 +27,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fgk(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fgm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -40,7 +40,7 @@ internal partial class Module1
 
     internal static unsafe T_CN1D_STAGDETAIL_D* eqc(CArray<T_CN1D_STAGDETAIL_D>* array, int nIndex)
     {
-        T_CN1D_STAGDETAIL_D* element = fgo(array, nIndex);
+        T_CN1D_STAGDETAIL_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -54,7 +54,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fgn(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fgp(ar, (T_CN1D_STAGDETAIL_D*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -81,7 +81,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fgq(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fgs(ar, (T_CN1D_RERPOT_RESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -103,7 +103,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fgt(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fgv(ar, (T_CN1D_GRPRESULT*)*(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -199,7 +199,7 @@ internal partial class Module1
 
     internal static unsafe T_PLSTRN_PROP_HO_D* erf(CArray<T_PLSTRN_PROP_HO_D>* array, int nIndex)
     {
-        T_PLSTRN_PROP_HO_D* element = fhj(array, nIndex);
+        T_PLSTRN_PROP_HO_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -213,7 +213,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhi(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fhk(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -221,7 +221,7 @@ internal partial class Module1
 
     internal static unsafe T_PLSTRN_SAFE_D* erj(CArray<T_PLSTRN_SAFE_D>* array, int nIndex)
     {
-        T_PLSTRN_SAFE_D* element = fhm(array, nIndex);
+        T_PLSTRN_SAFE_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -235,7 +235,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhl(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fhn(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -243,7 +243,7 @@ internal partial class Module1
 
     internal static unsafe T_PLSTRN_SAFE_HO_D* ern(CArray<T_PLSTRN_SAFE_HO_D>* array, int nIndex)
     {
-        T_PLSTRN_SAFE_HO_D* element = fhp(array, nIndex);
+        T_PLSTRN_SAFE_HO_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -257,7 +257,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fho(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fhq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -265,7 +265,7 @@ internal partial class Module1
 
     internal static unsafe T_SNSF_D* err(CArray<T_SNSF_D>* array, int nIndex)
     {
-        T_SNSF_D* element = fhs(array, nIndex);
+        T_SNSF_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -279,7 +279,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhr(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fht(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -287,7 +287,7 @@ internal partial class Module1
 
     internal static unsafe T_UPF_EIGV_UNIT_D* erv(CArray<T_UPF_EIGV_UNIT_D>* array, int nIndex)
     {
-        T_UPF_EIGV_UNIT_D* element = fhv(array, nIndex);
+        T_UPF_EIGV_UNIT_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -301,7 +301,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhu(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fba(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -309,7 +309,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_BEAM_D* erz(CArray<T_FLIP_STRN_BEAM_D>* array, int nIndex)
     {
-        T_FLIP_STRN_BEAM_D* element = fhx(array, nIndex);
+        T_FLIP_STRN_BEAM_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -323,7 +323,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhw(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fhy(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -331,7 +331,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_PLAN_D* esd(CArray<T_FLIP_STRN_PLAN_D>* array, int nIndex)
     {
-        T_FLIP_STRN_PLAN_D* element = fia(array, nIndex);
+        T_FLIP_STRN_PLAN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -345,7 +345,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fhz(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fib(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -353,7 +353,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_MSPR_CTGS_D* esh(CArray<T_FLIP_STRN_MSPR_CTGS_D>* array, int nIndex)
     {
-        T_FLIP_STRN_MSPR_CTGS_D* element = fid(array, nIndex);
+        T_FLIP_STRN_MSPR_CTGS_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -367,7 +367,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fic(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fie(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -375,7 +375,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_JOIN_D* esl(CArray<T_FLIP_STRN_JOIN_D>* array, int nIndex)
     {
-        T_FLIP_STRN_JOIN_D* element = fig(array, nIndex);
+        T_FLIP_STRN_JOIN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -389,7 +389,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fif(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fih(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -397,7 +397,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_LSPR_D* esp(CArray<T_FLIP_STRN_LSPR_D>* array, int nIndex)
     {
-        T_FLIP_STRN_LSPR_D* element = fij(array, nIndex);
+        T_FLIP_STRN_LSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -411,7 +411,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fii(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fik(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -419,7 +419,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_NLSPR_D* est(CArray<T_FLIP_STRN_NLSPR_D>* array, int nIndex)
     {
-        T_FLIP_STRN_NLSPR_D* element = fim(array, nIndex);
+        T_FLIP_STRN_NLSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -433,7 +433,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fil(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fin(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -441,7 +441,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRN_PILE_D* esx(CArray<T_FLIP_STRN_PILE_D>* array, int nIndex)
     {
-        T_FLIP_STRN_PILE_D* element = fip(array, nIndex);
+        T_FLIP_STRN_PILE_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -455,7 +455,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fio(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fiq(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -463,7 +463,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_BEAM_D* etb(CArray<T_FLIP_STRS_BEAM_D>* array, int nIndex)
     {
-        T_FLIP_STRS_BEAM_D* element = fis(array, nIndex);
+        T_FLIP_STRS_BEAM_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -477,7 +477,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fir(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fit(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -485,7 +485,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_PLAN_D* etf(CArray<T_FLIP_STRS_PLAN_D>* array, int nIndex)
     {
-        T_FLIP_STRS_PLAN_D* element = fiv(array, nIndex);
+        T_FLIP_STRS_PLAN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -499,7 +499,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fiu(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fiw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -507,7 +507,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_MSPR_CTGS_D* etj(CArray<T_FLIP_STRS_MSPR_CTGS_D>* array, int nIndex)
     {
-        T_FLIP_STRS_MSPR_CTGS_D* element = fiy(array, nIndex);
+        T_FLIP_STRS_MSPR_CTGS_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -521,7 +521,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fix(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fiz(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -529,7 +529,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_JOIN_D* etn(CArray<T_FLIP_STRS_JOIN_D>* array, int nIndex)
     {
-        T_FLIP_STRS_JOIN_D* element = fjb(array, nIndex);
+        T_FLIP_STRS_JOIN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -543,7 +543,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fja(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjc(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -551,7 +551,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_LSPR_D* etr(CArray<T_FLIP_STRS_LSPR_D>* array, int nIndex)
     {
-        T_FLIP_STRS_LSPR_D* element = fje(array, nIndex);
+        T_FLIP_STRS_LSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -565,7 +565,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjd(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjf(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -573,7 +573,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_NLSPR_D* etv(CArray<T_FLIP_STRS_NLSPR_D>* array, int nIndex)
     {
-        T_FLIP_STRS_NLSPR_D* element = fjh(array, nIndex);
+        T_FLIP_STRS_NLSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -587,7 +587,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjg(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fji(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -595,7 +595,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_STRS_PILE_D* etz(CArray<T_FLIP_STRS_PILE_D>* array, int nIndex)
     {
-        T_FLIP_STRS_PILE_D* element = fjk(array, nIndex);
+        T_FLIP_STRS_PILE_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -609,7 +609,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjj(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjl(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -617,7 +617,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_CTGS_D* eud(CArray<T_FLIP_CTGS_D>* array, int nIndex)
     {
-        T_FLIP_CTGS_D* element = fjn(array, nIndex);
+        T_FLIP_CTGS_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -631,7 +631,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjm(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjo(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -639,7 +639,7 @@ internal partial class Module1
 
     internal static unsafe T_FLIP_HPRES_D* euh(CArray<T_FLIP_HPRES_D>* array, int nIndex)
     {
-        T_FLIP_HPRES_D* element = fjq(array, nIndex);
+        T_FLIP_HPRES_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -653,7 +653,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjp(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjr(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -661,7 +661,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRN_BEAM_D* eul(CArray<T_LIQCA_STRN_BEAM_D>* array, int nIndex)
     {
-        T_LIQCA_STRN_BEAM_D* element = fjt(array, nIndex);
+        T_LIQCA_STRN_BEAM_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -675,7 +675,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjs(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fju(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -683,7 +683,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRN_PLAN_D* eup(CArray<T_LIQCA_STRN_PLAN_D>* array, int nIndex)
     {
-        T_LIQCA_STRN_PLAN_D* element = fjw(array, nIndex);
+        T_LIQCA_STRN_PLAN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -697,7 +697,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjv(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fjx(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -705,7 +705,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRN_JOIN_D* eut(CArray<T_LIQCA_STRN_JOIN_D>* array, int nIndex)
     {
-        T_LIQCA_STRN_JOIN_D* element = fjz(array, nIndex);
+        T_LIQCA_STRN_JOIN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -719,7 +719,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fjy(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fka(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -727,7 +727,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRN_JNSPR_D* eux(CArray<T_LIQCA_STRN_JNSPR_D>* array, int nIndex)
     {
-        T_LIQCA_STRN_JNSPR_D* element = fkc(array, nIndex);
+        T_LIQCA_STRN_JNSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -741,7 +741,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkb(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkd(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -749,7 +749,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRS_BEAM_D* evb(CArray<T_LIQCA_STRS_BEAM_D>* array, int nIndex)
     {
-        T_LIQCA_STRS_BEAM_D* element = fkf(array, nIndex);
+        T_LIQCA_STRS_BEAM_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -763,7 +763,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fke(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkg(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -771,7 +771,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRS_PLAN_D* evf(CArray<T_LIQCA_STRS_PLAN_D>* array, int nIndex)
     {
-        T_LIQCA_STRS_PLAN_D* element = fki(array, nIndex);
+        T_LIQCA_STRS_PLAN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -785,7 +785,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkh(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkj(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -793,7 +793,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRS_JOIN_D* evj(CArray<T_LIQCA_STRS_JOIN_D>* array, int nIndex)
     {
-        T_LIQCA_STRS_JOIN_D* element = fkl(array, nIndex);
+        T_LIQCA_STRS_JOIN_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -807,7 +807,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkk(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkm(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -815,7 +815,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_STRS_JNSPR_D* evn(CArray<T_LIQCA_STRS_JNSPR_D>* array, int nIndex)
     {
-        T_LIQCA_STRS_JNSPR_D* element = fko(array, nIndex);
+        T_LIQCA_STRS_JNSPR_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -829,7 +829,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkn(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkp(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -837,7 +837,7 @@ internal partial class Module1
 
     internal static unsafe T_LIQCA_ETC_PLANE_D* evr(CArray<T_LIQCA_ETC_PLANE_D>* array, int nIndex)
     {
-        T_LIQCA_ETC_PLANE_D* element = fkr(array, nIndex);
+        T_LIQCA_ETC_PLANE_D* element = GetAt(array, nIndex);
         return element;
     }
 
@@ -851,7 +851,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkq(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fks(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -887,7 +887,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkt(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fku(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -923,7 +923,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkv(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fkw(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -954,7 +954,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkx(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fky(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));
@@ -985,7 +985,7 @@ internal partial class Module1
         else
         {
             uint count = ar->ReadCount();
-            fkz(array, (int)count, -1);
+            SetSize(array, (int)count, -1);
         }
 
         fla(ar, *(int*)((nint)array + 4), *(int*)((nint)array + 8));

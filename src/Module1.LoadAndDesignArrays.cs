@@ -326,7 +326,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dof(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dol(e, (T_LAYR_D*)((int*)b)[1], ((int*)b)[2]);
@@ -406,7 +406,7 @@ internal partial class Module1
     }
     internal static unsafe void dot(CArray<T_LCOM_BASE>* b)
     {
-        cng(b, 0, -1);
+        SetSize(b, 0, -1);
     }
     internal static unsafe T_LCOM_BASE* dou(CArray<T_LCOM_BASE>* b, int nIndex)
     {
@@ -419,13 +419,13 @@ internal partial class Module1
     }
     internal static unsafe void dox(CArray<T_CMBL_D>* b)
     {
-        dow(b, 0, -1);
+        SetSize(b, 0, -1);
     }
     internal static unsafe T_CMBL_D* doy(CArray<T_CMBL_D>* b, int nIndex)
     {
             T_CMBL_D* e = null;
 
-        e = dwd(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -443,7 +443,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dow(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dwe(e, (T_CMBL_D*)((int*)b)[1], ((int*)b)[2]);
@@ -453,7 +453,7 @@ internal partial class Module1
     {
         T_LSET_D* e = null;
 
-        e = dwg(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -471,7 +471,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dpc(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvj(e, (T_LSET_D*)((int*)b)[1], ((int*)b)[2]);
@@ -491,7 +491,7 @@ internal partial class Module1
     {
             T_PNLD_D* e = null;
 
-        e = dwh(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -509,7 +509,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dpi(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvk(e, (T_PNLD_D*)((int*)b)[1], ((int*)b)[2]);
@@ -523,7 +523,7 @@ internal partial class Module1
     {
             T_PRES_D* e = null;
 
-        e = dwj(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -541,7 +541,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dpp(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvl(e, (T_PRES_D*)((int*)b)[1], ((int*)b)[2]);
@@ -561,7 +561,7 @@ internal partial class Module1
     {
             T_SELF_D* e = null;
 
-        e = dwk(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -579,7 +579,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dpv(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvn(e, (T_SELF_D*)((int*)b)[1], ((int*)b)[2]);
@@ -593,7 +593,7 @@ internal partial class Module1
     {
             T_LBLD_D* e = null;
 
-        e = dwm(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -611,7 +611,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dqc(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvo(e, (T_LBLD_D*)((int*)b)[1], ((int*)b)[2]);
@@ -631,7 +631,7 @@ internal partial class Module1
     {
             T_PDIS_D* e = null;
 
-        e = dwn(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -649,7 +649,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dqi(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvp(e, (T_PDIS_D*)((int*)b)[1], ((int*)b)[2]);
@@ -669,7 +669,7 @@ internal partial class Module1
     {
             T_PRST_D* e = null;
 
-        e = dwp(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -687,7 +687,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dqp(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvq(e, (T_PRST_D*)((int*)b)[1], ((int*)b)[2]);
@@ -707,7 +707,7 @@ internal partial class Module1
     {
             T_INST_D* e = null;
 
-        e = dwr(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -725,7 +725,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dqw(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvr(e, (T_INST_D*)((int*)b)[1], ((int*)b)[2]);
@@ -745,7 +745,7 @@ internal partial class Module1
     {
             T_NDTP_D* e = null;
 
-        e = dwt(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -763,7 +763,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            drd(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvs(e, (T_NDTP_D*)((int*)b)[1], ((int*)b)[2]);
@@ -783,7 +783,7 @@ internal partial class Module1
     {
             T_ELTP_D* e = null;
 
-        e = dwv(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -801,7 +801,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            drk(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvt(e, (T_ELTP_D*)((int*)b)[1], ((int*)b)[2]);
@@ -821,7 +821,7 @@ internal partial class Module1
     {
             T_TPGR_D* e = null;
 
-        e = dwx(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -839,7 +839,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            drr(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvu(e, (T_TPGR_D*)((int*)b)[1], ((int*)b)[2]);
@@ -859,7 +859,7 @@ internal partial class Module1
     {
             T_SEIS_D* e = null;
 
-        e = dwz(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -877,7 +877,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dry(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvv(e, (T_SEIS_D*)((int*)b)[1], ((int*)b)[2]);
@@ -897,7 +897,7 @@ internal partial class Module1
     {
             T_CVLD_D* e = null;
 
-        e = dxb(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -915,7 +915,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dsf(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvw(e, (T_CVLD_D*)((int*)b)[1], ((int*)b)[2]);
@@ -935,7 +935,7 @@ internal partial class Module1
     {
             T_CSLD_D* e = null;
 
-        e = dxd(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -953,7 +953,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dsm(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvx(e, (T_CSLD_D*)((int*)b)[1], ((int*)b)[2]);
@@ -973,7 +973,7 @@ internal partial class Module1
     {
             T_NMAS_D* e = null;
 
-        e = dxf(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -991,7 +991,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dst(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvy(e, (T_NMAS_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1005,7 +1005,7 @@ internal partial class Module1
     {
             T_FPRS_D* e = null;
 
-        e = dxh(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1023,7 +1023,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dta(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvm(e, (T_FPRS_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1043,7 +1043,7 @@ internal partial class Module1
     {
             T_LINS_D* e = null;
 
-        e = dxi(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1061,7 +1061,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dth(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dvz(e, (T_LINS_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1077,7 +1077,7 @@ internal partial class Module1
     {
             T_FNDFL_D* e = null;
 
-        e = dxk(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1095,7 +1095,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dtn(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dwa(e, (T_FNDFL_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1105,7 +1105,7 @@ internal partial class Module1
     {
             T_FSFFL_D* e = null;
 
-        e = dxm(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1123,7 +1123,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dtt(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dwb(e, (T_FSFFL_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1133,7 +1133,7 @@ internal partial class Module1
     {
             T_SOLD_D* e = null;
 
-        e = dxn(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1151,7 +1151,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            dty(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dwc(e, (T_SOLD_D*)((int*)b)[1], ((int*)b)[2]);
@@ -1161,7 +1161,7 @@ internal partial class Module1
     {
             T_SLOD_D* e = null;
 
-        e = dxo(b, nIndex);
+        e = GetAt(b, nIndex);
 
         return e;
 
@@ -1179,7 +1179,7 @@ internal partial class Module1
         {
             // loading code
             uint l_uNewSize = e->ReadCount();
-            due(b, (int)l_uNewSize, -1);	// Grow to correct size.
+            SetSize(b, (int)l_uNewSize, -1);	// Grow to correct size.
         }
 
         dwf(e, (T_SLOD_D*)((int*)b)[1], ((int*)b)[2]);

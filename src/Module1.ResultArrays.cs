@@ -16,7 +16,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ehg(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
 
     internal static void ehl(CArray<T_CONS_TIME_SETTLE_RES>* b)
     {
-        crc(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
@@ -58,7 +58,7 @@ internal unsafe partial class Module1
 
     internal static void eho(CArray<T_CONS_WEAKLAYER_RES>* b)
     {
-        crd(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
@@ -83,21 +83,21 @@ internal unsafe partial class Module1
 
     internal static void ehr(CArray<T_CONS_STAGE_EMBANK_RES>* b)
     {
-        cre(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
     internal static T_CONS_STAGE_EMBANK_RES* ehs(CArray<T_CONS_STAGE_EMBANK_RES>* b, int nIndex)
     {
         T_CONS_STAGE_EMBANK_RES* rv;
-        rv = fat(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
     internal static T_CONS_STAGE_EMBANK_RES* ldw(CArray<T_CONS_STAGE_EMBANK_RES>* b, int nIndex)
     {
         T_CONS_STAGE_EMBANK_RES* rv;
-        rv = fas(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -108,21 +108,21 @@ internal unsafe partial class Module1
 
     internal static void ehu(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b)
     {
-        crf(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
     internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ehv(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_WEAKLAYER_RES* rv;
-        rv = fav(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
     internal static T_CONS_STRE_STAGE_WEAKLAYER_RES* ldx(CArray<T_CONS_STRE_STAGE_WEAKLAYER_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_WEAKLAYER_RES* rv;
-        rv = fau(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -133,21 +133,21 @@ internal unsafe partial class Module1
 
     internal static void ehx(CArray<T_CONS_STRE_STAGE_RES>* b)
     {
-        crg(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
     internal static T_CONS_STRE_STAGE_RES* ehy(CArray<T_CONS_STRE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_RES* rv;
-        rv = fax(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
     internal static T_CONS_STRE_STAGE_RES* ldy(CArray<T_CONS_STRE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_STRE_STAGE_RES* rv;
-        rv = faw(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -158,21 +158,21 @@ internal unsafe partial class Module1
 
     internal static void eia(CArray<T_CONS_SLOPE_STAGE_RES>* b)
     {
-        crh(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
     internal static T_CONS_SLOPE_STAGE_RES* eib(CArray<T_CONS_SLOPE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_SLOPE_STAGE_RES* rv;
-        rv = faz(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
     internal static T_CONS_SLOPE_STAGE_RES* ldz(CArray<T_CONS_SLOPE_STAGE_RES>* b, int nIndex)
     {
         T_CONS_SLOPE_STAGE_RES* rv;
-        rv = fay(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -224,7 +224,7 @@ internal unsafe partial class Module1
     internal static T_POST_VECT_ALL_D* ein(CArray<T_POST_VECT_ALL_D>* b, int nIndex)
     {
         T_POST_VECT_ALL_D* rv;
-        rv = fbi(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbh(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -252,7 +252,7 @@ internal unsafe partial class Module1
     internal static T_REAC_D* eir(CArray<T_REAC_D>* b, int nIndex)
     {
         T_REAC_D* rv;
-        rv = fbl(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -267,7 +267,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbk(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -280,7 +280,7 @@ internal unsafe partial class Module1
     internal static T_DISP_D* eiv(CArray<T_DISP_D>* b, int nIndex)
     {
         T_DISP_D* rv;
-        rv = fbo(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbn(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -308,7 +308,7 @@ internal unsafe partial class Module1
     internal static T_PSPR_FORC_D* eiz(CArray<T_PSPR_FORC_D>* b, int nIndex)
     {
         T_PSPR_FORC_D* rv;
-        rv = fbr(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -323,7 +323,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbq(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -336,7 +336,7 @@ internal unsafe partial class Module1
     internal static T_PSPR_DISP_D* ejd(CArray<T_PSPR_DISP_D>* b, int nIndex)
     {
         T_PSPR_DISP_D* rv;
-        rv = fbu(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -351,7 +351,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbt(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -364,7 +364,7 @@ internal unsafe partial class Module1
     internal static T_SSPR_FORC_D* ejh(CArray<T_SSPR_FORC_D>* b, int nIndex)
     {
         T_SSPR_FORC_D* rv;
-        rv = fbx(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -379,7 +379,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbw(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -392,7 +392,7 @@ internal unsafe partial class Module1
     internal static T_SSPR_DISP_D* ejl(CArray<T_SSPR_DISP_D>* b, int nIndex)
     {
         T_SSPR_DISP_D* rv;
-        rv = fca(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -407,7 +407,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fbz(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -420,7 +420,7 @@ internal unsafe partial class Module1
     internal static T_TRSS_D* ejp(CArray<T_TRSS_D>* b, int nIndex)
     {
         T_TRSS_D* rv;
-        rv = fcd(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -435,7 +435,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcc(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
     internal static T_ETRS_D* ejt(CArray<T_ETRS_D>* b, int nIndex)
     {
         T_ETRS_D* rv;
-        rv = fcg(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -463,7 +463,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcf(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
     internal static T_GG1D_D* ejx(CArray<T_GG1D_D>* b, int nIndex)
     {
         T_GG1D_D* rv;
-        rv = fcj(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -491,7 +491,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fci(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
     internal static T_EG1D_D* ekb(CArray<T_EG1D_D>* b, int nIndex)
     {
         T_EG1D_D* rv;
-        rv = fcm(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -519,7 +519,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcl(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -532,7 +532,7 @@ internal unsafe partial class Module1
     internal static T_BEAM_FORC_D* ekf(CArray<T_BEAM_FORC_D>* b, int nIndex)
     {
         T_BEAM_FORC_D* rv;
-        rv = fcp(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fco(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
     internal static T_BEAM_STRS_D* ekj(CArray<T_BEAM_STRS_D>* b, int nIndex)
     {
         T_BEAM_STRS_D* rv;
-        rv = fcs(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -575,7 +575,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcr(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -588,7 +588,7 @@ internal unsafe partial class Module1
     internal static T_LINK_FORC_D* ekn(CArray<T_LINK_FORC_D>* b, int nIndex)
     {
         T_LINK_FORC_D* rv;
-        rv = fcv(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -603,7 +603,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcu(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -616,7 +616,7 @@ internal unsafe partial class Module1
     internal static T_LINK_ELGN_D* ekr(CArray<T_LINK_ELGN_D>* b, int nIndex)
     {
         T_LINK_ELGN_D* rv;
-        rv = fcy(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -631,7 +631,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fcx(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -644,7 +644,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_STRS_D* ekv(CArray<T_PLSTRN_STRS_D>* b, int nIndex)
     {
         T_PLSTRN_STRS_D* rv;
-        rv = fdb(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -659,7 +659,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fda(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -672,7 +672,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_STRS_HO_D* ekz(CArray<T_PLSTRN_STRS_HO_D>* b, int nIndex)
     {
         T_PLSTRN_STRS_HO_D* rv;
-        rv = fde(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -687,7 +687,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdd(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -700,7 +700,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_STRN_D* eld(CArray<T_PLSTRN_STRN_D>* b, int nIndex)
     {
         T_PLSTRN_STRN_D* rv;
-        rv = fdh(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -715,7 +715,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdg(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -728,7 +728,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_STRN_HO_D* elh(CArray<T_PLSTRN_STRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_STRN_HO_D* rv;
-        rv = fdk(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -743,7 +743,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdj(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -756,7 +756,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_PSTRN_D* ell(CArray<T_PLSTRN_PSTRN_D>* b, int nIndex)
     {
         T_PLSTRN_PSTRN_D* rv;
-        rv = fdn(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -771,7 +771,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdm(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -784,7 +784,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_PSTRN_HO_D* elp(CArray<T_PLSTRN_PSTRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_PSTRN_HO_D* rv;
-        rv = fdq(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdp(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -812,7 +812,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_FORC_D* elt(CArray<T_PLSTRN_FORC_D>* b, int nIndex)
     {
         T_PLSTRN_FORC_D* rv;
-        rv = fdt(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -827,7 +827,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fds(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -840,7 +840,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_FORC_HO_D* elx(CArray<T_PLSTRN_FORC_HO_D>* b, int nIndex)
     {
         T_PLSTRN_FORC_HO_D* rv;
-        rv = fdw(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -855,7 +855,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdv(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -868,7 +868,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_VPSTRN_D* emb(CArray<T_PLSTRN_VPSTRN_D>* b, int nIndex)
     {
         T_PLSTRN_VPSTRN_D* rv;
-        rv = fdz(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fdy(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -896,7 +896,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_VPSTRN_HO_D* emf(CArray<T_PLSTRN_VPSTRN_HO_D>* b, int nIndex)
     {
         T_PLSTRN_VPSTRN_HO_D* rv;
-        rv = fec(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -911,7 +911,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            feb(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -924,7 +924,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_LIQF_D* emj(CArray<T_PLSTRN_LIQF_D>* b, int nIndex)
     {
         T_PLSTRN_LIQF_D* rv;
-        rv = fef(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -939,7 +939,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fee(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -952,7 +952,7 @@ internal unsafe partial class Module1
     internal static T_INTF0D_D* emn(CArray<T_INTF0D_D>* b, int nIndex)
     {
         T_INTF0D_D* rv;
-        rv = fei(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -967,7 +967,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            feh(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -980,7 +980,7 @@ internal unsafe partial class Module1
     internal static T_INTF1D_D* emr(CArray<T_INTF1D_D>* b, int nIndex)
     {
         T_INTF1D_D* rv;
-        rv = fel(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -995,7 +995,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fek(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1008,7 +1008,7 @@ internal unsafe partial class Module1
     internal static T_INTF1D_HO_D* emv(CArray<T_INTF1D_HO_D>* b, int nIndex)
     {
         T_INTF1D_HO_D* rv;
-        rv = feo(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1023,7 +1023,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fen(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1036,7 +1036,7 @@ internal unsafe partial class Module1
     internal static T_EINTF0D_D* emz(CArray<T_EINTF0D_D>* b, int nIndex)
     {
         T_EINTF0D_D* rv;
-        rv = fer(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1051,7 +1051,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            feq(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1064,7 +1064,7 @@ internal unsafe partial class Module1
     internal static T_EINTF1D_D* end(CArray<T_EINTF1D_D>* b, int nIndex)
     {
         T_EINTF1D_D* rv;
-        rv = feu(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1079,7 +1079,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fet(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1092,7 +1092,7 @@ internal unsafe partial class Module1
     internal static T_EINTF1D_HO_D* enh(CArray<T_EINTF1D_HO_D>* b, int nIndex)
     {
         T_EINTF1D_HO_D* rv;
-        rv = fex(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1107,7 +1107,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            few(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1120,7 +1120,7 @@ internal unsafe partial class Module1
     internal static T_NODE_SEPG_D* enl(CArray<T_NODE_SEPG_D>* b, int nIndex)
     {
         T_NODE_SEPG_D* rv;
-        rv = ffa(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1135,7 +1135,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fez(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1148,7 +1148,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_SEPG_D* enp(CArray<T_PLSTRN_SEPG_D>* b, int nIndex)
     {
         T_PLSTRN_SEPG_D* rv;
-        rv = ffd(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1163,7 +1163,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffc(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1176,7 +1176,7 @@ internal unsafe partial class Module1
     internal static T_PLSTRN_SEPG_HO_D* ent(CArray<T_PLSTRN_SEPG_HO_D>* b, int nIndex)
     {
         T_PLSTRN_SEPG_HO_D* rv;
-        rv = ffg(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1191,7 +1191,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fff(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1204,7 +1204,7 @@ internal unsafe partial class Module1
     internal static T_INTF1D_SEPG_D* enx(CArray<T_INTF1D_SEPG_D>* b, int nIndex)
     {
         T_INTF1D_SEPG_D* rv;
-        rv = ffj(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1219,7 +1219,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffi(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1232,7 +1232,7 @@ internal unsafe partial class Module1
     internal static T_INTF1D_SEPG_HO_D* eob(CArray<T_INTF1D_SEPG_HO_D>* b, int nIndex)
     {
         T_INTF1D_SEPG_HO_D* rv;
-        rv = ffm(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1247,7 +1247,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffl(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1260,7 +1260,7 @@ internal unsafe partial class Module1
     internal static T_ELNK_SEPG_D* eof(CArray<T_ELNK_SEPG_D>* b, int nIndex)
     {
         T_ELNK_SEPG_D* rv;
-        rv = ffp(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1275,7 +1275,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffo(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1297,7 +1297,7 @@ internal unsafe partial class Module1
 
     internal static void eol(CArray<T_PSTSE_D>* b)
     {
-        ffr(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
@@ -1326,7 +1326,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffr(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1348,7 +1348,7 @@ internal unsafe partial class Module1
 
     internal static void eos(CArray<T_PSTPR_D>* b)
     {
-        fft(b, (0), (-1));
+        SetSize(b, (0), (-1));
         return;
     }
 
@@ -1377,7 +1377,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fft(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1395,7 +1395,7 @@ internal unsafe partial class Module1
     internal static T_CN1D_RESULT_D* eoy(CArray<T_CN1D_RESULT_D>* b, int nIndex)
     {
         T_CN1D_RESULT_D* rv;
-        rv = ffw(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1410,7 +1410,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffv(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1428,7 +1428,7 @@ internal unsafe partial class Module1
     internal static T_CN1D_RESULT_SETTLE_D* epd(CArray<T_CN1D_RESULT_SETTLE_D>* b, int nIndex)
     {
         T_CN1D_RESULT_SETTLE_D* rv;
-        rv = ffz(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1443,7 +1443,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            ffy(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1461,7 +1461,7 @@ internal unsafe partial class Module1
     internal static T_CN1D_STAG_LSETTLE_D* epi(CArray<T_CN1D_STAG_LSETTLE_D>* b, int nIndex)
     {
         T_CN1D_STAG_LSETTLE_D* rv;
-        rv = fgc(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1476,7 +1476,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fgb(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1494,7 +1494,7 @@ internal unsafe partial class Module1
     internal static T_CN1D_STAG_LCOMPAC_D* epn(CArray<T_CN1D_STAG_LCOMPAC_D>* b, int nIndex)
     {
         T_CN1D_STAG_LCOMPAC_D* rv;
-        rv = fgf(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1509,7 +1509,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fge(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;
@@ -1527,7 +1527,7 @@ internal unsafe partial class Module1
     internal static T_CN1D_INCSTRESS_D* eps(CArray<T_CN1D_INCSTRESS_D>* b, int nIndex)
     {
         T_CN1D_INCSTRESS_D* rv;
-        rv = fgi(b, (nIndex));
+        rv = GetAt(b, (nIndex));
         return rv;
     }
 
@@ -1542,7 +1542,7 @@ internal unsafe partial class Module1
         {
             uint g;
             g = e->ReadCount();
-            fgh(b, (int)(g), (-1));
+            SetSize(b, (int)(g), (-1));
         }
         int i;
         void* address;

@@ -21,20 +21,20 @@ namespace gdbAdapter
 
             aCurvK.Clear();
 
-            int e = (int)(pData->aCurvK.cmm());
+            int e = (int)(pData->aCurvK.GetSize());
             for (int i = 0; i < e; i++)
-                aCurvK.Add((uint)(((int*)pData->aCurvK.lcg(i))[0]));
+                aCurvK.Add((uint)(((int*)pData->aCurvK.ElementAt(i))[0]));
         }
 
         unsafe public void Convert2DB(T_WBND_D* pData)  // CS to DB
         {
             pData->BsetK = (int)BsetK;
 
-            pData->aCurvK.cmp();
-            pData->aCurvK.cmn(aCurvK.Count, -1);
+            pData->aCurvK.RemoveAll();
+            pData->aCurvK.SetSize(aCurvK.Count, -1);
 
             for (int i = 0; i < aCurvK.Count; i++)
-                ((int*)pData->aCurvK.cmt(i))[0] = (int)aCurvK[i];
+                ((int*)pData->aCurvK.GetAt(i))[0] = (int)aCurvK[i];
         }
     }
 
@@ -263,9 +263,9 @@ namespace gdbAdapter
             pData->dRightOffset = dRightOffset;
             pData->bIsFilled = bIsFilled;
 
-            pData->InsideKList.cmn(InsideKList.Count, -1);
+            pData->InsideKList.SetSize(InsideKList.Count, -1);
             for (int i = 0; i < InsideKList.Count; i++)
-                ((int*)pData->InsideKList.cmt(i))[0] = (int)InsideKList[i];
+                ((int*)pData->InsideKList.GetAt(i))[0] = (int)InsideKList[i];
         }
 
         unsafe public void Convert2CS(T_SBND_D* pData)  // DB to CS
@@ -279,9 +279,9 @@ namespace gdbAdapter
             bIsFilled = pData->bIsFilled;
 
             InsideKList.Clear();
-            int e = (int)(pData->InsideKList.cmm());
+            int e = (int)(pData->InsideKList.GetSize());
             for (int i = 0; i < e; i++)
-                InsideKList.Add((uint)(((int*)pData->InsideKList.lcg(i))[0]));
+                InsideKList.Add((uint)(((int*)pData->InsideKList.ElementAt(i))[0]));
     }
     }
 }

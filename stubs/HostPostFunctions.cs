@@ -11,7 +11,7 @@ public static unsafe partial class GModule
     // the class ids of the tables the post view reads
     internal static readonly int* cgy = HostPost.ClassId("Node"), cdh = HostPost.ClassId("Elem"), cip = HostPost.ClassId("Mesh"),
         ciz = HostPost.ClassId("Acas"), ciw = HostPost.ClassId("Actl"), cja = HostPost.ClassId("Stag"), cjc = HostPost.ClassId("Stgm"), cgf = HostPost.ClassId("Thrd");
-    internal static int cmm(CArrayKeyDB* a0) { return a0->m_nSize; }
+    internal static int GetSize(CArrayKeyDB* a0) { return a0->m_nSize; }
     internal static Bridge.Snappy.VisModeler.MeshManager* GetMeshManager(DB.CMEGDocImpl* a0) { return HostPost.Handle<Bridge.Snappy.VisModeler.MeshManager>(); }
     internal static CArrayKeyDB* khl(CPostSelectCtrl* a0) { return HostPost.Array("PostSelKey"); }
     internal static CFlowArbitraryCtrl* jru(DB.CMEGDocImpl* a0) { return HostPost.Handle<CFlowArbitraryCtrl>(); }
@@ -35,7 +35,7 @@ public static unsafe partial class GModule
     internal static bool kny(CPostCtrlUPF* a0, int a1, double a2, bool a3) { if (HostPost.Active.IsoValues.ContainsKey(a1)) return false; HostPost.Active.IsoValues.Add(a1, new KeyValuePair<double, bool>(a2, a3)); return true; }
     internal static bool knz(CPostCtrlUPF* a0, int a1, double a2, bool a3) { if (!HostPost.Active.IsoValues.ContainsKey(a1)) return false; HostPost.Active.IsoValues[a1] = new KeyValuePair<double, bool>(a2, a3); return true; }
     internal static bool koa(CPostCtrlUPF* a0, int a1) { return HostPost.Active.IsoValues.Remove(a1); }
-    internal static int cmf(int* a0) { return ((CArray<int>*)a0)->m_nSize; }
+    internal static int GetSize(int* a0) { return ((CArray<int>*)a0)->m_nSize; }
     internal static int khd(CPostSelectCtrl* a0) { HostPost.Call("khd"); return 1; }
     internal static int khe(CPostSelectCtrl* a0) { return HostPost.Get<int>("IsCurrentDefaultGroup"); }
     internal static int khf(CPostSelectCtrl* a0) { return HostPost.Get<int>("GetCurrentGroupID"); }

@@ -6,11 +6,11 @@ internal static unsafe class XgPro
 {
     internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
-    internal static int cmm(CArray<int>* b) { return Module1.cmm(b); }
-    internal static void cmn(CArray<int>* b, int nNewSize, int nGrowBy) { Module1.cmn(b, nNewSize, nGrowBy); }
-    internal static void cmp(CArray<int>* b) { Module1.cmp(b); }
-    internal static int* cmt(CArray<int>* b, int nIndex) { return Module1.cmt(b, nIndex); }
-    internal static int* lcg(CArray<int>* b, int nIndex) { return Module1.lcg(b, nIndex); }
+    internal static int GetSize(CArray<int>* b) { return Module1.GetSize(b); }
+    internal static void SetSize(CArray<int>* b, int nNewSize, int nGrowBy) { Module1.SetSize(b, nNewSize, nGrowBy); }
+    internal static void RemoveAll(CArray<int>* b) { Module1.RemoveAll(b); }
+    internal static int* GetAt(CArray<int>* b, int nIndex) { return Module1.GetAt(b, nIndex); }
+    internal static int* ElementAt(CArray<int>* b, int nIndex) { return Module1.ElementAt(b, nIndex); }
     internal static void cny(T_STGM_COMP_D* b, int nNewSize, int nGrowBy) { Module1.cny(b, nNewSize, nGrowBy); }
     internal static int fmx(T_STGM_COMP_D* b) { return Module1.fmx(b); }
     internal static void fmy(T_STGM_COMP_D* b) { Module1.fmy(b); }
@@ -68,31 +68,30 @@ internal static unsafe class DBEngine2
 {
     internal static sbyte* GetString(ATL.CStringT* b) { return Module1.GetString(b); }
     internal static string ToManagedString(sbyte* p) { return Module1.ToManagedString(p); }
-    internal static int cmm(CArray<int>* b) { return Module1.cmm(b); }
-    internal static int* lcg(CArray<int>* b, int nIndex) { return Module1.lcg(b, nIndex); }
-    internal static int cmf(CArray<int>* b) { return b->m_nSize; }
-    internal static void cmg(CArray<int>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
-    internal static int* crx(CArray<int>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static int GetSize(CArray<int>* b) { return Module1.GetSize(b); }
+    internal static int* ElementAt(CArray<int>* b, int nIndex) { return Module1.ElementAt(b, nIndex); }
+    internal static void SetSize(CArray<int>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static int* GetAt(CArray<int>* b, int nIndex) { return b->GetAt(nIndex); }
     internal static int* lci(CArray<int>* b, int nIndex) { return Module1.lci(b, nIndex); }
-    internal static int csr(CArray<double>* b) { return Module1.csr(b); }
-    internal static double* lcp(CArray<double>* b, int nIndex) { return Module1.lcp(b, nIndex); }
-    internal static void cmx(CArray<double>* b, int nNewSize, int nGrowBy) { Module1.cmx(b, nNewSize, nGrowBy); }
-    internal static double* css(CArray<double>* b, int nIndex) { return Module1.css(b, nIndex); }
-    internal static void cmy(CArray<double>* b) { b->SetSize(0, -1); }
+    internal static int GetSize(CArray<double>* b) { return Module1.GetSize(b); }
+    internal static double* ElementAt(CArray<double>* b, int nIndex) { return Module1.ElementAt(b, nIndex); }
+    internal static void SetSize(CArray<double>* b, int nNewSize, int nGrowBy) { Module1.SetSize(b, nNewSize, nGrowBy); }
+    internal static double* GetAt(CArray<double>* b, int nIndex) { return Module1.GetAt(b, nIndex); }
+    internal static void RemoveAll(CArray<double>* b) { b->SetSize(0, -1); }
     internal static int cyo(CArray<double>* b, double newElement) { int n = b->m_nSize; b->SetAtGrow(n, &newElement); return n; }
     internal static int dhv(CArray<T_CAOP_GRAPH_D>* b) { return Module1.dhv(b); }
-    internal static void dhw(CArray<T_CAOP_GRAPH_D>* b, int nNewSize, int nGrowBy) { Module1.dhw(b, nNewSize, nGrowBy); }
+    internal static void SetSize(CArray<T_CAOP_GRAPH_D>* b, int nNewSize, int nGrowBy) { Module1.SetSize(b, nNewSize, nGrowBy); }
     internal static void dhx(CArray<T_CAOP_GRAPH_D>* b) { Module1.dhx(b); }
     internal static T_CAOP_GRAPH_D* dhy(CArray<T_CAOP_GRAPH_D>* b, int nIndex) { return Module1.dhy(b, nIndex); }
     internal static T_CAOP_GRAPH_D* lcy(CArray<T_CAOP_GRAPH_D>* b, int nIndex) { return Module1.lcy(b, nIndex); }
-    internal static int dhz(CArray<T_DCON_PARAM_BASE>* b) { return b->m_nSize; }
-    internal static void dia(CArray<T_DCON_PARAM_BASE>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
-    internal static T_DCON_PARAM_BASE* dib(CArray<T_DCON_PARAM_BASE>* b, int nIndex) { return b->GetAt(nIndex); }
-    internal static T_DCON_PARAM_BASE* lcz(CArray<T_DCON_PARAM_BASE>* b, int nIndex) { return b->GetAt(nIndex); }
-    internal static int dic(CArray<T_DCON_CPAC>* b) { return b->m_nSize; }
-    internal static void did(CArray<T_DCON_CPAC>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
-    internal static T_DCON_CPAC* die(CArray<T_DCON_CPAC>* b, int nIndex) { return b->GetAt(nIndex); }
-    internal static T_DCON_CPAC* lda(CArray<T_DCON_CPAC>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static int GetSize(CArray<T_DCON_PARAM_BASE>* b) { return b->m_nSize; }
+    internal static void SetSize(CArray<T_DCON_PARAM_BASE>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static T_DCON_PARAM_BASE* GetAt(CArray<T_DCON_PARAM_BASE>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static T_DCON_PARAM_BASE* ElementAt(CArray<T_DCON_PARAM_BASE>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static int GetSize(CArray<T_DCON_CPAC>* b) { return b->m_nSize; }
+    internal static void SetSize(CArray<T_DCON_CPAC>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
+    internal static T_DCON_CPAC* GetAt(CArray<T_DCON_CPAC>* b, int nIndex) { return b->GetAt(nIndex); }
+    internal static T_DCON_CPAC* ElementAt(CArray<T_DCON_CPAC>* b, int nIndex) { return b->GetAt(nIndex); }
 }
 
 // the design-check records' vectors, CArrays in the 32-bit layout

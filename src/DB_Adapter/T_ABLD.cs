@@ -30,10 +30,10 @@ namespace gdbAdapter
             strName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strName));
             nKeyType = (uint)pData->nKeyType;
 
-            int i, n = DBEngine2.cmm((CArray<int>*)&pData->aKeyList);
+            int i, n = DBEngine2.GetSize((CArray<int>*)&pData->aKeyList);
             aKeyList.Clear();
             for (i = 0; i < n; i++) {
-                aKeyList.Add((uint)*DBEngine2.lcg((CArray<int>*)&pData->aKeyList, i));
+                aKeyList.Add((uint)*DBEngine2.ElementAt((CArray<int>*)&pData->aKeyList, i));
             }
 
             for (i = 0; i < 2; i++) {

@@ -21,20 +21,20 @@ namespace gdbAdapter
         {
             if (pData == null) return;
 
-            DBEngine2.cmy((CArray<double>*)&pData->arChkConsolR);
+            DBEngine2.RemoveAll((CArray<double>*)&pData->arChkConsolR);
             for (int i = 0; i < arChkConsolR.Count; i++)
             {
                 DBEngine2.cyo((CArray<double>*)&pData->arChkConsolR, arChkConsolR[i]);
             }
 
-            DBEngine2.cmy((CArray<double>*)&pData->arChkTime);
+            DBEngine2.RemoveAll((CArray<double>*)&pData->arChkTime);
             for (int i = 0; i < arChkTime.Count; i++)
             {
                 DBEngine2.cyo((CArray<double>*)&pData->arChkTime, arChkTime[i]);
             }
 
             DBEngine2.dhx((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph);
-            DBEngine2.dhw((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph,
+            DBEngine2.SetSize((CArray<T_CAOP_GRAPH_D>*)&pData->arGraph,
                           arGraph.Count,
                           -1);
             for (int i = 0; i < arGraph.Count; i++)
@@ -48,15 +48,15 @@ namespace gdbAdapter
             if (pData == null) return;
 
             arChkConsolR.Clear();
-            for (int i = 0; i < DBEngine2.csr((CArray<double>*)&pData->arChkConsolR); i++)
+            for (int i = 0; i < DBEngine2.GetSize((CArray<double>*)&pData->arChkConsolR); i++)
             {
-                arChkConsolR.Add(*DBEngine2.lcp((CArray<double>*)&pData->arChkConsolR, i));
+                arChkConsolR.Add(*DBEngine2.ElementAt((CArray<double>*)&pData->arChkConsolR, i));
             }
 
             arChkTime.Clear();
-            for (int i = 0; i < DBEngine2.csr((CArray<double>*)&pData->arChkTime); i++)
+            for (int i = 0; i < DBEngine2.GetSize((CArray<double>*)&pData->arChkTime); i++)
             {
-                arChkTime.Add(*DBEngine2.lcp((CArray<double>*)&pData->arChkTime, i));
+                arChkTime.Add(*DBEngine2.ElementAt((CArray<double>*)&pData->arChkTime, i));
             }
 
             T_CAOP_GRAPH_CS g;

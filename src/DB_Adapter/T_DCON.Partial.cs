@@ -18,9 +18,9 @@ namespace gdbAdapter
         {
             pData->bCheck = bCheck ? 1 : 0;
             Module1.CStringT_Assign((ATL.CStringT*)&pData->strRefGroupName, strRefGroupName);
-            DBEngine2.cmg((CArray<int>*)&pData->aStlpK, aStlpK.Count, -1);
+            DBEngine2.SetSize((CArray<int>*)&pData->aStlpK, aStlpK.Count, -1);
             for (int i = 0; i < aStlpK.Count; i++) {
-                *DBEngine2.crx((CArray<int>*)&pData->aStlpK, i) = (int)aStlpK[i];
+                *DBEngine2.GetAt((CArray<int>*)&pData->aStlpK, i) = (int)aStlpK[i];
             }
         }
 

@@ -20,9 +20,9 @@ namespace gdbAdapter
             pData->bCheck = bCheck ? 1 : 0;
             pData->CpacK = (int)CpacK;
 
-            DBEngine2.cmg((CArray<int>*)&pData->aCheckDate, aCheckDate.Count, -1);
+            DBEngine2.SetSize((CArray<int>*)&pData->aCheckDate, aCheckDate.Count, -1);
             for (int i = 0; i < aCheckDate.Count; i++) {
-                *DBEngine2.crx((CArray<int>*)&pData->aCheckDate, i) = aCheckDate[i];
+                *DBEngine2.GetAt((CArray<int>*)&pData->aCheckDate, i) = aCheckDate[i];
             }
         }
 
@@ -32,7 +32,7 @@ namespace gdbAdapter
             CpacK = (uint)pData->CpacK;
 
             aCheckDate.Clear();
-            for (int i = 0; i < DBEngine2.cmf((CArray<int>*)&pData->aCheckDate); i++) {
+            for (int i = 0; i < DBEngine2.GetSize((CArray<int>*)&pData->aCheckDate); i++) {
                 aCheckDate.Add(*DBEngine2.lci((CArray<int>*)&pData->aCheckDate, i));
             }
             aCheckDate.TrimExcess();
@@ -59,8 +59,8 @@ namespace gdbAdapter
             strRefGroupName = DBEngine2.ToManagedString(DBEngine2.GetString((ATL.CStringT*)&pData->strRefGroupName));
 
             aStlpK.Clear();
-            for (int i = 0; i < DBEngine2.cmm((CArray<int>*)&pData->aStlpK); i++) {
-                aStlpK.Add((uint)*DBEngine2.lcg((CArray<int>*)&pData->aStlpK, i));
+            for (int i = 0; i < DBEngine2.GetSize((CArray<int>*)&pData->aStlpK); i++) {
+                aStlpK.Add((uint)*DBEngine2.ElementAt((CArray<int>*)&pData->aStlpK, i));
             }
             aStlpK.TrimExcess();
         }
@@ -85,17 +85,17 @@ namespace gdbAdapter
         {
             pData->refAcasK = (int)refAcasK;
 
-            DBEngine2.cmx((CArray<double>*)&pData->aCheckCompac, aCheckCompac.Count, -1);
+            DBEngine2.SetSize((CArray<double>*)&pData->aCheckCompac, aCheckCompac.Count, -1);
             for (int i = 0; i < aCheckCompac.Count; i++)
-                *DBEngine2.css((CArray<double>*)&pData->aCheckCompac, i) = aCheckCompac[i];
+                *DBEngine2.GetAt((CArray<double>*)&pData->aCheckCompac, i) = aCheckCompac[i];
 
-            DBEngine2.cmg((CArray<int>*)&pData->aCheckDate, aCheckDate.Count, -1);
+            DBEngine2.SetSize((CArray<int>*)&pData->aCheckDate, aCheckDate.Count, -1);
             for (int i = 0; i < aCheckDate.Count; i++)
-                *DBEngine2.crx((CArray<int>*)&pData->aCheckDate, i) = aCheckDate[i];
+                *DBEngine2.GetAt((CArray<int>*)&pData->aCheckDate, i) = aCheckDate[i];
 
-            DBEngine2.dia((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, aBase.Count, -1);
+            DBEngine2.SetSize((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, aBase.Count, -1);
             for (int i = 0; i < aBase.Count; i++)
-                aBase[i].Convert2DB(DBEngine2.dib((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, i));
+                aBase[i].Convert2DB(DBEngine2.GetAt((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, i));
         }
 
         public unsafe void Convert2CS(T_DCON_PARAM* pData)
@@ -103,19 +103,19 @@ namespace gdbAdapter
             refAcasK = (uint)pData->refAcasK;
 
             aCheckCompac.Clear();
-            for (int i = 0; i < DBEngine2.csr((CArray<double>*)&pData->aCheckCompac); i++)
-                aCheckCompac.Add(*DBEngine2.lcp((CArray<double>*)&pData->aCheckCompac, i));
+            for (int i = 0; i < DBEngine2.GetSize((CArray<double>*)&pData->aCheckCompac); i++)
+                aCheckCompac.Add(*DBEngine2.ElementAt((CArray<double>*)&pData->aCheckCompac, i));
             aCheckCompac.TrimExcess();
 
             aCheckDate.Clear();
-            for (int i = 0; i < DBEngine2.cmf((CArray<int>*)&pData->aCheckDate); i++)
+            for (int i = 0; i < DBEngine2.GetSize((CArray<int>*)&pData->aCheckDate); i++)
                 aCheckDate.Add(*DBEngine2.lci((CArray<int>*)&pData->aCheckDate, i));
             aCheckDate.TrimExcess();
 
             aBase.Clear();
-            for (int i = 0; i < DBEngine2.dhz((CArray<T_DCON_PARAM_BASE>*)&pData->aBase); i++) {
+            for (int i = 0; i < DBEngine2.GetSize((CArray<T_DCON_PARAM_BASE>*)&pData->aBase); i++) {
                 var t = new T_DCON_PARAM_BASE_CS();
-                t.Convert2CS(DBEngine2.lcz((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, i));
+                t.Convert2CS(DBEngine2.ElementAt((CArray<T_DCON_PARAM_BASE>*)&pData->aBase, i));
                 aBase.Add(t);
             }
             aBase.TrimExcess();
@@ -142,9 +142,9 @@ namespace gdbAdapter
 
         public unsafe void Convert2DB(T_DCON_D* pData)
         {
-            DBEngine2.did((CArray<T_DCON_CPAC>*)&pData->aCpacList, aCpacList.Count, -1);
+            DBEngine2.SetSize((CArray<T_DCON_CPAC>*)&pData->aCpacList, aCpacList.Count, -1);
             for (int i = 0; i < aCpacList.Count; i++)
-                aCpacList[i].Convert2DB(DBEngine2.die((CArray<T_DCON_CPAC>*)&pData->aCpacList, i));
+                aCpacList[i].Convert2DB(DBEngine2.GetAt((CArray<T_DCON_CPAC>*)&pData->aCpacList, i));
 
             Plac.Convert2DB(&pData->Plac);
             Dpac.Convert2DB(&pData->Dpac);
@@ -157,9 +157,9 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_DCON_D* pData)
         {
             aCpacList.Clear();
-            for (int i = 0; i < DBEngine2.dic((CArray<T_DCON_CPAC>*)&pData->aCpacList); i++) {
+            for (int i = 0; i < DBEngine2.GetSize((CArray<T_DCON_CPAC>*)&pData->aCpacList); i++) {
                 var t = new T_DCON_CPAC_CS();
-                t.Convert2CS(DBEngine2.lda((CArray<T_DCON_CPAC>*)&pData->aCpacList, i));
+                t.Convert2CS(DBEngine2.ElementAt((CArray<T_DCON_CPAC>*)&pData->aCpacList, i));
                 aCpacList.Add(t);
             }
             aCpacList.TrimExcess();

@@ -55,10 +55,10 @@ namespace gdbAdapter
             DgrpK = (uint)pData->DgrpK;
             nKeyType = (uint)pData->nKeyType;
 
-            int i, n = DBEngine2.cmm((CArray<int>*)&pData->aKeyList);
+            int i, n = DBEngine2.GetSize((CArray<int>*)&pData->aKeyList);
             aKeyList.Clear();
             for (i = 0; i < n; i++) {
-                aKeyList.Add((uint)*DBEngine2.lcg((CArray<int>*)&pData->aKeyList, i));
+                aKeyList.Add((uint)*DBEngine2.ElementAt((CArray<int>*)&pData->aKeyList, i));
             }
 
             nType = (uint)pData->nType;

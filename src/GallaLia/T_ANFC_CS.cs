@@ -24,11 +24,11 @@ namespace gdbAdapter
     {
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
-      for (int i = 0; i < Module1.crz((CArray<T_ANFC_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_ANFC_BASE>*)((byte*)pData + 4)); ++i)
       {
         T_ANFC_BASE_CS tAnfcBaseCs = new T_ANFC_BASE_CS();
-        tAnfcBaseCs.dAng = *(double*)Module1.lcj((CArray<T_ANFC_BASE>*)((byte*)pData + 4), i);
-        tAnfcBaseCs.dC = *(double*)((byte*)Module1.lcj((CArray<T_ANFC_BASE>*)((byte*)pData + 4), i) + 8);
+        tAnfcBaseCs.dAng = *(double*)Module1.ElementAt((CArray<T_ANFC_BASE>*)((byte*)pData + 4), i);
+        tAnfcBaseCs.dC = *(double*)((byte*)Module1.ElementAt((CArray<T_ANFC_BASE>*)((byte*)pData + 4), i) + 8);
         aData.Add(tAnfcBaseCs);
       }
     }

@@ -40,11 +40,11 @@ namespace gdbAdapter
       dAxial1 = *(double*)((byte*)pData + 32);
       dAxial2 = *(double*)((byte*)pData + 40);
       aData.Clear();
-      for (int i = 0; i < Module1.ctc((CArray<T_ASFT_BASE>*)((byte*)pData + 48)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_ASFT_BASE>*)((byte*)pData + 48)); ++i)
       {
         T_ASFT_BASE_CS tAsftBaseCs = new T_ASFT_BASE_CS();
-        tAsftBaseCs.dDu = *(double*)Module1.lct((CArray<T_ASFT_BASE>*)((byte*)pData + 48), i);
-        tAsftBaseCs.dN = *(double*)((byte*)Module1.lct((CArray<T_ASFT_BASE>*)((byte*)pData + 48), i) + 8);
+        tAsftBaseCs.dDu = *(double*)Module1.ElementAt((CArray<T_ASFT_BASE>*)((byte*)pData + 48), i);
+        tAsftBaseCs.dN = *(double*)((byte*)Module1.ElementAt((CArray<T_ASFT_BASE>*)((byte*)pData + 48), i) + 8);
         aData.Add(tAsftBaseCs);
       }
       dDeAxial = *(double*)((byte*)pData + 68);

@@ -28,11 +28,11 @@ namespace gdbAdapter
       nUseOpt = *(int*)((byte*)pData + 4);
       dXValueAll = *(double*)((byte*)pData + 8);
       aData.Clear();
-      for (int i = 0; i < Module1.csr((CArray<double>*)((byte*)pData + 16)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<double>*)((byte*)pData + 16)); ++i)
       {
         T_CPFC_BASE_CS tCpfcBaseCs = new T_CPFC_BASE_CS();
-        tCpfcBaseCs.x = *Module1.lcp((CArray<double>*)((byte*)pData + 16), i);
-        tCpfcBaseCs.p = *Module1.lcp((CArray<double>*)((byte*)pData + 36), i);
+        tCpfcBaseCs.x = *Module1.ElementAt((CArray<double>*)((byte*)pData + 16), i);
+        tCpfcBaseCs.p = *Module1.ElementAt((CArray<double>*)((byte*)pData + 36), i);
         aData.Add(tCpfcBaseCs);
       }
     }

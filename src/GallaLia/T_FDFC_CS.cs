@@ -24,11 +24,11 @@ namespace gdbAdapter
     {
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
-      for (int i = 0; i < Module1.csz((CArray<T_FDFC_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_FDFC_BASE>*)((byte*)pData + 4)); ++i)
       {
         T_FDFC_BASE_CS tFdfcBaseCs = new T_FDFC_BASE_CS();
-        tFdfcBaseCs.dForce = *(double*)Module1.lcs((CArray<T_FDFC_BASE>*)((byte*)pData + 4), i);
-        tFdfcBaseCs.dDisplacement = *(double*)((byte*)Module1.lcs((CArray<T_FDFC_BASE>*)((byte*)pData + 4), i) + 8);
+        tFdfcBaseCs.dForce = *(double*)Module1.ElementAt((CArray<T_FDFC_BASE>*)((byte*)pData + 4), i);
+        tFdfcBaseCs.dDisplacement = *(double*)((byte*)Module1.ElementAt((CArray<T_FDFC_BASE>*)((byte*)pData + 4), i) + 8);
         aData.Add(tFdfcBaseCs);
       }
     }

@@ -24,11 +24,11 @@ namespace gdbAdapter
     {
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
-      for (int i = 0; i < Module1.csc((CArray<T_NLFC_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_NLFC_BASE>*)((byte*)pData + 4)); ++i)
       {
         T_NLFC_BASE_CS tNlfcBaseCs = new T_NLFC_BASE_CS();
-        tNlfcBaseCs.dSigma = *(double*)Module1.lck((CArray<T_NLFC_BASE>*)((byte*)pData + 4), i);
-        tNlfcBaseCs.dTau = *(double*)((byte*)Module1.lck((CArray<T_NLFC_BASE>*)((byte*)pData + 4), i) + 8);
+        tNlfcBaseCs.dSigma = *(double*)Module1.ElementAt((CArray<T_NLFC_BASE>*)((byte*)pData + 4), i);
+        tNlfcBaseCs.dTau = *(double*)((byte*)Module1.ElementAt((CArray<T_NLFC_BASE>*)((byte*)pData + 4), i) + 8);
         aData.Add(tNlfcBaseCs);
       }
     }

@@ -24,11 +24,11 @@ namespace gdbAdapter
     {
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
-      for (int i = 0; i < Module1.csw((CArray<T_PDFC_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_PDFC_BASE>*)((byte*)pData + 4)); ++i)
       {
         T_PDFC_BASE_CS tPdfcBaseCs = new T_PDFC_BASE_CS();
-        tPdfcBaseCs.dUnitForce = *(double*)Module1.lcr((CArray<T_PDFC_BASE>*)((byte*)pData + 4), i);
-        tPdfcBaseCs.dDisplacement = *(double*)((byte*)Module1.lcr((CArray<T_PDFC_BASE>*)((byte*)pData + 4), i) + 8);
+        tPdfcBaseCs.dUnitForce = *(double*)Module1.ElementAt((CArray<T_PDFC_BASE>*)((byte*)pData + 4), i);
+        tPdfcBaseCs.dDisplacement = *(double*)((byte*)Module1.ElementAt((CArray<T_PDFC_BASE>*)((byte*)pData + 4), i) + 8);
         aData.Add(tPdfcBaseCs);
       }
     }

@@ -36,11 +36,11 @@ namespace gdbAdapter
       dMoment2 = *(double*)((byte*)pData + 40);
       aData.Clear();
       nType = (uint)*(int*)((byte*)pData + 4);
-      for (int i = 0; i < Module1.ctg((CArray<T_RSFT_BASE>*)((byte*)pData + 48)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_RSFT_BASE>*)((byte*)pData + 48)); ++i)
       {
         T_RSFT_BASE_CS tRsftBaseCs = new T_RSFT_BASE_CS();
-        tRsftBaseCs.dDu = *(double*)Module1.lcv((CArray<T_RSFT_BASE>*)((byte*)pData + 48), i);
-        tRsftBaseCs.dM = *(double*)((byte*)Module1.lcv((CArray<T_RSFT_BASE>*)((byte*)pData + 48), i) + 8);
+        tRsftBaseCs.dDu = *(double*)Module1.ElementAt((CArray<T_RSFT_BASE>*)((byte*)pData + 48), i);
+        tRsftBaseCs.dM = *(double*)((byte*)Module1.ElementAt((CArray<T_RSFT_BASE>*)((byte*)pData + 48), i) + 8);
         aData.Add(tRsftBaseCs);
       }
     }

@@ -24,11 +24,11 @@ namespace gdbAdapter
     {
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aData.Clear();
-      for (int i = 0; i < Module1.csf((CArray<T_SFFC_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_SFFC_BASE>*)((byte*)pData + 4)); ++i)
       {
         T_SFFC_BASE_CS tSffcBaseCs = new T_SFFC_BASE_CS();
-        tSffcBaseCs.dLength = *(double*)Module1.lcl((CArray<T_SFFC_BASE>*)((byte*)pData + 4), i);
-        tSffcBaseCs.dShearF = *(double*)((byte*)Module1.lcl((CArray<T_SFFC_BASE>*)((byte*)pData + 4), i) + 8);
+        tSffcBaseCs.dLength = *(double*)Module1.ElementAt((CArray<T_SFFC_BASE>*)((byte*)pData + 4), i);
+        tSffcBaseCs.dShearF = *(double*)((byte*)Module1.ElementAt((CArray<T_SFFC_BASE>*)((byte*)pData + 4), i) + 8);
         aData.Add(tSffcBaseCs);
       }
     }

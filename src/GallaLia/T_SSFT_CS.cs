@@ -36,11 +36,11 @@ namespace gdbAdapter
       dAxial1 = *(double*)((byte*)pData + 32);
       dAxial2 = *(double*)((byte*)pData + 40);
       aData.Clear();
-      for (int i = 0; i < Module1.cte((CArray<T_SSFT_BASE>*)((byte*)pData + 48)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_SSFT_BASE>*)((byte*)pData + 48)); ++i)
       {
         T_SSFT_BASE_CS tSsftBaseCs = new T_SSFT_BASE_CS();
-        tSsftBaseCs.dDu = *(double*)Module1.lcu((CArray<T_SSFT_BASE>*)((byte*)pData + 48), i);
-        tSsftBaseCs.dS = *(double*)((byte*)Module1.lcu((CArray<T_SSFT_BASE>*)((byte*)pData + 48), i) + 8);
+        tSsftBaseCs.dDu = *(double*)Module1.ElementAt((CArray<T_SSFT_BASE>*)((byte*)pData + 48), i);
+        tSsftBaseCs.dS = *(double*)((byte*)Module1.ElementAt((CArray<T_SSFT_BASE>*)((byte*)pData + 48), i) + 8);
         aData.Add(tSsftBaseCs);
       }
     }

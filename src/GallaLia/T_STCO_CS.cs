@@ -25,17 +25,17 @@ namespace gdbAdapter
       strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
       aShear1.Clear();
       aStiff.Clear();
-      for (int i = 0; i < Module1.cst((CArray<T_STCO_BASE>*)((byte*)pData + 4)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_STCO_BASE>*)((byte*)pData + 4)); ++i)
       {
-        aShear1.Add(*(double*)Module1.lcq((CArray<T_STCO_BASE>*)((byte*)pData + 4), i));
-        aStiff.Add(*(double*)((byte*)Module1.lcq((CArray<T_STCO_BASE>*)((byte*)pData + 4), i) + 8));
+        aShear1.Add(*(double*)Module1.ElementAt((CArray<T_STCO_BASE>*)((byte*)pData + 4), i));
+        aStiff.Add(*(double*)((byte*)Module1.ElementAt((CArray<T_STCO_BASE>*)((byte*)pData + 4), i) + 8));
       }
       aShear2.Clear();
       aDamp.Clear();
-      for (int i = 0; i < Module1.cst((CArray<T_STCO_BASE>*)((byte*)pData + 24)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_STCO_BASE>*)((byte*)pData + 24)); ++i)
       {
-        aShear2.Add(*(double*)Module1.lcq((CArray<T_STCO_BASE>*)((byte*)pData + 24), i));
-        aDamp.Add(*(double*)((byte*)Module1.lcq((CArray<T_STCO_BASE>*)((byte*)pData + 24), i) + 8));
+        aShear2.Add(*(double*)Module1.ElementAt((CArray<T_STCO_BASE>*)((byte*)pData + 24), i));
+        aDamp.Add(*(double*)((byte*)Module1.ElementAt((CArray<T_STCO_BASE>*)((byte*)pData + 24), i) + 8));
       }
     }
   }

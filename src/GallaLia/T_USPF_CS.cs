@@ -48,11 +48,11 @@ namespace gdbAdapter
       dN = *(double*) ((byte*)pData + 28);
       dM = *(double*) ((byte*)pData + 36);
       aData.Clear();
-      for (int i = 0; i < Module1.csi((CArray<T_USPF_BASE>*) ((byte*)pData + 44)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 44)); ++i)
       {
         T_USPF_BASE_CS tUspfBaseCs = new T_USPF_BASE_CS();
-        tUspfBaseCs.dPHead = *(double*) Module1.lcm((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i);
-        tUspfBaseCs.dKRatio = *(double*) ((byte*)Module1.lcm((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) + 8);
+        tUspfBaseCs.dPHead = *(double*) Module1.ElementAt((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i);
+        tUspfBaseCs.dKRatio = *(double*) ((byte*)Module1.ElementAt((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) + 8);
         aData.Add(tUspfBaseCs);
       }
       IsMv = *(int*) ((byte*)pData + 64) != 0;
@@ -67,11 +67,11 @@ namespace gdbAdapter
       *(double*) ((byte*)pData + 20) = dA;
       *(double*) ((byte*)pData + 28) = dN;
       *(double*) ((byte*)pData + 36) = dM;
-      Module1.csj((CArray<T_USPF_BASE>*) ((byte*)pData + 44), aData.Count, -1);
-      for (int i = 0; i < Module1.csi((CArray<T_USPF_BASE>*) ((byte*)pData + 44)); ++i)
+      Module1.SetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 44), aData.Count, -1);
+      for (int i = 0; i < Module1.GetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 44)); ++i)
       {
-        *(double*) Module1.csk((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) = aData[i].dPHead;
-        *(double*) ((byte*)Module1.csk((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) + 8) = aData[i].dKRatio;
+        *(double*) Module1.GetAt((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) = aData[i].dPHead;
+        *(double*) ((byte*)Module1.GetAt((CArray<T_USPF_BASE>*) ((byte*)pData + 44), i) + 8) = aData[i].dKRatio;
       }
       *(int*) ((byte*)pData + 64) = IsMv ? 1 : 0;
       *(double*) ((byte*)pData + 68) = dMv;
@@ -97,11 +97,11 @@ namespace gdbAdapter
       dValue1 = *(double*) ((byte*)pData + 4);
       dValue2 = *(double*) ((byte*)pData + 12);
       aData.Clear();
-      for (int i = 0; i < Module1.csi((CArray<T_USPF_BASE>*) ((byte*)pData + 20)); ++i)
+      for (int i = 0; i < Module1.GetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 20)); ++i)
       {
         T_USPF_BASE_CS tUspfBaseCs = new T_USPF_BASE_CS();
-        tUspfBaseCs.dPHead = *(double*) Module1.lcm((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i);
-        tUspfBaseCs.dKRatio = *(double*) ((byte*)Module1.lcm((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) + 8);
+        tUspfBaseCs.dPHead = *(double*) Module1.ElementAt((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i);
+        tUspfBaseCs.dKRatio = *(double*) ((byte*)Module1.ElementAt((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) + 8);
         aData.Add(tUspfBaseCs);
       }
     }
@@ -111,11 +111,11 @@ namespace gdbAdapter
       *(int*) pData = nFuncType;
       *(double*) ((byte*)pData + 4) = dValue1;
       *(double*) ((byte*)pData + 12) = dValue2;
-      Module1.csj((CArray<T_USPF_BASE>*) ((byte*)pData + 20), aData.Count, -1);
-      for (int i = 0; i < Module1.csi((CArray<T_USPF_BASE>*) ((byte*)pData + 20)); ++i)
+      Module1.SetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 20), aData.Count, -1);
+      for (int i = 0; i < Module1.GetSize((CArray<T_USPF_BASE>*) ((byte*)pData + 20)); ++i)
       {
-        *(double*) Module1.csk((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) = aData[i].dPHead;
-        *(double*) ((byte*)Module1.csk((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) + 8) = aData[i].dKRatio;
+        *(double*) Module1.GetAt((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) = aData[i].dPHead;
+        *(double*) ((byte*)Module1.GetAt((CArray<T_USPF_BASE>*) ((byte*)pData + 20), i) + 8) = aData[i].dKRatio;
       }
     }
   }
@@ -160,22 +160,22 @@ namespace gdbAdapter
       bWYLog = *(int*) ((byte*)pData + 136) != 0;
       bPXLog = *(int*) ((byte*)pData + 152) != 0;
       bWXLog = *(int*) ((byte*)pData + 140) != 0;
-      int num1 = Module1.csl((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160));
+      int num1 = Module1.GetSize((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160));
       aPData.Clear();
       for (int index = 0; index < num1; ++index)
       {
         T_USPF_BASE_P_CS tUspfBasePCs = new T_USPF_BASE_P_CS();
-        tUspfBasePCs.dT_Sr = *(double*) Module1.lcn((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160), index);
-        tUspfBasePCs.dPHead = *(double*) ((byte*)Module1.lcn((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160), index) + 8);
+        tUspfBasePCs.dT_Sr = *(double*) Module1.ElementAt((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160), index);
+        tUspfBasePCs.dPHead = *(double*) ((byte*)Module1.ElementAt((CArray<T_USPF_BASE_P>*) ((byte*)pData + 160), index) + 8);
         aPData.Add(tUspfBasePCs);
       }
-      int num2 = Module1.cso((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180));
+      int num2 = Module1.GetSize((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180));
       aKData.Clear();
       for (int i = 0; i < num2; ++i)
       {
         tUspfBaseKCs = new T_USPF_BASE_K_CS();
-        tUspfBaseKCs.dT_Sr = *(double*) Module1.lco((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180), i);
-        tUspfBaseKCs.dKRatio = *(double*) ((byte*)Module1.lco((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180), i) + 8);
+        tUspfBaseKCs.dT_Sr = *(double*) Module1.ElementAt((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180), i);
+        tUspfBaseKCs.dKRatio = *(double*) ((byte*)Module1.ElementAt((CArray<T_USPF_BASE_K>*) ((byte*)pData + 180), i) + 8);
         aKData.Add(tUspfBaseKCs);
       }
     }

@@ -74,9 +74,9 @@ namespace gdbAdapter
             pData->nType = nType;
             Module1.CStringT_Assign(&pData->strName, strName);
             pData->FuncID = FuncID;
-            Module1.cmn(&pData->arFuncKey, arFuncKey.Count, -1);
+            Module1.SetSize(&pData->arFuncKey, arFuncKey.Count, -1);
             for (int i = 0; i < arFuncKey.Count; i++)
-                *Module1.cmt(&pData->arFuncKey, i) = (int)arFuncKey[i];
+                *Module1.GetAt(&pData->arFuncKey, i) = (int)arFuncKey[i];
         }
 
         public void Convert2CS(DGN_CALC_FDN_BEARING_FUNC_ITEM* pData)
@@ -86,8 +86,8 @@ namespace gdbAdapter
             strName = Module1.ToManagedString(Module1.GetString(&pData->strName));
             FuncID = pData->FuncID;
             arFuncKey.Clear();
-            for (int i = 0; i < Module1.cmm(&pData->arFuncKey); i++)
-                arFuncKey.Add((uint)*Module1.lcg(&pData->arFuncKey, i));
+            for (int i = 0; i < Module1.GetSize(&pData->arFuncKey); i++)
+                arFuncKey.Add((uint)*Module1.ElementAt(&pData->arFuncKey, i));
         }
 
         public void Initialize()

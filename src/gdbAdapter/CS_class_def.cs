@@ -48,10 +48,10 @@ namespace gdbAdapter
             aTime.Clear();//Цаг
             aValue.Clear();//Үржүүлэгч
             int i;
-            for (i = 0; i < Module1.dkf(&pData->aTime); i++)
+            for (i = 0; i < Module1.GetSize(&pData->aTime); i++)
             {
-                aTime.Add(*(double*)Module1.ldg(&pData->aTime, i));
-                aValue.Add(*(double*)((byte*)Module1.ldg(&pData->aTime, i) + 8));
+                aTime.Add(*(double*)Module1.ElementAt(&pData->aTime, i));
+                aValue.Add(*(double*)((byte*)Module1.ElementAt(&pData->aTime, i) + 8));
             }
 
         }
@@ -751,11 +751,11 @@ namespace gdbAdapter
         public unsafe void Convert2DB(DGN_CALC_FDN_BEARING_FUNC_ARR* pData)
         {
             MainItem.Convert2DB(&pData->MainItem);         //Функцийн мэдээлэл
-            Module1.coj(&pData->arData);      //Функцийн өгөгдөл байгаа бол чөлөөлөх    
+            Module1.RemoveAll(&pData->arData);      //Функцийн өгөгдөл байгаа бол чөлөөлөх    
             int i;
-            Module1.coi(&pData->arData, arData.Count, -1);
+            Module1.SetSize(&pData->arData, arData.Count, -1);
             for (i = 0; i < arData.Count; i++)
-                arData[i].Convert2DB(Module1.cok(&pData->arData, i));
+                arData[i].Convert2DB(Module1.GetAt(&pData->arData, i));
 
         }
         public unsafe void Convert2CS(DGN_CALC_FDN_BEARING_FUNC_ARR* pData)
@@ -764,10 +764,10 @@ namespace gdbAdapter
             DGN_CALC_FDN_BEARING_FUNC_ITEM_CS item = null;
             MainItem.Convert2CS(&pData->MainItem);  //Функцийн мэдээлэл
             arData.Clear();                        //Функцийн өгөгдөл байгаа бол чөлөөлөх
-            for (i = 0; i < Module1.coh(&pData->arData); i++)
+            for (i = 0; i < Module1.GetSize(&pData->arData); i++)
             {
                 item = new DGN_CALC_FDN_BEARING_FUNC_ITEM_CS();
-                item.Convert2CS(Module1.lch(&pData->arData, i));  //Функцийн мэдээлэл
+                item.Convert2CS(Module1.ElementAt(&pData->arData, i));  //Функцийн мэдээлэл
                 arData.Add(item);
             }
             arData.TrimExcess();

@@ -32,23 +32,23 @@ namespace gdbAdapter
             nFailureSurfaceType = pData->nFailureSurfaceType;
 
             aFailureCurvK.Clear();
-            aFailureCurvK.Capacity = (int)Module1.cmm(&pData->FailureCurvObjects);
-            for (int ord = 0; ord < Module1.cmm(&pData->FailureCurvObjects); ++ord)
+            aFailureCurvK.Capacity = (int)Module1.GetSize(&pData->FailureCurvObjects);
+            for (int ord = 0; ord < Module1.GetSize(&pData->FailureCurvObjects); ++ord)
             {
-                aFailureCurvK.Add((uint)(*Module1.lcg(&pData->FailureCurvObjects, ord)));
+                aFailureCurvK.Add((uint)(*Module1.ElementAt(&pData->FailureCurvObjects, ord)));
             }
 
             aFailurePointX.Clear();
-            aFailurePointX.Capacity = (int)Module1.cyp(&pData->FailurePointObjects);
+            aFailurePointX.Capacity = (int)Module1.GetSize(&pData->FailurePointObjects);
             aFailurePointZ.Clear();
-            aFailurePointZ.Capacity = (int)Module1.cyp(&pData->FailurePointObjects);
+            aFailurePointZ.Capacity = (int)Module1.GetSize(&pData->FailurePointObjects);
 
-            for (int ord = 0; ord < Module1.cyp(&pData->FailurePointObjects); ++ord)
+            for (int ord = 0; ord < Module1.GetSize(&pData->FailurePointObjects); ++ord)
             {
                 aFailurePointX.Add(
-                          ((double*)Module1.lcw(&pData->FailurePointObjects, ord))[0]);
+                          ((double*)Module1.ElementAt(&pData->FailurePointObjects, ord))[0]);
                 aFailurePointZ.Add(
-                          ((double*)Module1.lcw(&pData->FailurePointObjects, ord))[1]);
+                          ((double*)Module1.ElementAt(&pData->FailurePointObjects, ord))[1]);
             }
 
 
@@ -65,21 +65,21 @@ namespace gdbAdapter
             pData->nFailureSurfaceType = nFailureSurfaceType;
 
 
-            Module1.cmp(&pData->FailureCurvObjects);
-            Module1.cmn(&pData->FailureCurvObjects,  aFailureCurvK.Count, -1);
+            Module1.RemoveAll(&pData->FailureCurvObjects);
+            Module1.SetSize(&pData->FailureCurvObjects,  aFailureCurvK.Count, -1);
             for (int ord = 0; ord < aFailureCurvK.Count; ++ord)
             {
-                *(Module1.cmt(&pData->FailureCurvObjects, ord))
+                *(Module1.GetAt(&pData->FailureCurvObjects, ord))
                             = (int)(aFailureCurvK[ord]);
             }
 
-            Module1.cyq(&pData->FailurePointObjects);
-            Module1.cpf(&pData->FailurePointObjects,  aFailurePointX.Count, -1);
+            Module1.RemoveAll(&pData->FailurePointObjects);
+            Module1.SetSize(&pData->FailurePointObjects,  aFailurePointX.Count, -1);
             for (int ord = 0; ord < aFailurePointX.Count; ++ord)
             {
-                ((double*)Module1.cys(&pData->FailurePointObjects, ord))[0]
+                ((double*)Module1.GetAt(&pData->FailurePointObjects, ord))[0]
                                 = aFailurePointX[ord];
-                ((double*)Module1.cys(&pData->FailurePointObjects, ord))[1]
+                ((double*)Module1.GetAt(&pData->FailurePointObjects, ord))[1]
                                 = aFailurePointZ[ord];
             }
         }

@@ -36,10 +36,10 @@ namespace gdbAdapter
 
             aTime.Clear();
             aValue.Clear();
-            for (int ord = 0; ord < Module1.cyx(&pData->Xys); ++ord)
+            for (int ord = 0; ord < Module1.GetSize(&pData->Xys); ++ord)
             {
-                aTime.Add(*Module1.lcx(&pData->Xys, ord));
-                aValue.Add(((double*)Module1.lcx(&pData->Xys, ord))[1]);
+                aTime.Add(*Module1.ElementAt(&pData->Xys, ord));
+                aValue.Add(((double*)Module1.ElementAt(&pData->Xys, ord))[1]);
             }
 
 

@@ -79,19 +79,19 @@ namespace gdbAdapter
             nGridType = pData->nGridType;
 
             aGridData.Clear();
-            int nSize = (int)(Module1.cyp(&pData->GridData));
+            int nSize = (int)(Module1.GetSize(&pData->GridData));
             for( int i = 0 ; i < nSize ; ++i )
             {
                 t_vtex = new T_VTEX_CS();
-                t_vtex.Convert2CS(Module1.lcw(&pData->GridData, i));
+                t_vtex.Convert2CS(Module1.ElementAt(&pData->GridData, i));
                 aGridData.Add(t_vtex);
             }
             aRadiusData.Clear();
-            nSize = (int)(Module1.cyt( &pData->RadiusData ));
+            nSize = (int)(Module1.GetSize( &pData->RadiusData ));
             for( int i = 0 ; i < nSize ; ++i )
             {
                 t_fscr_sub = new T_FSCR_SUB_CS();
-                t_fscr_sub.Convert2CS(Module1.cyw(&pData->RadiusData, i));
+                t_fscr_sub.Convert2CS(Module1.GetAt(&pData->RadiusData, i));
                 aRadiusData.Add(t_fscr_sub);
             }
         }

@@ -40,16 +40,16 @@ namespace gdbAdapter
             strName =  Module1.ToManagedString(Module1.GetString(&pData->Name));
 
             aX.Clear();
-            aX.Capacity = (int)Module1.csr(&pData->XValues);
-            for (int ord = 0; ord < Module1.csr(&pData->XValues); ++ord)
+            aX.Capacity = (int)Module1.GetSize(&pData->XValues);
+            for (int ord = 0; ord < Module1.GetSize(&pData->XValues); ++ord)
             {
-                aX.Add((Module1.lcp(&pData->XValues, ord))[0]);
+                aX.Add((Module1.ElementAt(&pData->XValues, ord))[0]);
             }
             aZ.Clear();
-            aZ.Capacity = (int)(Module1.csr(&pData->ZValues));
-            for (int ord = 0; ord < Module1.csr(&pData->ZValues); ++ord)
+            aZ.Capacity = (int)(Module1.GetSize(&pData->ZValues));
+            for (int ord = 0; ord < Module1.GetSize(&pData->ZValues); ++ord)
             {
-                aZ.Add(Module1.lcp(&pData->ZValues, ord)[0]);
+                aZ.Add(Module1.ElementAt(&pData->ZValues, ord)[0]);
             }
 
             BsetK = (uint)(pData->BsetK);
@@ -60,10 +60,10 @@ namespace gdbAdapter
             nFailureSurfaceType = pData->nFailureSurfaceType;
 
             aFailureCurvK.Clear();
-            aFailureCurvK.Capacity = (int)Module1.cmm(&pData->FailureCurvObjects);
-            for (int ord = 0; ord < Module1.cmm(&pData->FailureCurvObjects); ++ord)
+            aFailureCurvK.Capacity = (int)Module1.GetSize(&pData->FailureCurvObjects);
+            for (int ord = 0; ord < Module1.GetSize(&pData->FailureCurvObjects); ++ord)
             {
-                aFailureCurvK.Add((uint)(*Module1.lcg(&pData->FailureCurvObjects, ord)));
+                aFailureCurvK.Add((uint)(*Module1.ElementAt(&pData->FailureCurvObjects, ord)));
             }
         }
     }

@@ -30,19 +30,19 @@ namespace gdbAdapter
             strDesc = Module1.ToManagedString(Module1.GetString(&pData->Documentation));
 
             aAngle.Clear();
-            aAngle.Capacity = (int)Module1.csr(&pData->Angles);
+            aAngle.Capacity = (int)Module1.GetSize(&pData->Angles);
 
-            for (int ord = 0; ord < Module1.csr(&pData->Angles); ++ord)
+            for (int ord = 0; ord < Module1.GetSize(&pData->Angles); ++ord)
             {
-                aAngle.Add(*(Module1.lcp(&pData->Angles, ord)));
+                aAngle.Add(*(Module1.ElementAt(&pData->Angles, ord)));
             }
 
             aValue.Clear();
-            aValue.Capacity = (int)Module1.csr(&pData->Values);
+            aValue.Capacity = (int)Module1.GetSize(&pData->Values);
  
-            for (int ord = 0; ord < Module1.csr(&pData->Values); ++ord)
+            for (int ord = 0; ord < Module1.GetSize(&pData->Values); ++ord)
             {
-                aValue.Add(*(Module1.lcp(&pData->Values, ord)));
+                aValue.Add(*(Module1.ElementAt(&pData->Values, ord)));
             }
         }
     }

@@ -23,10 +23,10 @@ namespace gdbAdapter
 
             aCurvK.Clear();
 
-            int nSize = (int)Module1.cmm( &pData ->InclusionCurvs );
+            int nSize = (int)Module1.GetSize( &pData ->InclusionCurvs );
             for( int i = 0 ; i < nSize ; ++i )
             {
-                aCurvK.Add((uint)(*Module1.lcg(&pData->InclusionCurvs, i)));
+                aCurvK.Add((uint)(*Module1.ElementAt(&pData->InclusionCurvs, i)));
             }
 
             dInterval = pData->dInterval;

@@ -54,7 +54,7 @@ namespace gdbAdapter
 		{
 			*(int*)pData = nDataType;
 			*(int*)((byte*)pData + 4) = bUser_pyCurve;
-			Module1.cnt((CArray<T_FSLY_BASE>*)((byte*)pData + 8),aLayer.Count,-1);
+			Module1.SetSize((CArray<T_FSLY_BASE>*)((byte*)pData + 8),aLayer.Count,-1);
 			for(int i=0;i<aLayer.Count;i++)
 			{
 				aLayer[i].Convert2DB(Module1.dlo((CArray<T_FSLY_BASE>*)((byte*)pData + 8),i));
@@ -134,10 +134,10 @@ namespace gdbAdapter
 			*(double*)((byte*)pData + 8) = dEquallySpace;
 			*(int*)((byte*)pData + 16) = bSideSpace;
 			*(double*)((byte*)pData + 20) = dSideSpace;
-			Module1.cmx((CArray<double>*)((byte*)pData + 28),aSpace.Count,-1);
+			Module1.SetSize((CArray<double>*)((byte*)pData + 28),aSpace.Count,-1);
 			for(int i=0;i<aSpace.Count;++i)
 			{
-				*Module1.css((CArray<double>*)((byte*)pData + 28),i) = aSpace[i];
+				*Module1.GetAt((CArray<double>*)((byte*)pData + 28),i) = aSpace[i];
 			}
 		}
 		public unsafe void Convert2CS(T_FDNI_GRID* pData)
@@ -149,9 +149,9 @@ namespace gdbAdapter
 			bSideSpace = *(int*)((byte*)pData + 16);
 			dSideSpace = *(double*)((byte*)pData + 20);
 			aSpace.Clear();
-            for (i = 0; i < Module1.csr((CArray<double>*)((byte*)pData + 28)); ++i)
+            for (i = 0; i < Module1.GetSize((CArray<double>*)((byte*)pData + 28)); ++i)
 			{
-				aSpace.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 28),i));
+				aSpace.Add(*Module1.ElementAt((CArray<double>*)((byte*)pData + 28),i));
 			}
 		}
 	}

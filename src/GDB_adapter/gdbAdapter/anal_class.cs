@@ -689,12 +689,12 @@ namespace gdbAdapter
             nFuncType = (*pData).nFuncType;
             aXValue.Clear();
             aYValue.Clear();
-            col = Module1.csr((CArray<double>*)&pData->aXValue);
-            row = Module1.csr((CArray<double>*)&pData->aYValue);
+            col = Module1.GetSize((CArray<double>*)&pData->aXValue);
+            row = Module1.GetSize((CArray<double>*)&pData->aYValue);
             for (int i = 0; i < col; i++)
             {
-                aXValue.Add(Module1.lcp((CArray<double>*)&pData->aXValue, i)[0]);
-                aYValue.Add(Module1.lcp((CArray<double>*)&pData->aYValue, i)[0]);
+                aXValue.Add(Module1.ElementAt((CArray<double>*)&pData->aXValue, i)[0]);
+                aYValue.Add(Module1.ElementAt((CArray<double>*)&pData->aYValue, i)[0]);
             }
             aXValue.TrimExcess();
             aYValue.TrimExcess();
@@ -803,13 +803,13 @@ namespace gdbAdapter
             WeakGmatK = (uint)((*pData).WeakGmatK);
             EmbankGmatK = (uint)((*pData).EmbankGmatK);
             aWeakThick.Clear();
-            col = Module1.csr((CArray<double>*)&pData->aWeakThick);
+            col = Module1.GetSize((CArray<double>*)&pData->aWeakThick);
             for (int i = 0; i < col; i++)
-                aWeakThick.Add(Module1.lcp((CArray<double>*)&pData->aWeakThick, i)[0]);
+                aWeakThick.Add(Module1.ElementAt((CArray<double>*)&pData->aWeakThick, i)[0]);
             aEmabnkThick.Clear();
-            col = Module1.csr((CArray<double>*)&pData->aEmbankThick);
+            col = Module1.GetSize((CArray<double>*)&pData->aEmbankThick);
             for (int i = 0; i < col; i++)
-                aEmabnkThick.Add(Module1.lcp((CArray<double>*)&pData->aEmbankThick, i)[0]);
+                aEmabnkThick.Add(Module1.ElementAt((CArray<double>*)&pData->aEmbankThick, i)[0]);
             nTotalDate = (*pData).nTotalDate;
             bWaterLevel = (*pData).bWaterLevel != 0;
             dClayN = (*pData).dClayN;

@@ -771,7 +771,7 @@ using System.Collections; using System.Collections.Generic; using System.Data; u
 				{
 					// 读取数组长度并重新分配
 					uint nNewSize = ar->ReadCount();
-					dmv(pStoreList, (int) nNewSize, -1);
+					SetSize(pStoreList, (int) nNewSize, -1);
 				}
 				dng(ar, pStoreList->pBase, pStoreList->nCount);
 			}

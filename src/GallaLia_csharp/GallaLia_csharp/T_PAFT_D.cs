@@ -75,23 +75,23 @@ namespace gdbAdapter
             this.dReinf = pData->geosynthetic_reinforce;
 
             this.aGmatK.Clear();
-            int numGmat = XgPro.cmm(&pData->array_of_geosynthetic);
+            int numGmat = XgPro.GetSize(&pData->array_of_geosynthetic);
             if (numGmat > 0)
             {
                 for (int i = 0; i < numGmat; i++)
                 {
-                    this.aGmatK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_geosynthetic, i)));
+                    this.aGmatK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_geosynthetic, i)));
                 }
                 this.aGmatK.TrimExcess();
             }
 
             this.aSproK.Clear();
-            int numSpro = XgPro.cmm(&pData->array_of_soil_shear);
+            int numSpro = XgPro.GetSize(&pData->array_of_soil_shear);
             if (numSpro > 0)
             {
                 for (int i = 0; i < numSpro; i++)
                 {
-                    this.aSproK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_soil_shear, i)));
+                    this.aSproK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_soil_shear, i)));
                 }
                 this.aSproK.TrimExcess();
             }

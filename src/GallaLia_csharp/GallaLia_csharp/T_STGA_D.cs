@@ -54,35 +54,35 @@ namespace gdbAdapter
             this.aActiveEoutK.Clear();
             this.aActivePrevK.Clear();
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_layer); i++)
-                this.aActiveLayrK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_layer, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_layer); i++)
+                this.aActiveLayrK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_layer, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_mesh_key); i++)
-                this.aActiveMeshK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_mesh_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_mesh_key); i++)
+                this.aActiveMeshK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_mesh_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_fdni_key); i++)
-                this.aActiveFdniK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_fdni_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_fdni_key); i++)
+                this.aActiveFdniK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_fdni_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_load_case_key); i++)
-                this.aActiveLsetK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_load_case_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_load_case_key); i++)
+                this.aActiveLsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_load_case_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_bndc_key); i++)
-                this.aActiveBsetK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_bndc_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_bndc_key); i++)
+                this.aActiveBsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_bndc_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_temperature_load_key); i++)
-                this.aActiveThlcK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_temperature_load_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_temperature_load_key); i++)
+                this.aActiveThlcK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_temperature_load_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_spring_load_key); i++)
-                this.aActiveSplcK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_spring_load_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_spring_load_key); i++)
+                this.aActiveSplcK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_spring_load_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_nodal_load_key); i++)
-                this.aActiveNoutK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_nodal_load_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_nodal_load_key); i++)
+                this.aActiveNoutK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_nodal_load_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_elemental_load_key); i++)
-                this.aActiveEoutK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_elemental_load_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_elemental_load_key); i++)
+                this.aActiveEoutK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_elemental_load_key, i)));
 
-            for (int i = 0; i < XgPro.cmm(&pData->array_of_eo_key); i++)
-                this.aActivePrevK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_eo_key, i)));
+            for (int i = 0; i < XgPro.GetSize(&pData->array_of_eo_key); i++)
+                this.aActivePrevK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_eo_key, i)));
         }
     }
 }

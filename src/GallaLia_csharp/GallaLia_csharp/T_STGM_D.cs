@@ -72,23 +72,23 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_STGM_D* pData)
         {
             this.aActiveLayrK.Clear();
-            int numActiveLayr = XgPro.cmm(&pData->active_layer);
+            int numActiveLayr = XgPro.GetSize(&pData->active_layer);
             if (numActiveLayr > 0)
             {
                 for (int i = 0; i < numActiveLayr; i++)
                 {
-                    this.aActiveLayrK.Add((uint)( *(int*)XgPro.lcg(&pData->active_layer, i)));
+                    this.aActiveLayrK.Add((uint)( *(int*)XgPro.ElementAt(&pData->active_layer, i)));
                 }
                 this.aActiveLayrK.TrimExcess();
             }
 
             this.aDeactiveLayrK.Clear();
-            int numDeactiveLayr = XgPro.cmm(&pData->deactive_layer);
+            int numDeactiveLayr = XgPro.GetSize(&pData->deactive_layer);
             if (numDeactiveLayr > 0)
             {
                 for (int i = 0; i < numDeactiveLayr; i++)
                 {
-                    this.aDeactiveLayrK.Add((uint)( *(int*)XgPro.lcg(&pData->deactive_layer, i)));
+                    this.aDeactiveLayrK.Add((uint)( *(int*)XgPro.ElementAt(&pData->deactive_layer, i)));
                 }
                 this.aDeactiveLayrK.TrimExcess();
             }
@@ -107,89 +107,89 @@ namespace gdbAdapter
             }
 
             this.aDeactiveMeshK.Clear();
-            int numDeactiveMesh = XgPro.cmm(&pData->array_of_deactive_mesh_key);
+            int numDeactiveMesh = XgPro.GetSize(&pData->array_of_deactive_mesh_key);
             if (numDeactiveMesh > 0)
             {
                 for (int i = 0; i < numDeactiveMesh; i++)
                 {
-                    this.aDeactiveMeshK.Add((uint)( *(int*)XgPro.lcg(&pData->array_of_deactive_mesh_key, i)));
+                    this.aDeactiveMeshK.Add((uint)( *(int*)XgPro.ElementAt(&pData->array_of_deactive_mesh_key, i)));
                 }
                 this.aDeactiveMeshK.TrimExcess();
             }
 
             this.aActiveBsetK.Clear();
-            int numActiveBset = XgPro.cmm(&pData->active_bndc);
+            int numActiveBset = XgPro.GetSize(&pData->active_bndc);
             if (numActiveBset > 0)
             {
                 for (int i = 0; i < numActiveBset; i++)
                 {
-                    this.aActiveBsetK.Add((uint)( *(int*)XgPro.lcg(&pData->active_bndc, i)));
+                    this.aActiveBsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->active_bndc, i)));
                 }
                 this.aActiveBsetK.TrimExcess();
             }
 
             this.aDeactiveBsetK.Clear();
-            int numDeactiveBset = XgPro.cmm(&pData->deactive_bndc);
+            int numDeactiveBset = XgPro.GetSize(&pData->deactive_bndc);
             if (numDeactiveBset > 0)
             {
                 for (int i = 0; i < numDeactiveBset; i++)
                 {
-                    this.aDeactiveBsetK.Add((uint)( *(int*)XgPro.lcg(&pData->deactive_bndc, i)));
+                    this.aDeactiveBsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->deactive_bndc, i)));
                 }
                 this.aDeactiveBsetK.TrimExcess();
             }
 
             this.aActiveLsetK.Clear();
-            int numActiveLset = XgPro.cmm(&pData->active_load_case);
+            int numActiveLset = XgPro.GetSize(&pData->active_load_case);
             if (numActiveLset > 0)
             {
                 for (int i = 0; i < numActiveLset; i++)
                 {
-                    this.aActiveLsetK.Add((uint)( *(int*)XgPro.lcg(&pData->active_load_case, i)));
+                    this.aActiveLsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->active_load_case, i)));
                 }
                 this.aActiveLsetK.TrimExcess();
             }
 
             this.aDeactiveLsetK.Clear();
-            int numDeactiveLset = XgPro.cmm(&pData->deactive_load_case);
+            int numDeactiveLset = XgPro.GetSize(&pData->deactive_load_case);
             if (numDeactiveLset > 0)
             {
                 for (int i = 0; i < numDeactiveLset; i++)
                 {
-                    this.aDeactiveLsetK.Add((uint)( *(int*)XgPro.lcg(&pData->deactive_load_case, i)));
+                    this.aDeactiveLsetK.Add((uint)( *(int*)XgPro.ElementAt(&pData->deactive_load_case, i)));
                 }
                 this.aDeactiveLsetK.TrimExcess();
             }
 
             this.aActiveNoutK.Clear();
-            int numActiveNout = XgPro.cmm(&pData->active_nodal_load);
+            int numActiveNout = XgPro.GetSize(&pData->active_nodal_load);
             if (numActiveNout > 0)
             {
                 for (int i = 0; i < numActiveNout; i++)
                 {
-                    this.aActiveNoutK.Add((uint)( *(int*)XgPro.lcg(&pData->active_nodal_load, i)));
+                    this.aActiveNoutK.Add((uint)( *(int*)XgPro.ElementAt(&pData->active_nodal_load, i)));
                 }
                 this.aActiveNoutK.TrimExcess();
             }
 
             this.aActiveEoutK.Clear();
-            int numActiveEout = XgPro.cmm(&pData->active_elemental_load);
+            int numActiveEout = XgPro.GetSize(&pData->active_elemental_load);
             if (numActiveEout > 0)
             {
                 for (int i = 0; i < numActiveEout; i++)
                 {
-                    this.aActiveEoutK.Add((uint)( *(int*)XgPro.lcg(&pData->active_elemental_load, i)));
+                    this.aActiveEoutK.Add((uint)( *(int*)XgPro.ElementAt(&pData->active_elemental_load, i)));
                 }
                 this.aActiveEoutK.TrimExcess();
             }
 
             this.aOptionMeshK.Clear();
-            int numOptionMesh = XgPro.cmm(&pData->option_mesh);
+            int numOptionMesh = XgPro.GetSize(&pData->option_mesh);
             if (numOptionMesh > 0)
             {
                 for (int i = 0; i < numOptionMesh; i++)
                 {
-                    this.aOptionMeshK.Add((uint)( *(int*)XgPro.lcg(&pData->option_mesh, i)));
+                    this.aOptionMeshK.Add((uint)( *(int*)XgPro.ElementAt(&pData->option_mesh, i)));
                 }
                 this.aOptionMeshK.TrimExcess();
             }
@@ -199,23 +199,23 @@ namespace gdbAdapter
 
         public unsafe void Convert2DB(T_STGM_D* pData)
         {
-            XgPro.cmp(&pData->active_layer);
+            XgPro.RemoveAll(&pData->active_layer);
             if (this.aActiveLayrK.Count > 0)
             {
-                XgPro.cmn(&pData->active_layer, this.aActiveLayrK.Count, -1);
+                XgPro.SetSize(&pData->active_layer, this.aActiveLayrK.Count, -1);
                 for (int i = 0; i < this.aActiveLayrK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->active_layer, i) = (int)this.aActiveLayrK[i];
+                    *(int*)XgPro.GetAt(&pData->active_layer, i) = (int)this.aActiveLayrK[i];
                 }
             }
 
-            XgPro.cmp(&pData->deactive_layer);
+            XgPro.RemoveAll(&pData->deactive_layer);
             if (this.aDeactiveLayrK.Count > 0)
             {
-                XgPro.cmn(&pData->deactive_layer, this.aDeactiveLayrK.Count, -1);
+                XgPro.SetSize(&pData->deactive_layer, this.aDeactiveLayrK.Count, -1);
                 for (int i = 0; i < this.aDeactiveLayrK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->deactive_layer, i) = (int)this.aDeactiveLayrK[i];
+                    *(int*)XgPro.GetAt(&pData->deactive_layer, i) = (int)this.aDeactiveLayrK[i];
                 }
             }
 
@@ -229,83 +229,83 @@ namespace gdbAdapter
                 }
             }
 
-            XgPro.cmp(&pData->array_of_deactive_mesh_key);
+            XgPro.RemoveAll(&pData->array_of_deactive_mesh_key);
             if (this.aDeactiveMeshK.Count > 0)
             {
-                XgPro.cmn(&pData->array_of_deactive_mesh_key, this.aDeactiveMeshK.Count, -1);
+                XgPro.SetSize(&pData->array_of_deactive_mesh_key, this.aDeactiveMeshK.Count, -1);
                 for (int i = 0; i < this.aDeactiveMeshK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->array_of_deactive_mesh_key, i) = (int)this.aDeactiveMeshK[i];
+                    *(int*)XgPro.GetAt(&pData->array_of_deactive_mesh_key, i) = (int)this.aDeactiveMeshK[i];
                 }
             }
 
-            XgPro.cmp(&pData->active_bndc);
+            XgPro.RemoveAll(&pData->active_bndc);
             if (this.aActiveBsetK.Count > 0)
             {
-                XgPro.cmn(&pData->active_bndc, this.aActiveBsetK.Count, -1);
+                XgPro.SetSize(&pData->active_bndc, this.aActiveBsetK.Count, -1);
                 for (int i = 0; i < this.aActiveBsetK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->active_bndc, i) = (int)this.aActiveBsetK[i];
+                    *(int*)XgPro.GetAt(&pData->active_bndc, i) = (int)this.aActiveBsetK[i];
                 }
             }
 
-            XgPro.cmp(&pData->deactive_bndc);
+            XgPro.RemoveAll(&pData->deactive_bndc);
             if (this.aDeactiveBsetK.Count > 0)
             {
-                XgPro.cmn(&pData->deactive_bndc, this.aDeactiveBsetK.Count, -1);
+                XgPro.SetSize(&pData->deactive_bndc, this.aDeactiveBsetK.Count, -1);
                 for (int i = 0; i < this.aDeactiveBsetK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->deactive_bndc, i) = (int)this.aDeactiveBsetK[i];
+                    *(int*)XgPro.GetAt(&pData->deactive_bndc, i) = (int)this.aDeactiveBsetK[i];
                 }
             }
 
-            XgPro.cmp(&pData->active_load_case);
+            XgPro.RemoveAll(&pData->active_load_case);
             if (this.aActiveLsetK.Count > 0)
             {
-                XgPro.cmn(&pData->active_load_case, this.aActiveLsetK.Count, -1);
+                XgPro.SetSize(&pData->active_load_case, this.aActiveLsetK.Count, -1);
                 for (int i = 0; i < this.aActiveLsetK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->active_load_case, i) = (int)this.aActiveLsetK[i];
+                    *(int*)XgPro.GetAt(&pData->active_load_case, i) = (int)this.aActiveLsetK[i];
                 }
             }
 
-            XgPro.cmp(&pData->deactive_load_case);
+            XgPro.RemoveAll(&pData->deactive_load_case);
             if (this.aDeactiveLsetK.Count > 0)
             {
-                XgPro.cmn(&pData->deactive_load_case, this.aDeactiveLsetK.Count, -1);
+                XgPro.SetSize(&pData->deactive_load_case, this.aDeactiveLsetK.Count, -1);
                 for (int i = 0; i < this.aDeactiveLsetK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->deactive_load_case, i) = (int)this.aDeactiveLsetK[i];
+                    *(int*)XgPro.GetAt(&pData->deactive_load_case, i) = (int)this.aDeactiveLsetK[i];
                 }
             }
 
-            XgPro.cmp(&pData->active_nodal_load);
+            XgPro.RemoveAll(&pData->active_nodal_load);
             if (this.aActiveNoutK.Count > 0)
             {
-                XgPro.cmn(&pData->active_nodal_load, this.aActiveNoutK.Count, -1);
+                XgPro.SetSize(&pData->active_nodal_load, this.aActiveNoutK.Count, -1);
                 for (int i = 0; i < this.aActiveNoutK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->active_nodal_load, i) = (int)this.aActiveNoutK[i];
+                    *(int*)XgPro.GetAt(&pData->active_nodal_load, i) = (int)this.aActiveNoutK[i];
                 }
             }
 
-            XgPro.cmp(&pData->active_elemental_load);
+            XgPro.RemoveAll(&pData->active_elemental_load);
             if (this.aActiveEoutK.Count > 0)
             {
-                XgPro.cmn(&pData->active_elemental_load, this.aActiveEoutK.Count, -1);
+                XgPro.SetSize(&pData->active_elemental_load, this.aActiveEoutK.Count, -1);
                 for (int i = 0; i < this.aActiveEoutK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->active_elemental_load, i) = (int)this.aActiveEoutK[i];
+                    *(int*)XgPro.GetAt(&pData->active_elemental_load, i) = (int)this.aActiveEoutK[i];
                 }
             }
 
-            XgPro.cmp(&pData->option_mesh);
+            XgPro.RemoveAll(&pData->option_mesh);
             if (this.aOptionMeshK.Count > 0)
             {
-                XgPro.cmn(&pData->option_mesh, this.aOptionMeshK.Count, -1);
+                XgPro.SetSize(&pData->option_mesh, this.aOptionMeshK.Count, -1);
                 for (int i = 0; i < this.aOptionMeshK.Count; i++)
                 {
-                    *(int*)XgPro.cmt(&pData->option_mesh, i) = (int)this.aOptionMeshK[i];
+                    *(int*)XgPro.GetAt(&pData->option_mesh, i) = (int)this.aOptionMeshK[i];
                 }
             }
 

@@ -79,26 +79,26 @@ public class ON_CURV_DIAG_CS
 
     unsafe public void Convert2CS(ON_CURV_DIAG* pData)
     {
-        Int32 ccsCount = Module1.fmn(&pData->uCurveCCS);
+        Int32 ccsCount = Module1.GetSize(&pData->uCurveCCS);
 		
         this.lstHasVal.Clear();
         this.lstHasVal.Capacity = (Int32)ccsCount;
         for (Int32 i = 0; i < ccsCount; i++)
-            this.lstHasVal.Add(Module1.cmm((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0);
+            this.lstHasVal.Add(Module1.GetSize((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0);
 
         this.lstPointX.Capacity = ccsCount;
         this.lstPointX.Clear();
         for (Int32 i = 0; i < ccsCount; i++)
-            this.lstPointX.Add(*(double*)Module1.fmo(&pData->uCurveCCS, i));
+            this.lstPointX.Add(*(double*)Module1.GetAt(&pData->uCurveCCS, i));
 
         this.lstPointZ.Clear();
         this.lstPointZ.Capacity = ccsCount;
         for (Int32 i = 0; i < ccsCount; i++)
-            this.lstPointZ.Add(*((double*)Module1.fmo(&pData->uCurveCCS, i) + 2));
+            this.lstPointZ.Add(*((double*)Module1.GetAt(&pData->uCurveCCS, i) + 2));
 
         this.lstValue.Clear();
-        Int32 nValueCount = Module1.fmq(&pData->uCurveValue);
+        Int32 nValueCount = Module1.GetSize(&pData->uCurveValue);
         for (Int32 i = 0; i < nValueCount; i++)
-            this.lstValue.Add(*Module1.fmr(&pData->uCurveValue, i));
+            this.lstValue.Add(*Module1.GetAt(&pData->uCurveValue, i));
     }
 }

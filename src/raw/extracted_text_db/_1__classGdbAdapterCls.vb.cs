@@ -333,8 +333,8 @@ namespace gdbAdapter
             while (index < Module1.cjr(&pData->aLayrName))
             {
                 this.aLayrName.Add(Module1.ToManagedString(Module1.GetString((ATL.CStringT*)Module1.lcd(&pData->aLayrName, index))));
-                this.aLayrSettle.Add(*Module1.lcp(&pData->aLayrSettle, index));
-                this.aLayrCsol.Add(*Module1.lcp(&pData->aLayrCsol, index));
+                this.aLayrSettle.Add(*Module1.ElementAt(&pData->aLayrSettle, index));
+                this.aLayrCsol.Add(*Module1.ElementAt(&pData->aLayrCsol, index));
                 index++;
             }
             this.aLayrCsol.TrimExcess();
@@ -461,9 +461,9 @@ namespace gdbAdapter
 
             int at = 0;
 
-            while (at < Module1.csr(&(pData->aIncP)))
+            while (at < Module1.GetSize(&(pData->aIncP)))
             {
-                this.aIncP.Add(*Module1.lcp(&(pData->aIncP), at));
+                this.aIncP.Add(*Module1.ElementAt(&(pData->aIncP), at));
                 at++;
             }
 
@@ -504,10 +504,10 @@ namespace gdbAdapter
 
             int at = 0;
 
-            while (at < Module1.csr(&(pData->aIncC)))
+            while (at < Module1.GetSize(&(pData->aIncC)))
             {
-                this.aC.Add(*Module1.lcp(&(pData->aIncC), at));
-                this.aPhi.Add(*Module1.lcp(&(pData->aIncPhi), at));
+                this.aC.Add(*Module1.ElementAt(&(pData->aIncC), at));
+                this.aPhi.Add(*Module1.ElementAt(&(pData->aIncPhi), at));
                 at++;
             }
             this.aC.TrimExcess();
@@ -584,18 +584,18 @@ namespace gdbAdapter
         public unsafe void Convert2CS(T_CN1D_RESULT_ANAL_D* pData)
         {
             this.dFactor = pData->dFactor;
-            this.aH.Capacity = Module1.csr(&(pData->aH));
+            this.aH.Capacity = Module1.GetSize(&(pData->aH));
             int index = 0;
-            while (index < Module1.csr(&(pData->aH)))
+            while (index < Module1.GetSize(&(pData->aH)))
             {
-                this.aH.Add(*Module1.lcp(&(pData->aH), index));
+                this.aH.Add(*Module1.ElementAt(&(pData->aH), index));
                 index++;
             }
-            this.aResSettlement.Capacity = Module1.csr(&(pData->aResSettlement));
+            this.aResSettlement.Capacity = Module1.GetSize(&(pData->aResSettlement));
             int num2 = 0;
-            while (num2 < Module1.csr(&(pData->aResSettlement)))
+            while (num2 < Module1.GetSize(&(pData->aResSettlement)))
             {
-                this.aResSettlement.Add(*Module1.lcp(&(pData->aResSettlement), num2));
+                this.aResSettlement.Add(*Module1.ElementAt(&(pData->aResSettlement), num2));
                 num2++;
             }
         }
@@ -628,27 +628,27 @@ namespace gdbAdapter
             this.aResSettleY.Clear();
             this.aValueY.Clear();
             int index = 0;
-            while (index < Module1.csr(&(pData->aX)))
+            while (index < Module1.GetSize(&(pData->aX)))
             {
-                this.aX.Add(*Module1.lcp(&(pData->aX), index));
+                this.aX.Add(*Module1.ElementAt(&(pData->aX), index));
                 index++;
             }
             int num2 = 0;
-            while (num2 < Module1.csr((CArray<double>*)((byte*)pData + 0x18)))
+            while (num2 < Module1.GetSize((CArray<double>*)((byte*)pData + 0x18)))
             {
-                this.aSettleY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x18), num2));
+                this.aSettleY.Add(*Module1.ElementAt((CArray<double>*)((byte*)pData + 0x18), num2));
                 num2++;
             }
             int num3 = 0;
-            while (num3 < Module1.csr((CArray<double>*)((byte*)pData + 0x2c)))
+            while (num3 < Module1.GetSize((CArray<double>*)((byte*)pData + 0x2c)))
             {
-                this.aResSettleY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x2c), num3));
+                this.aResSettleY.Add(*Module1.ElementAt((CArray<double>*)((byte*)pData + 0x2c), num3));
                 num3++;
             }
             int num4 = 0;
-            while (num4 < Module1.csr((CArray<double>*)((byte*)pData + 0x40)))
+            while (num4 < Module1.GetSize((CArray<double>*)((byte*)pData + 0x40)))
             {
-                this.aValueY.Add(*Module1.lcp((CArray<double>*)((byte*)pData + 0x40), num4));
+                this.aValueY.Add(*Module1.ElementAt((CArray<double>*)((byte*)pData + 0x40), num4));
                 num4++;
             }
             this.aX.TrimExcess();
@@ -682,16 +682,16 @@ namespace gdbAdapter
             this.aY.Clear();
             int index = 0;
 
-            while (index < Module1.csr(&(pData->aX)))
+            while (index < Module1.GetSize(&(pData->aX)))
             {
-                this.aX.Add(*Module1.lcp(&(pData->aX), index));
+                this.aX.Add(*Module1.ElementAt(&(pData->aX), index));
                 index++;
             }
 
             int num2 = 0;
-            while (num2 < Module1.csr(&(pData->aY)))
+            while (num2 < Module1.GetSize(&(pData->aY)))
             {
-                this.aY.Add(*Module1.lcp((CArray<double>*)(&(pData->aY)), num2));
+                this.aY.Add(*Module1.ElementAt((CArray<double>*)(&(pData->aY)), num2));
                 num2++;
             }
             this.aX.TrimExcess();

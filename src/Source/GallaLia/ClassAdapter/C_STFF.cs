@@ -25,14 +25,14 @@ namespace gdbAdapter
             strName = Module1.ToManagedString(Module1.GetString((ATL.CStringT*)pData));
             nType = (uint)pData->nType;
             aElemK.Clear();
-            for (int i = 0; i < Module1.cmm((CArray<int>*)(&pData->aElemK)); ++i)
+            for (int i = 0; i < Module1.GetSize((CArray<int>*)(&pData->aElemK)); ++i)
             {
-                aElemK.Add((uint)*Module1.lcg((CArray<int>*)(&pData->aElemK), i));
+                aElemK.Add((uint)*Module1.ElementAt((CArray<int>*)(&pData->aElemK), i));
             }
             aMeshK.Clear();
-            for (int i = 0; i < Module1.cmm((CArray<int>*)(&pData->aMeshK)); ++i)
+            for (int i = 0; i < Module1.GetSize((CArray<int>*)(&pData->aMeshK)); ++i)
             {
-                aMeshK.Add((uint)*Module1.lcg((CArray<int>*)(&pData->aMeshK), i));
+                aMeshK.Add((uint)*Module1.ElementAt((CArray<int>*)(&pData->aMeshK), i));
             }
         }
 
