@@ -497,11 +497,8 @@ internal unsafe partial class Module1
     internal static unsafe double* ElementAt(CArray<T_EARTHQ_BASE>* b, int nIndex) { return (double*)b->GetAt(nIndex); }
 
     // the same members called on the array itself
-    internal static unsafe int GetSize(ref this CArray<int> b) { return b.m_nSize; }
     internal static unsafe int* ElementAt(ref this CArray<int> b, int nIndex) { return b.GetAt(nIndex); }
     internal static unsafe void RemoveAll(ref this CArray<int> b) { b.SetSize(0, -1); }
-    internal static unsafe void SetSize(ref this CArray<int> b, int nNewSize, int nGrowBy) { b.SetSize(nNewSize, nGrowBy); }
-    internal static unsafe int* GetAt(ref this CArray<int> b, int nIndex) { return b.GetAt(nIndex); }
     internal static unsafe void SetSize(CArray<T_FSLY_BASE>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
     internal static unsafe void SetSize(CArray<double>* b, int nNewSize, int nGrowBy) { b->SetSize(nNewSize, nGrowBy); }
     internal static unsafe double* GetAt(CArray<double>* b, int nIndex) { return b->GetAt(nIndex); }
