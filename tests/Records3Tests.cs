@@ -135,6 +135,24 @@ public unsafe class Records3Tests
         tag.Convert2CS((PROBE_TAG_D*)probe);
         Assert.Equal(new object[] { true, 2.0, -3.0, "u = 0.1" }, new object[] { tag.bShow, tag.x, tag.z, tag.strInfo });
 
+        var curve = (ON_CURV_DIAG*)Values.New(sizeof(ON_CURV_DIAG));
+        var diagram = new ON_CURV_DIAG_CS();
+        for (int n = 3; n >= 1; n -= 2)
+        {
+            curve->uCurveCCS.SetSize(n, -1);
+            curve->uCurveP0.SetSize(n, -1);
+            curve->uCurveValue.SetSize(n, -1);
+            for (int i = 0; i < n; i++)
+            {
+                double* xyz = (double*)curve->uCurveCCS.GetAt(i);
+                xyz[0] = n + i;
+                xyz[2] = -i;
+                *curve->uCurveValue.GetAt(i) = 0.5 * n;
+            }
+            diagram.Convert2CS(curve);
+        }
+        Assert.Equal(new object[] { 1, 1.0, 0.0, 0.5, false }, new object[] { diagram.lstPointX.Count, diagram.lstPointX[0], diagram.lstPointZ[0], diagram.lstValue.Single(), diagram.lstHasVal.Single() });
+
         double* grid = (double*)Values.New(sizeof(mpu._tagGRIDTableInfo));
         grid[0] = 5.0;
         *(int*)(grid + 6) = 8;

@@ -86,8 +86,8 @@ public class ON_CURV_DIAG_CS
         for (Int32 i = 0; i < ccsCount; i++)
             this.lstHasVal.Add(Module1.GetSize((CArray<int>*)Module1.fmp(&pData->uCurveP0, i)) > 0);
 
-        this.lstPointX.Capacity = ccsCount;
         this.lstPointX.Clear();
+        this.lstPointX.Capacity = ccsCount;
         for (Int32 i = 0; i < ccsCount; i++)
             this.lstPointX.Add(*(double*)Module1.GetAt(&pData->uCurveCCS, i));
 
